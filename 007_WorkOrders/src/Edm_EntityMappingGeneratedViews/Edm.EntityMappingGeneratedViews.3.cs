@@ -1,0 +1,245 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+    using System.Data.Entity;
+    using System.Data.Entity.Infrastructure;
+
+    public sealed partial class ViewsForBaseEntitySets167B4B01D992FBEF9243047486ABD47225FEB86844D863270F0218B71F1AE156 : System.Data.Mapping.EntityViewContainer
+    {
+        /// <summary>
+        /// Each GetViewN returns one entry of the view table: the key names a store entity set and
+        /// the value is the Entity SQL that builds its rows from the conceptual entity set. The
+        /// number in the name only orders the entries and says nothing about the table.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView113()
+        {
+            // This view is short enough to be returned as a single literal, so no builder is used.
+            // The key must match the store container and entity set names exactly, or the view
+            // will not be found for HIS_TKT_SCHED.
+            return new System.Collections.Generic.KeyValuePair<string, string>("AlveVexModelStoreContainer.HIS_TKT_SCHED", @"
+    SELECT VALUE -- Constructing HIS_TKT_SCHED
+        [AlveVexModel.Store.HIS_TKT_SCHED](T1.[HIS_TKT_SCHED.WONUM], T1.[HIS_TKT_SCHED.ACTUAL_DROPOFF_TIME], T1.[HIS_TKT_SCHED.SCHED_DROPOFF_TIME], T1.[HIS_TKT_SCHED.SCHED_PICKUP_TIME], T1.[HIS_TKT_SCHED.SCHED_HRS_WRKD], T1.[HIS_TKT_SCHED.DROPOFF_NOTE], T1.[HIS_TKT_SCHED.PICKUP_NOTE], T1.[HIS_TKT_SCHED.MECH_SKL_LVL])
+    FROM (
+        SELECT 
+            T.WONUM AS [HIS_TKT_SCHED.WONUM], 
+            T.ACTUAL_DROPOFF_TIME AS [HIS_TKT_SCHED.ACTUAL_DROPOFF_TIME], 
+            T.SCHED_DROPOFF_TIME AS [HIS_TKT_SCHED.SCHED_DROPOFF_TIME], 
+            T.SCHED_PICKUP_TIME AS [HIS_TKT_SCHED.SCHED_PICKUP_TIME], 
+            T.SCHED_HRS_WRKD AS [HIS_TKT_SCHED.SCHED_HRS_WRKD], 
+            T.DROPOFF_NOTE AS [HIS_TKT_SCHED.DROPOFF_NOTE], 
+            T.PICKUP_NOTE AS [HIS_TKT_SCHED.PICKUP_NOTE], 
+            T.MECH_SKL_LVL AS [HIS_TKT_SCHED.MECH_SKL_LVL], 
+            True AS _from0
+        FROM AlveVexEntities.HIS_TKT_SCHED AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// HIS_TKT_TIRE has one tread, brake and PSI column for each wheel position, and each one
+        /// is copied straight across. No value is computed here, so the unit and wheel-count
+        /// columns are stored as they are.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView114()
+        {
+            // The capacity is only a size hint for the text that follows. If the text grows past
+            // it, the builder expands, so a stale number costs an allocation but not correctness.
+            System.Text.StringBuilder builder = new System.Text.StringBuilder(3227);
+            // The arguments passed to the store type constructor are positional. Their order must
+            // follow the property order of AlveVexModel.Store.HIS_TKT_TIRE, and a column
+            // moved in one list but not the other would bind values to the wrong fields. The
+            // constant _from0 column is selected but never read by the outer SELECT.
+            builder.Append(@"
+    SELECT VALUE -- Constructing HIS_TKT_TIRE
+        [AlveVexModel.Store.HIS_TKT_TIRE](T1.[HIS_TKT_TIRE.TIRE_BRAKES_ID], T1.[HIS_TKT_TIRE.WONUM], T1.[HIS_TKT_TIRE.REC_HISTYPE], T1.[HIS_TKT_TIRE.VEH_ID], T1.[HIS_TKT_TIRE.DATA_INIT_FLG], T1.[HIS_TKT_TIRE.NUM_WHEELS], T1.[HIS_TKT_TIRE.DATE_OF_EDIT], T1.[HIS_TKT_TIRE.TREAD_UNIT], T1.[HIS_TKT_TIRE.TREAD_LF], T1.[HIS_TKT_TIRE.TREAD_RF], T1.[HIS_TKT_TIRE.TREAD_LRO], T1.[HIS_TKT_TIRE.TREAD_LRI], T1.[HIS_TKT_TIRE.TREAD_RRI], T1.[HIS_TKT_TIRE.TREAD_RRO], T1.[HIS_TKT_TIRE.TREAD_LR2O], T1.[HIS_TKT_TIRE.TREAD_LR2I], T1.[HIS_TKT_TIRE.TREAD_RR2O], T1.[HIS_TKT_TIRE.BRAKE_UNIT], T1.[HIS_TKT_TIRE.BRAKE_LF], T1.[HIS_TKT_TIRE.BRAKE_RF], T1.[HIS_TKT_TIRE.BRAKE_LRO], T1.[HIS_TKT_TIRE.BRAKE_LRI], T1.[HIS_TKT_TIRE.BRAKE_RRI], T1.[HIS_TKT_TIRE.BRAKE_RRO], T1.[HIS_TKT_TIRE.BRAKE_LR2O], T1.[HIS_TKT_TIRE.BRAKE_LR2I], T1.[HIS_TKT_TIRE.BRAKE_RR2O], T1.[HIS_TKT_TIRE.PSI_LF], T1.[HIS_TKT_TIRE.PSI_RF], T1.[HIS_TKT_TIRE.PSI_LRO], T1.[HIS_TKT_TIRE.PSI_LRI], T1.[HIS_TKT_TIRE.PSI_RRI], T1.[HIS_TKT_TIRE.PSI_RRO], T1.[HIS_TKT_TIRE.PSI_LR2O], T1.[HIS_TKT_TIRE.PSI_LR2I], T1.[HIS_TKT_TIRE.PSI_RR2O])
+    FROM (
+        SELECT 
+            T.TIRE_BRAKES_ID AS [HIS_TKT_TIRE.TIRE_BRAKES_ID], 
+            T.WONUM AS [HIS_TKT_TIRE.WONUM], 
+            T.REC_HISTYPE AS [HIS_TKT_TIRE.REC_HISTYPE], 
+            T.VEH_ID AS [HIS_TKT_TIRE.VEH_ID], 
+            T.DATA_INIT_FLG AS [HIS_TKT_TIRE.DATA_INIT_FLG], 
+            T.NUM_WHEELS AS [HIS_TKT_TIRE.NUM_WHEELS], 
+            T.DATE_OF_EDIT AS [HIS_TKT_TIRE.DATE_OF_EDIT], 
+            T.TREAD_UNIT AS [HIS_TKT_TIRE.TREAD_UNIT], 
+            T.TREAD_LF AS [HIS_TKT_TIRE.TREAD_LF], 
+            T.TREAD_RF AS [HIS_TKT_TIRE.TREAD_RF], 
+            T.TREAD_LRO AS [HIS_TKT_TIRE.TREAD_LRO], 
+            T.TREAD_LRI AS [HIS_TKT_TIRE.TREAD_LRI], 
+            T.TREAD_RRI AS [HIS_TKT_TIRE.TREAD_RRI], 
+            T.TREAD_RRO AS [HIS_TKT_TIRE.TREAD_RRO], 
+            T.TREAD_LR2O AS [HIS_TKT_TIRE.TREAD_LR2O], 
+            T.TREAD_LR2I AS [HIS_TKT_TIRE.TREAD_LR2I], 
+            T.TREAD_RR2O AS [HIS_TKT_TIRE.TREAD_RR2O], 
+            T.BRAKE_UNIT AS [HIS_TKT_TIRE.BRAKE_UNIT], 
+            T.BRAKE_LF AS [HIS_TKT_TIRE.BRAKE_LF], 
+            T.BRAKE_RF AS [HIS_TKT_TIRE.BRAKE_RF], 
+            T.BRAKE_LRO AS [HIS_TKT_TIRE.BRAKE_LRO], 
+            T.BRAKE_LRI AS [HIS_TKT_TIRE.BRAKE_LRI], 
+            T.BRAKE_RRI AS [HIS_TKT_TIRE.BRAKE_RRI], 
+            T.BRAKE_RRO AS [HIS_TKT_TIRE.BRAKE_RRO], 
+            T.BRAKE_LR2O AS [HIS_TKT_TIRE.BRAKE_LR2O], 
+            T.BRAKE_LR2I AS [HIS_TKT_TIRE.BRAKE_LR2I], 
+            T.BRAKE_RR2O AS [HIS_TKT_TIRE.BRAKE_RR2O], 
+            T.PSI_LF AS [HIS_TKT_TIRE.PSI_LF], 
+            T.PSI_RF AS [HIS_TKT_TIRE.PSI_RF], 
+            T.PSI_LRO AS [HIS_TKT_TIRE.PSI_LRO], 
+            T.PSI_LRI AS [HIS_TKT_TIRE.PSI_LRI], 
+            T.PSI_RRI AS [HIS_TKT_TIRE.PSI_RRI], 
+            T.PSI_RRO AS [HIS_TKT_TIRE.PSI_RRO], 
+            T.PSI_LR2O AS [HIS_TKT_TIRE.PSI_LR2O], 
+            T.PSI_LR2I AS [HIS_TKT_TIRE.PSI_LR2I], 
+            T.PSI_RR2O AS [HIS_TKT_TIRE.PSI_RR2O], 
+            True AS _from0
+        FROM AlveVexEntities.HIS_TKT_TIRE AS T
+    ) AS T1");
+            // The key here and the FROM clause inside the text both name HIS_TKT_TIRE. Both must
+            // change together if the entity set is renamed.
+            return new System.Collections.Generic.KeyValuePair<string, string>("AlveVexModelStoreContainer.HIS_TKT_TIRE", builder.ToString());
+        }
+
+        /// <summary>
+        /// Surcharge and discount lines are passed through unchanged. Percent, minimum, maximum and
+        /// total columns are copied, not recalculated, so any rule linking PERCENTAGE to TOTAL_SELL
+        /// lives outside this view.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView115()
+        {
+            // This is only a size hint for the Entity SQL text, as in the other views.
+            System.Text.StringBuilder builder = new System.Text.StringBuilder(2299);
+            // DESC is bracketed as T.[DESC] because it is a reserved word in Entity SQL. Without
+            // the brackets the view text would fail to parse. The alias HIS_TKT_TOT_SURDIS.DESC is
+            // already bracketed as a whole.
+            builder.Append(@"
+    SELECT VALUE -- Constructing HIS_TKT_TOT_SURDIS
+        [AlveVexModel.Store.HIS_TKT_TOT_SURDIS](T1.[HIS_TKT_TOT_SURDIS.ADJ_ID], T1.[HIS_TKT_TOT_SURDIS.WONUM], T1.[HIS_TKT_TOT_SURDIS.IS_ACTIVE], T1.[HIS_TKT_TOT_SURDIS.REC_TYPE], T1.[HIS_TKT_TOT_SURDIS.IS_TAXABLE], T1.[HIS_TKT_TOT_SURDIS.ITM_NUM], T1.[HIS_TKT_TOT_SURDIS.DESC], T1.[HIS_TKT_TOT_SURDIS.REC_MAP], T1.[HIS_TKT_TOT_SURDIS.REC_KEY], T1.[HIS_TKT_TOT_SURDIS.DEPT_CODE], T1.[HIS_TKT_TOT_SURDIS.SLS_GRP], T1.[HIS_TKT_TOT_SURDIS.IS_PERCENT], T1.[HIS_TKT_TOT_SURDIS.PERCENT_TYPE], T1.[HIS_TKT_TOT_SURDIS.PERCENTAGE], T1.[HIS_TKT_TOT_SURDIS.AMT_MIN], T1.[HIS_TKT_TOT_SURDIS.AMT_MAX], T1.[HIS_TKT_TOT_SURDIS.COST_EACH], T1.[HIS_TKT_TOT_SURDIS.SELL_EACH], T1.[HIS_TKT_TOT_SURDIS.QTY_SOLD], T1.[HIS_TKT_TOT_SURDIS.TOTAL_COST], T1.[HIS_TKT_TOT_SURDIS.TOTAL_SELL], T1.[HIS_TKT_TOT_SURDIS.CALC_LEVEL])
+    FROM (
+        SELECT 
+            T.ADJ_ID AS [HIS_TKT_TOT_SURDIS.ADJ_ID], 
+            T.WONUM AS [HIS_TKT_TOT_SURDIS.WONUM], 
+            T.IS_ACTIVE AS [HIS_TKT_TOT_SURDIS.IS_ACTIVE], 
+            T.REC_TYPE AS [HIS_TKT_TOT_SURDIS.REC_TYPE], 
+            T.IS_TAXABLE AS [HIS_TKT_TOT_SURDIS.IS_TAXABLE], 
+            T.ITM_NUM AS [HIS_TKT_TOT_SURDIS.ITM_NUM], 
+            T.[DESC] AS [HIS_TKT_TOT_SURDIS.DESC], 
+            T.REC_MAP AS [HIS_TKT_TOT_SURDIS.REC_MAP], 
+            T.REC_KEY AS [HIS_TKT_TOT_SURDIS.REC_KEY], 
+            T.DEPT_CODE AS [HIS_TKT_TOT_SURDIS.DEPT_CODE], 
+            T.SLS_GRP AS [HIS_TKT_TOT_SURDIS.SLS_GRP], 
+            T.IS_PERCENT AS [HIS_TKT_TOT_SURDIS.IS_PERCENT], 
+            T.PERCENT_TYPE AS [HIS_TKT_TOT_SURDIS.PERCENT_TYPE], 
+            T.PERCENTAGE AS [HIS_TKT_TOT_SURDIS.PERCENTAGE], 
+            T.AMT_MIN AS [HIS_TKT_TOT_SURDIS.AMT_MIN], 
+            T.AMT_MAX AS [HIS_TKT_TOT_SURDIS.AMT_MAX], 
+            T.COST_EACH AS [HIS_TKT_TOT_SURDIS.COST_EACH], 
+            T.SELL_EACH AS [HIS_TKT_TOT_SURDIS.SELL_EACH], 
+            T.QTY_SOLD AS [HIS_TKT_TOT_SURDIS.QTY_SOLD], 
+            T.TOTAL_COST AS [HIS_TKT_TOT_SURDIS.TOTAL_COST], 
+            T.TOTAL_SELL AS [HIS_TKT_TOT_SURDIS.TOTAL_SELL], 
+            T.CALC_LEVEL AS [HIS_TKT_TOT_SURDIS.CALC_LEVEL], 
+            True AS _from0
+        FROM AlveVexEntities.HIS_TKT_TOT_SURDIS AS T
+    ) AS T1");
+            // The key must name the same entity set that the FROM clause above reads,
+            // HIS_TKT_TOT_SURDIS.
+            return new System.Collections.Generic.KeyValuePair<string, string>("AlveVexModelStoreContainer.HIS_TKT_TOT_SURDIS", builder.ToString());
+        }
+
+        /// <summary>
+        /// Ticket totals map one row per WONUM with no joins or filters. The tax, machine and
+        /// eleven payment total columns, PYMT_TOT0 through PYMT_TOT10, are copied as stored and are
+        /// not summed here.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView116()
+        {
+            // This is only a size hint for the Entity SQL text, as in the other views.
+            System.Text.StringBuilder builder = new System.Text.StringBuilder(2748);
+            // The PYMT_TOT columns are listed in numeric order, 0 to 10, both in the constructor
+            // argument list and in the inner SELECT. The positional binding relies on the two
+            // lists staying aligned.
+            builder.Append(@"
+    SELECT VALUE -- Constructing HIS_TKT_TOTALS
+        [AlveVexModel.Store.HIS_TKT_TOTALS](T1.[HIS_TKT_TOTALS.WONUM], T1.[HIS_TKT_TOTALS.TOT_LABOR], T1.[HIS_TKT_TOTALS.TOT_PARTS], T1.[HIS_TKT_TOTALS.TOT_AMT_DUE], T1.[HIS_TKT_TOTALS.TOT_EXEMPT], T1.[HIS_TKT_TOTALS.TOT_OTH_ADJ_ADD], T1.[HIS_TKT_TOTALS.TOT_OTH_ADJ_SUB], T1.[HIS_TKT_TOTALS.TAX_MUN_AMT], T1.[HIS_TKT_TOTALS.TAX_CTY_AMT], T1.[HIS_TKT_TOTALS.TOT_TAX_DUE], T1.[HIS_TKT_TOTALS.MCH_CST_L], T1.[HIS_TKT_TOTALS.MCH_CST_P], T1.[HIS_TKT_TOTALS.MCH_TOT_L], T1.[HIS_TKT_TOTALS.MCH_TOT_P], T1.[HIS_TKT_TOTALS.MCH_TAX], T1.[HIS_TKT_TOTALS.MCH_TOT_EXM], T1.[HIS_TKT_TOTALS.MCH_TOT_PNL], T1.[HIS_TKT_TOTALS.PYMT_TOT0], T1.[HIS_TKT_TOTALS.PYMT_TOT1], T1.[HIS_TKT_TOTALS.PYMT_TOT2], T1.[HIS_TKT_TOTALS.PYMT_TOT3], T1.[HIS_TKT_TOTALS.PYMT_TOT4], T1.[HIS_TKT_TOTALS.PYMT_TOT5], T1.[HIS_TKT_TOTALS.PYMT_TOT6], T1.[HIS_TKT_TOTALS.PYMT_TOT7], T1.[HIS_TKT_TOTALS.PYMT_TOT8], T1.[HIS_TKT_TOTALS.PYMT_TOT9], T1.[HIS_TKT_TOTALS.PYMT_TOT10])
+    FROM (
+        SELECT 
+            T.WONUM AS [HIS_TKT_TOTALS.WONUM], 
+            T.TOT_LABOR AS [HIS_TKT_TOTALS.TOT_LABOR], 
+            T.TOT_PARTS AS [HIS_TKT_TOTALS.TOT_PARTS], 
+            T.TOT_AMT_DUE AS [HIS_TKT_TOTALS.TOT_AMT_DUE], 
+            T.TOT_EXEMPT AS [HIS_TKT_TOTALS.TOT_EXEMPT], 
+            T.TOT_OTH_ADJ_ADD AS [HIS_TKT_TOTALS.TOT_OTH_ADJ_ADD], 
+            T.TOT_OTH_ADJ_SUB AS [HIS_TKT_TOTALS.TOT_OTH_ADJ_SUB], 
+            T.TAX_MUN_AMT AS [HIS_TKT_TOTALS.TAX_MUN_AMT], 
+            T.TAX_CTY_AMT AS [HIS_TKT_TOTALS.TAX_CTY_AMT], 
+            T.TOT_TAX_DUE AS [HIS_TKT_TOTALS.TOT_TAX_DUE], 
+            T.MCH_CST_L AS [HIS_TKT_TOTALS.MCH_CST_L], 
+            T.MCH_CST_P AS [HIS_TKT_TOTALS.MCH_CST_P], 
+            T.MCH_TOT_L AS [HIS_TKT_TOTALS.MCH_TOT_L], 
+            T.MCH_TOT_P AS [HIS_TKT_TOTALS.MCH_TOT_P], 
+            T.MCH_TAX AS [HIS_TKT_TOTALS.MCH_TAX], 
+            T.MCH_TOT_EXM AS [HIS_TKT_TOTALS.MCH_TOT_EXM], 
+            T.MCH_TOT_PNL AS [HIS_TKT_TOTALS.MCH_TOT_PNL], 
+            T.PYMT_TOT0 AS [HIS_TKT_TOTALS.PYMT_TOT0], 
+            T.PYMT_TOT1 AS [HIS_TKT_TOTALS.PYMT_TOT1], 
+            T.PYMT_TOT2 AS [HIS_TKT_TOTALS.PYMT_TOT2], 
+            T.PYMT_TOT3 AS [HIS_TKT_TOTALS.PYMT_TOT3], 
+            T.PYMT_TOT4 AS [HIS_TKT_TOTALS.PYMT_TOT4], 
+            T.PYMT_TOT5 AS [HIS_TKT_TOTALS.PYMT_TOT5], 
+            T.PYMT_TOT6 AS [HIS_TKT_TOTALS.PYMT_TOT6], 
+            T.PYMT_TOT7 AS [HIS_TKT_TOTALS.PYMT_TOT7], 
+            T.PYMT_TOT8 AS [HIS_TKT_TOTALS.PYMT_TOT8], 
+            T.PYMT_TOT9 AS [HIS_TKT_TOTALS.PYMT_TOT9], 
+            T.PYMT_TOT10 AS [HIS_TKT_TOTALS.PYMT_TOT10], 
+            True AS _from0
+        FROM AlveVexEntities.HIS_TKT_TOTALS AS T
+    ) AS T1");
+            // The key must name the same entity set that the FROM clause above reads,
+            // HIS_TKT_TOTALS.
+            return new System.Collections.Generic.KeyValuePair<string, string>("AlveVexModelStoreContainer.HIS_TKT_TOTALS", builder.ToString());
+        }
+
+        /// <summary>
+        /// Labour lines carry LBR_ID, WONUM, GRP_ID and LBR_INDEX as separate columns. This view
+        /// keeps all of them, so a ticket, a work group and the position within it are each
+        /// available to callers.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView117()
+        {
+            // This is only a size hint for the Entity SQL text, as in the other views.
+            System.Text.StringBuilder builder = new System.Text.StringBuilder(2150);
+            // As with the other views, constructor arguments bind by position to the properties of
+            // the store type. REC_TYPE comes last here, and adding a column means inserting it in
+            // the same place in both lists.
+            builder.Append(@"
+    SELECT VALUE -- Constructing HIS_TKT_WRKGRP_LBR
+        [AlveVexModel.Store.HIS_TKT_WRKGRP_LBR](T1.[HIS_TKT_WRKGRP_LBR.LBR_ID], T1.[HIS_TKT_WRKGRP_LBR.WONUM], T1.[HIS_TKT_WRKGRP_LBR.GRP_ID], T1.[HIS_TKT_WRKGRP_LBR.LBR_INDEX], T1.[HIS_TKT_WRKGRP_LBR.EQUIPMENT_TYPE], T1.[HIS_TKT_WRKGRP_LBR.HRS_WORKED], T1.[HIS_TKT_WRKGRP_LBR.INIT_HRS_FLG], T1.[HIS_TKT_WRKGRP_LBR.OPERATION_CODE], T1.[HIS_TKT_WRKGRP_LBR.PACKET_NAME], T1.[HIS_TKT_WRKGRP_LBR.SKILL_LEVEL], T1.[HIS_TKT_WRKGRP_LBR.NOTE], T1.[HIS_TKT_WRKGRP_LBR.STATUS], T1.[HIS_TKT_WRKGRP_LBR.SYMPTOM], T1.[HIS_TKT_WRKGRP_LBR.BILLED], T1.[HIS_TKT_WRKGRP_LBR.CST], T1.[HIS_TKT_WRKGRP_LBR.RTL], T1.[HIS_TKT_WRKGRP_LBR.DSC_FLG], T1.[HIS_TKT_WRKGRP_LBR.DSC_TXT], T1.[HIS_TKT_WRKGRP_LBR.HRS], T1.[HIS_TKT_WRKGRP_LBR.MCH], T1.[HIS_TKT_WRKGRP_LBR.REC_TYPE])
+    FROM (
+        SELECT 
+            T.LBR_ID AS [HIS_TKT_WRKGRP_LBR.LBR_ID], 
+            T.WONUM AS [HIS_TKT_WRKGRP_LBR.WONUM], 
+            T.GRP_ID AS [HIS_TKT_WRKGRP_LBR.GRP_ID], 
+            T.LBR_INDEX AS [HIS_TKT_WRKGRP_LBR.LBR_INDEX], 
+            T.EQUIPMENT_TYPE AS [HIS_TKT_WRKGRP_LBR.EQUIPMENT_TYPE], 
+            T.HRS_WORKED AS [HIS_TKT_WRKGRP_LBR.HRS_WORKED], 
+            T.INIT_HRS_FLG AS [HIS_TKT_WRKGRP_LBR.INIT_HRS_FLG], 
+            T.OPERATION_CODE AS [HIS_TKT_WRKGRP_LBR.OPERATION_CODE], 
+            T.PACKET_NAME AS [HIS_TKT_WRKGRP_LBR.PACKET_NAME], 
+            T.SKILL_LEVEL AS [HIS_TKT_WRKGRP_LBR.SKILL_LEVEL], 
+            T.NOTE AS [HIS_TKT_WRKGRP_LBR.NOTE], 
+            T.STATUS AS [HIS_TKT_WRKGRP_LBR.STATUS], 
+            T.SYMPTOM AS [HIS_TKT_WRKGRP_LBR.SYMPTOM], 
+            T.BILLED AS [HIS_TKT_WRKGRP_LBR.BILLED], 
+            T.CST AS [HIS_TKT_WRKGRP_LBR.CST], 
+            T.RTL AS [HIS_TKT_WRKGRP_LBR.RTL], 
+            T.DSC_FLG AS [HIS_TKT_WRKGRP_LBR.DSC_FLG], 
+            T.DSC_TXT AS [HIS_TKT_WRKGRP_LBR.DSC_TXT], 
+            T.HRS AS [HIS_TKT_WRKGRP_LBR.HRS], 
+            T.MCH AS [HIS_TKT_WRKGRP_LBR.MCH], 
+            T.REC_TYPE AS [HIS_TKT_WRKGRP_LBR.REC_TYPE], 
+            True AS _from0
+        FROM AlveVexEntities.HIS_TKT_WRKGRP_LBR AS T
+    ) AS T1");
+            // The key must name the same entity set that the FROM clause above reads,
+            // HIS_TKT_WRKGRP_LBR.
+            return new System.Collections.Generic.KeyValuePair<string, string>("AlveVexModelStoreContainer.HIS_TKT_WRKGRP_LBR", builder.ToString());
+        }
+    }
+}

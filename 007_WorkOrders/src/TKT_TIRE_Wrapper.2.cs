@@ -1,0 +1,419 @@
+using System;
+using System.Linq;
+using System.Data.Entity; // EntityState
+
+using System.Runtime.InteropServices;
+
+namespace WorkOrders
+{
+	#region Comm Interfaces
+
+	/// <summary>
+	/// The later wheel positions (RR2I) were given DispIds 46 to 48 after the method numbers, and
+	/// those numbers must stay.
+	/// </summary>
+	[Guid("8DE9BB62-5849-40D6-81FC-68DDA31E58B1")]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface _TKT_TIRE_Wrapper
+	{
+		[DispId(1)]
+		int TIRE_BRAKES_ID { get; set; }
+		[DispId(2)]
+		string WONUM { get; set; }
+		[DispId(3)]
+		string REC_HISTYPE { get; set; }
+		[DispId(4)]
+		int VEH_ID { get; set; }
+		[DispId(5)]
+		string DATA_INIT_FLG { get; set; }
+		[DispId(6)]
+		int NUM_WHEELS { get; set; }
+		[DispId(7)]
+		DateTime DATE_OF_EDIT { get; set; }
+		[DispId(8)]
+		string TREAD_UNIT { get; set; }
+		[DispId(9)]
+		int TREAD_LF { get; set; }
+		[DispId(10)]
+		int TREAD_RF { get; set; }
+		[DispId(11)]
+		int TREAD_LRO { get; set; }
+		[DispId(12)]
+		int TREAD_LRI { get; set; }
+		[DispId(13)]
+		int TREAD_RRI { get; set; }
+		[DispId(14)]
+		int TREAD_RRO { get; set; }
+		[DispId(15)]
+		int TREAD_LR2O { get; set; }
+		[DispId(16)]
+		int TREAD_LR2I { get; set; }
+		[DispId(17)]
+		int TREAD_RR2O { get; set; }
+		[DispId(18)]
+		string BRAKE_UNIT { get; set; }
+		[DispId(19)]
+		int BRAKE_LF { get; set; }
+		[DispId(20)]
+		int BRAKE_RF { get; set; }
+		[DispId(21)]
+		int BRAKE_LRO { get; set; }
+		[DispId(22)]
+		int BRAKE_LRI { get; set; }
+		[DispId(23)]
+		int BRAKE_RRI { get; set; }
+		[DispId(24)]
+		int BRAKE_RRO { get; set; }
+		[DispId(25)]
+		int BRAKE_LR2O { get; set; }
+		[DispId(26)]
+		int BRAKE_LR2I { get; set; }
+		[DispId(27)]
+		int BRAKE_RR2O { get; set; }
+		[DispId(28)]
+		int PSI_LF { get; set; }
+		[DispId(29)]
+		int PSI_RF { get; set; }
+		[DispId(30)]
+		int PSI_LRO { get; set; }
+		[DispId(31)]
+		int PSI_LRI { get; set; }
+		[DispId(32)]
+		int PSI_RRI { get; set; }
+		[DispId(33)]
+		int PSI_RRO { get; set; }
+		[DispId(34)]
+		int PSI_LR2O { get; set; }
+		[DispId(35)]
+		int PSI_LR2I { get; set; }
+		[DispId(36)]
+		int PSI_RR2O { get; set; }
+		[DispId(37)]
+		void SetBaseObj (TKT_TIRE xoObj);
+		[DispId(38)]
+		TKT_TIRE GetBaseObj ();
+		[DispId(39)]
+		void Clear ();
+		[DispId(40)]
+		void Save ();
+		[DispId(41)]
+		object Load (string xsWONUM);
+		[DispId(42)]
+		void Update (string xsWONUM, string xsRecType, int xiTireID);
+		[DispId(43)]
+		void TKT_TIRE_Wrapper_Initialize (string xsServerInstance, string xsDatabase, string xsCompName);
+		[DispId(44)]
+		bool Exists (string xsWONUM, string xsRecType);
+		[DispId(45)]
+		int getID (string xsWONUM, string xsRecType);
+		[DispId(46)]
+		int TREAD_RR2I { get; set; }
+		[DispId(47)]
+		int BRAKE_RR2I { get; set; }
+		[DispId(48)]
+		int PSI_RR2I { get; set; }
+		[DispId(49)]
+		void ConvertBrakeToPSI ();
+	}
+
+	#endregion
+
+	[Guid("409B5B82-F45E-4a17-BA88-F926ED77535B")]
+	[ComVisible(true)]
+	[ProgId("VehicleInspection.TKT_TIRE_Wrapper")]
+	[ClassInterface(ClassInterfaceType.None)]
+	[ComDefaultInterface(typeof(_TKT_TIRE_Wrapper))]
+
+		public class TKT_TIRE_Wrapper : _TKT_TIRE_Wrapper
+	{
+		// Holds the Model Object for this Wrapper
+		private TKT_TIRE BaseObj;
+
+		#region Public Properties
+
+		/// <summary>
+		/// Tread, brake and PSI values are plain integers per wheel position; their units are held
+		/// in TREAD_UNIT and BRAKE_UNIT as strings.
+		/// </summary>
+		public int NUM_WHEELS
+		{
+			get { return BaseObj.NUM_WHEELS; }
+			set { BaseObj.NUM_WHEELS = value;}
+		}
+
+        public int BRAKE_RR2I
+        {
+			get { return BaseObj.BRAKE_RR2I; }
+			set { BaseObj.BRAKE_RR2I = value;}
+        }
+
+		public int PSI_RR2I
+		{
+			get { return BaseObj.PSI_RR2I; }
+			set { BaseObj.PSI_RR2I = value;}
+		}
+
+        public int TIRE_BRAKES_ID
+        {
+            get { return BaseObj.TIRE_BRAKES_ID; }
+            set { BaseObj.TIRE_BRAKES_ID = value; }
+        }
+
+		public string WONUM
+		{
+			get { return BaseObj.WONUM; }
+			set { BaseObj.WONUM = value;}
+		}
+		public string REC_HISTYPE
+		{
+			get { return BaseObj.REC_HISTYPE; }
+			set { BaseObj.REC_HISTYPE = value;}
+		}
+		public int VEH_ID
+		{
+			get { return BaseObj.VEH_ID; }
+			set { BaseObj.VEH_ID = value;}
+		}
+		public string DATA_INIT_FLG
+		{
+			get { return BaseObj.DATA_INIT_FLG; }
+			set { BaseObj.DATA_INIT_FLG = value;}
+		}
+		public DateTime DATE_OF_EDIT
+		{
+			get { return BaseObj.DATE_OF_EDIT; }
+			set { BaseObj.DATE_OF_EDIT = value;}
+		}
+		public string TREAD_UNIT
+		{
+			get { return BaseObj.TREAD_UNIT; }
+			set { BaseObj.TREAD_UNIT = value;}
+		}
+		public int TREAD_LF
+		{
+			get { return BaseObj.TREAD_LF; }
+			set { BaseObj.TREAD_LF = value;}
+		}
+		public int TREAD_RF
+		{
+			get { return BaseObj.TREAD_RF; }
+			set { BaseObj.TREAD_RF = value;}
+		}
+		public int TREAD_LRO
+		{
+			get { return BaseObj.TREAD_LRO; }
+			set { BaseObj.TREAD_LRO = value;}
+		}
+		public int TREAD_LRI
+		{
+			get { return BaseObj.TREAD_LRI; }
+			set { BaseObj.TREAD_LRI = value;}
+		}
+		public int TREAD_RRI
+		{
+			get { return BaseObj.TREAD_RRI; }
+			set { BaseObj.TREAD_RRI = value;}
+		}
+		public int TREAD_RRO
+		{
+			get { return BaseObj.TREAD_RRO; }
+			set { BaseObj.TREAD_RRO = value;}
+		}
+		public int TREAD_LR2O
+		{
+			get { return BaseObj.TREAD_LR2O; }
+			set { BaseObj.TREAD_LR2O = value;}
+		}
+		public int TREAD_LR2I
+		{
+			get { return BaseObj.TREAD_LR2I; }
+			set { BaseObj.TREAD_LR2I = value;}
+		}
+		public int TREAD_RR2O
+		{
+			get { return BaseObj.TREAD_RR2O; }
+			set { BaseObj.TREAD_RR2O = value;}
+		}
+
+        public int TREAD_RR2I
+        {
+			get { return BaseObj.TREAD_RR2I; }
+			set { BaseObj.TREAD_RR2I = value;}
+        }
+		public string BRAKE_UNIT
+		{
+			get { return BaseObj.BRAKE_UNIT; }
+			set { BaseObj.BRAKE_UNIT = value;}
+		}
+		public int BRAKE_LF
+		{
+			get { return BaseObj.BRAKE_LF; }
+			set { BaseObj.BRAKE_LF = value;}
+		}
+		public int BRAKE_RF
+		{
+			get { return BaseObj.BRAKE_RF; }
+			set { BaseObj.BRAKE_RF = value;}
+		}
+		public int BRAKE_LRO
+		{
+			get { return BaseObj.BRAKE_LRO; }
+			set { BaseObj.BRAKE_LRO = value;}
+		}
+		public int BRAKE_LRI
+		{
+			get { return BaseObj.BRAKE_LRI; }
+			set { BaseObj.BRAKE_LRI = value; }
+		}
+		public int BRAKE_RRI
+		{
+			get { return BaseObj.BRAKE_RRI; }
+			set { BaseObj.BRAKE_RRI = value;}
+		}
+		public int BRAKE_RRO
+		{
+			get { return BaseObj.BRAKE_RRO; }
+			set { BaseObj.BRAKE_RRO = value;}
+		}
+		public int BRAKE_LR2O
+		{
+			get { return BaseObj.BRAKE_LR2O; }
+			set { BaseObj.BRAKE_LR2O = value;}
+		}
+		public int BRAKE_LR2I
+		{
+			get { return BaseObj.BRAKE_LR2I; }
+			set { BaseObj.BRAKE_LR2I = value;}
+		}
+		public int BRAKE_RR2O
+		{
+			get { return BaseObj.BRAKE_RR2O; }
+			set { BaseObj.BRAKE_RR2O = value;}
+		}
+
+		public int PSI_LF
+		{
+			get { return BaseObj.PSI_LF; }
+			set { BaseObj.PSI_LF = value;}
+		}
+		public int PSI_RF
+		{
+			get { return BaseObj.PSI_RF; }
+			set { BaseObj.PSI_RF = value;}
+		}
+		public int PSI_LRO
+		{
+			get { return BaseObj.PSI_LRO; }
+			set { BaseObj.PSI_LRO = value;}
+		}
+		public int PSI_LRI
+		{
+			get { return BaseObj.PSI_LRI; }
+			set { BaseObj.PSI_LRI = value;}
+		}
+		public int PSI_RRI
+		{
+			get { return BaseObj.PSI_RRI; }
+			set { BaseObj.PSI_RRI = value;}
+		}
+		public int PSI_RRO
+		{
+			get { return BaseObj.PSI_RRO; }
+			set { BaseObj.PSI_RRO = value;}
+		}
+		public int PSI_LR2O
+		{
+			get { return BaseObj.PSI_LR2O; }
+			set { BaseObj.PSI_LR2O = value;}
+		}
+		public int PSI_LR2I
+		{
+			get { return BaseObj.PSI_LR2I; }
+			set { BaseObj.PSI_LR2I = value;}
+		}
+		public int PSI_RR2O
+		{
+			get { return BaseObj.PSI_RR2O; }
+			set { BaseObj.PSI_RR2O = value;}
+		}
+        /// <summary>
+        /// Forwards to the model; whatever conversion it performs changes BaseObj fields in place
+        /// and does not save them.
+        /// </summary>
+        public void ConvertBrakeToPSI()
+        {
+            BaseObj.ConvertBrakeToPSI();
+        }
+
+        #endregion
+
+        #region Public Methods
+
+		public void SetBaseObj (TKT_TIRE xoObj)
+		{
+			BaseObj = xoObj;
+		}
+
+		public TKT_TIRE GetBaseObj ()
+		{
+			return BaseObj;
+		}
+
+		// Clears all fields in the Object
+		public void Clear ()
+		{
+			BaseObj.Clear ();
+		}
+
+		public void Save ()
+		{
+			// Saves the record to the database.
+			BaseObj.Save ();
+		}
+
+		/// <summary>
+		/// Always loads record type "T" whatever the caller wants, returns the model object rather
+		/// than a wrapper, and does not set BaseObj. Throws if no such record exists.
+		/// </summary>
+		public object Load (string xsWONUM)
+		{
+			using (WorkOrderModelContainer WorkOrderExtra = new WorkOrderModelContainer ()) {
+				return WorkOrderExtra.TKT_TIRE.First (tire => tire.WONUM == xsWONUM && tire.REC_HISTYPE == "T");
+			}
+		}
+
+		/// <summary>
+		/// Empty: edits are not written to the database here.
+		/// </summary>
+		public void Update (string xsWONUM, string xsRecType, int xiTireID)
+		{
+			// Update empty for this object
+		}
+
+		public void TKT_TIRE_Wrapper_Initialize (string xsServerInstance, string xsDatabase, string xsCompName)
+		{
+			// Creates a new Base Object for this Wrapper
+			BaseObj = new TKT_TIRE ();
+		}
+
+		/// <summary>
+		/// Unlike Load, the record type is supplied by the caller here.
+		/// </summary>
+		public bool Exists (string xsWONUM, string xsRecType)
+		{
+			using (WorkOrderModelContainer WorkOrderExtra = new WorkOrderModelContainer())
+                return WorkOrderExtra.TKT_TIRE.Any(t => t.WONUM == xsWONUM && t.REC_HISTYPE == xsRecType);
+		}
+
+		/// <summary>
+		/// First throws when no record matches, so call Exists first.
+		/// </summary>
+		public int getID (string xsWONUM, string xsRecType)
+		{
+			using (WorkOrderModelContainer WorkOrderExtra = new WorkOrderModelContainer ())
+				return WorkOrderExtra.TKT_TIRE.First (tire => tire.WONUM == xsWONUM && tire.REC_HISTYPE == xsRecType).TIRE_BRAKES_ID;
+		}
+
+		#endregion
+	}
+}

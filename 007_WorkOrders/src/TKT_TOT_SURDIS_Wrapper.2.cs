@@ -1,0 +1,372 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Data.Entity; // EntityState
+
+using System.Runtime.InteropServices;
+
+namespace WorkOrders
+{
+	#region Comm Interfaces
+
+	[Guid("148E0BCD-ABC8-47A1-ADE9-F89C4C2FEACD")]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface _TKT_TOT_SURDIS_Wrapper
+	{
+		[DispId(1)]
+		int ADJ_ID { get; set; }
+		[DispId(2)]
+		string WONUM { get; set; }
+		[DispId(3)]
+		string IS_ACTIVE { get; set; }
+		[DispId(4)]
+		int REC_TYPE { get; set; }
+		[DispId(5)]
+		string IS_TAXABLE { get; set; }
+		[DispId(6)]
+		string ITM_NUM { get; set; }
+		[DispId(7)]
+		string DESC { get; set; }
+		[DispId(8)]
+		string REC_MAP { get; set; }
+		[DispId(9)]
+		string REC_KEY { get; set; }
+		[DispId(10)]
+		string DEPT_CODE { get; set; }
+		[DispId(11)]
+		int SLS_GRP { get; set; }
+		[DispId(12)]
+		string IS_PERCENT { get; set; }
+		[DispId(13)]
+		int PERCENT_TYPE { get; set; }
+		[DispId(14)]
+		string PERCENTAGE { get; set; }
+		[DispId(15)]
+		string AMT_MIN { get; set; }
+		[DispId(16)]
+		string AMT_MAX { get; set; }
+		[DispId(17)]
+		string COST_EACH { get; set; }
+		[DispId(18)]
+		string SELL_EACH { get; set; }
+		[DispId(19)]
+		string QTY_SOLD { get; set; }
+		[DispId(20)]
+		string TOTAL_COST { get; set; }
+		[DispId(21)]
+		string TOTAL_SELL { get; set; }
+		/// <summary>
+		/// CALC_LEVEL uses DispId 33, after the method numbers; keep it.
+		/// </summary>
+		[DispId(33)]
+		int CALC_LEVEL { get; set; }
+		[DispId(22)]
+		void SetBaseObj (TKT_TOT_SURDIS xoObj);
+		[DispId(23)]
+		TKT_TOT_SURDIS GetBaseObj ();
+		[DispId(24)]
+		void Clear ();
+		[DispId(25)]
+		void Save ();
+		[DispId(26)]
+		object Load (string xsWONUM);
+		[DispId(27)]
+		void Update (string xsWONUM, string xsRecKey, int xiRecType, int xiAdjID);
+		[DispId(28)]
+		void TKT_TOT_SURDIS_Wrapper_Initialize (string xsServerInstance, string xsDatabase, string xsCompName);
+		[DispId(29)]
+		bool Exists (string xsWONUM, string xsRecKey, int xiRecType);
+		[DispId(30)]
+		int getID (string xsWONUM, int xiRecType, string xsRecKey);
+		[DispId(31)]
+		void deleteAdj (int xiAdj);
+		[DispId(32)]
+		void shiftAdjustments (string xsWONUM, string xsRecKey);
+	}
+
+	#endregion
+
+	[Guid("D292B6A9-4FA7-4f94-8CB5-77418B8F16CC")]
+	[ComVisible(true)]
+	[ProgId("VehicleInspection.TKT_TOT_SURDIS_Wrapper")]
+	[ClassInterface(ClassInterfaceType.None)]
+	[ComDefaultInterface(typeof(_TKT_TOT_SURDIS_Wrapper))]
+
+		public class TKT_TOT_SURDIS_Wrapper : _TKT_TOT_SURDIS_Wrapper
+	{
+		// Holds the Model Object for this Wrapper
+		private TKT_TOT_SURDIS BaseObj;
+
+		#region Public Properties
+
+		public int ADJ_ID
+		{
+			get { return BaseObj.ADJ_ID; }
+			set { BaseObj.ADJ_ID = value;}
+		}
+		public string WONUM
+		{
+			get { return BaseObj.WONUM; }
+			set { BaseObj.WONUM = value;}
+		}
+		public string IS_ACTIVE
+		{
+			get { return BaseObj.IS_ACTIVE; }
+			set { BaseObj.IS_ACTIVE = value;}
+		}
+		public int REC_TYPE
+		{
+			get { return BaseObj.REC_TYPE; }
+			set { BaseObj.REC_TYPE = value;}
+		}
+		public string IS_TAXABLE
+		{
+			get { return BaseObj.IS_TAXABLE; }
+			set { BaseObj.IS_TAXABLE = value;}
+		}
+		public string ITM_NUM
+		{
+			get { return BaseObj.ITM_NUM; }
+			set { BaseObj.ITM_NUM = value;}
+		}
+		public string DESC
+		{
+			get { return BaseObj.DESC; }
+			set { BaseObj.DESC = value;}
+		}
+		public string REC_MAP
+		{
+			get { return BaseObj.REC_MAP; }
+			set { BaseObj.REC_MAP = value;}
+		}
+		public string REC_KEY
+		{
+			get { return BaseObj.REC_KEY; }
+			set { BaseObj.REC_KEY = value;}
+		}
+		public string DEPT_CODE
+		{
+			get { return BaseObj.DEPT_CODE; }
+			set { BaseObj.DEPT_CODE = value;}
+		}
+		public int SLS_GRP
+		{
+			get { return BaseObj.SLS_GRP; }
+			set { BaseObj.SLS_GRP = value;}
+		}
+		public string IS_PERCENT
+		{
+			get { return BaseObj.IS_PERCENT; }
+			set { BaseObj.IS_PERCENT = value;}
+		}
+		public int PERCENT_TYPE
+		{
+			get { return BaseObj.PERCENT_TYPE; }
+			set { BaseObj.PERCENT_TYPE = value;}
+		}
+		public string PERCENTAGE
+		{
+			get { return BaseObj.PERCENTAGE; }
+			set { BaseObj.PERCENTAGE = value;}
+		}
+		public string AMT_MIN
+		{
+			get { return BaseObj.AMT_MIN; }
+			set { BaseObj.AMT_MIN = value;}
+		}
+		public string AMT_MAX
+		{
+			get { return BaseObj.AMT_MAX; }
+			set { BaseObj.AMT_MAX = value;}
+		}
+		public string COST_EACH
+		{
+			get { return BaseObj.COST_EACH; }
+			set { BaseObj.COST_EACH = value;}
+		}
+		public string SELL_EACH
+		{
+			get { return BaseObj.SELL_EACH; }
+			set { BaseObj.SELL_EACH = value;}
+		}
+		public string QTY_SOLD
+		{
+			get { return BaseObj.QTY_SOLD; }
+			set { BaseObj.QTY_SOLD = value;}
+		}
+		public string TOTAL_COST
+		{
+			get { return BaseObj.TOTAL_COST; }
+			set { BaseObj.TOTAL_COST = value;}
+		}
+		public string TOTAL_SELL
+		{
+			get { return BaseObj.TOTAL_SELL; }
+			set { BaseObj.TOTAL_SELL = value;}
+		}
+
+		public int CALC_LEVEL
+		{
+			get { return BaseObj.CALC_LEVEL; }
+			set { BaseObj.CALC_LEVEL = value;}
+		}
+
+		#endregion
+		#region Public Methods
+
+		public void SetBaseObj (TKT_TOT_SURDIS xoObj)
+		{
+			BaseObj = xoObj;
+		}
+
+		public TKT_TOT_SURDIS GetBaseObj ()
+		{
+			return BaseObj;
+		}
+
+		// Clears all fields in the Object
+		public void Clear ()
+		{
+			BaseObj.Clear ();
+		}
+
+		public void Save ()
+		{
+			// Saves the record to the database.
+			BaseObj.Save ();
+		}
+
+		/// <summary>
+		/// Returns new wrappers sorted by DESC, but their setters write to a BaseObj the wrapper
+		/// never created.
+		/// </summary>
+		public object Load(string xsWONUM)
+        {
+            using (WorkOrderModelContainer WorkOrderExtra = new WorkOrderModelContainer())
+            {
+                return (from surdis in WorkOrderExtra.TKT_TOT_SURDIS
+                        where surdis.WONUM == xsWONUM
+                        orderby surdis.DESC
+                        select new TKT_TOT_SURDIS_Wrapper {
+                            ADJ_ID = surdis.ADJ_ID,
+                            WONUM = surdis.WONUM,
+                            IS_ACTIVE = surdis.IS_ACTIVE,
+                            REC_TYPE = surdis.REC_TYPE,
+                            IS_TAXABLE = surdis.IS_TAXABLE,
+                            ITM_NUM = surdis.ITM_NUM,
+							DESC = surdis.DESC,
+							REC_MAP = surdis.REC_MAP,
+							REC_KEY = surdis.REC_KEY,
+							DEPT_CODE = surdis.DEPT_CODE,
+							SLS_GRP = surdis.SLS_GRP,
+							IS_PERCENT = surdis.IS_PERCENT,
+                            PERCENT_TYPE = surdis.PERCENT_TYPE,
+							PERCENTAGE = surdis.PERCENTAGE,
+							AMT_MIN = surdis.AMT_MIN,
+							AMT_MAX = surdis.AMT_MAX,
+							COST_EACH = surdis.COST_EACH,
+                            SELL_EACH = surdis.SELL_EACH,
+							QTY_SOLD = surdis.QTY_SOLD,
+							TOTAL_COST = surdis.TOTAL_COST,
+							TOTAL_SELL = surdis.TOTAL_SELL,
+                            CALC_LEVEL = surdis.CALC_LEVEL
+                        }).ToArray();
+			}
+		}
+
+        /// <summary>
+        /// Only ADJ_ID is used to find the row; the ticket, key and type arguments are ignored.
+        /// </summary>
+        public void Update(string xsWONUM, string xsRecKey, int xiRecType, int xiAdjID)
+		{
+			// Update all fields
+            using (WorkOrderModelContainer WorkOrderExtra = new WorkOrderModelContainer())
+            {
+                // First throws if the id is gone.
+                TKT_TOT_SURDIS toUpd = WorkOrderExtra.TKT_TOT_SURDIS.First(surdis => surdis.ADJ_ID == xiAdjID);
+				// WONUM, REC_TYPE, REC_MAP and REC_KEY are not copied, so an adjustment cannot
+				// move between tickets or keys here.
+				toUpd.IS_ACTIVE = BaseObj.IS_ACTIVE;
+				toUpd.ITM_NUM = BaseObj.ITM_NUM;
+				toUpd.DESC = BaseObj.DESC;
+				toUpd.DEPT_CODE = BaseObj.DEPT_CODE;
+				toUpd.SLS_GRP = BaseObj.SLS_GRP;
+				toUpd.IS_PERCENT = BaseObj.IS_PERCENT;
+				toUpd.PERCENT_TYPE = BaseObj.PERCENT_TYPE;
+				toUpd.PERCENTAGE = BaseObj.PERCENTAGE;
+				toUpd.IS_TAXABLE = BaseObj.IS_TAXABLE;
+				toUpd.AMT_MIN = BaseObj.AMT_MIN;
+				toUpd.AMT_MAX = BaseObj.AMT_MAX;
+				toUpd.COST_EACH = BaseObj.COST_EACH;
+				toUpd.SELL_EACH = BaseObj.SELL_EACH;
+				toUpd.QTY_SOLD = BaseObj.QTY_SOLD;
+				toUpd.TOTAL_COST = BaseObj.TOTAL_COST;
+				toUpd.TOTAL_SELL = BaseObj.TOTAL_SELL;
+				toUpd.CALC_LEVEL = BaseObj.CALC_LEVEL;
+				WorkOrderExtra.SaveChanges();
+			}
+		}
+
+		public void TKT_TOT_SURDIS_Wrapper_Initialize (string xsServerInstance, string xsDatabase, string xsCompName)
+		{
+			// Creates a new Base Object for this Wrapper
+			BaseObj = new TKT_TOT_SURDIS ();
+		}
+
+        /// <summary>
+        /// All three fields must match; the same key under a different REC_TYPE does not count.
+        /// </summary>
+        public bool Exists(string xsWONUM, string xsRecKey, int xiRecType)
+		{
+			using (WorkOrderModelContainer WorkOrderExtra = new WorkOrderModelContainer ())
+				return WorkOrderExtra.TKT_TOT_SURDIS.Any (t => t.WONUM == xsWONUM && t.REC_KEY == xsRecKey && t.REC_TYPE == xiRecType);
+		}
+
+        public int getID(string xsWONUM, int xiRecType, string xsRecKey)
+		{
+			using (WorkOrderModelContainer WorkOrderExtra = new WorkOrderModelContainer ())
+				return WorkOrderExtra.TKT_TOT_SURDIS.First (surdis => surdis.WONUM == xsWONUM && surdis.REC_TYPE == xiRecType && surdis.REC_KEY == xsRecKey).ADJ_ID;
+		}
+
+		/// <summary>
+		/// An unknown id is ignored.
+		/// </summary>
+		public void deleteAdj (int xiAdj)
+		{
+			using (WorkOrderModelContainer WorkOrderExtra = new WorkOrderModelContainer ()) {
+				TKT_TOT_SURDIS toDel = WorkOrderExtra.TKT_TOT_SURDIS.FirstOrDefault (surdis => surdis.ADJ_ID == xiAdj);
+				if (toDel != null) {
+					WorkOrderExtra.TKT_TOT_SURDIS.Remove (toDel);
+					WorkOrderExtra.SaveChanges ();
+				}
+			}
+		}
+
+		/// <summary>
+		/// Negates PERCENTAGE on every adjustment for this ticket and key, so calling twice
+		/// restores the original sign. For example "15" becomes "-15".
+		/// </summary>
+		public void shiftAdjustments (string xsWONUM, string xsRecKey)
+		{
+			using (WorkOrderModelContainer WorkOrderExtra = new WorkOrderModelContainer ()) {
+				TKT_TOT_SURDIS[] toShift = (from surdis in WorkOrderExtra.TKT_TOT_SURDIS
+																	 where surdis.WONUM == xsWONUM && surdis.REC_KEY == xsRecKey
+																	 select surdis).ToArray ();
+				foreach (TKT_TOT_SURDIS adj in toShift)
+					switch (adj.REC_TYPE) {
+						// Type 99 is marked as discounts, but both branches negate the same way.
+						case (99):  //Discounts
+							adj.PERCENTAGE = (0 - Convert.ToDouble (adj.PERCENTAGE)).ToString ();
+							break;
+						default:
+							adj.PERCENTAGE = (0 - Convert.ToDouble (adj.PERCENTAGE)).ToString ();
+							break;
+					}
+				// All changes are saved together once the loop finishes.
+				WorkOrderExtra.SaveChanges ();
+			}
+		}
+
+		#endregion
+	}
+}
