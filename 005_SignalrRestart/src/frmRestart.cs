@@ -69,7 +69,7 @@ namespace SignalrRestart
 
                             foreach (System.Diagnostics.Process loProcess in System.Diagnostics.Process.GetProcesses())
                             {
-                                if (loProcess.ProcessName.ToLower().Contains("signalrclient"))
+                                if (ProcessName(loProcess).ToLower().Contains("signalrclient"))
                                 {
                                     lbFound = true;
                                     break;
@@ -100,7 +100,7 @@ namespace SignalrRestart
 
                             foreach (System.Diagnostics.Process loProcess in System.Diagnostics.Process.GetProcesses())
                             {
-                                if (loProcess.ProcessName.ToLower().Contains("signalrclient"))
+                                if (ProcessName(loProcess).ToLower().Contains("signalrclient"))
                                 {
                                     try
                                     {
@@ -281,7 +281,7 @@ namespace SignalrRestart
                             // letter case, not only the exact client.
                             foreach (System.Diagnostics.Process loProcess in System.Diagnostics.Process.GetProcesses())
                             {
-                                if (loProcess.ProcessName.ToLower().Contains("signalrclient"))
+                                if (ProcessName(loProcess).ToLower().Contains("signalrclient"))
                                 {
                                     lbFound = true;
                                     break;
@@ -316,7 +316,7 @@ namespace SignalrRestart
                             // simply not found and the step still advances.
                             foreach (System.Diagnostics.Process loProcess in System.Diagnostics.Process.GetProcesses())
                             {
-                                if (loProcess.ProcessName.ToLower().Contains("signalrclient"))
+                                if (ProcessName(loProcess).ToLower().Contains("signalrclient"))
                                 {
                                     try
                                     {
@@ -382,9 +382,11 @@ namespace SignalrRestart
                             }
                             else
                             {
-                                // The step is not advanced, so the launch is retried every 1.5 s
-                                // until it succeeds.
+                                // As in the restart handler, a failed launch is logged and the
+                                // sequence moves on to save the log and close.
                                 txtLog.AppendText("\r\n\r\n" + "Process Not Started");
+
+                                miQueueStep++;
                             }
                         }
 
@@ -438,5 +440,32 @@ namespace SignalrRestart
             tmrPrintQueue.Start();
         }
 
+        /// <summary>
+        /// The process's name. Under Mono a managed program runs as the runtime's process, so its
+        /// own name is taken from the first .exe on its command line.
+        /// </summary>
+        private static String ProcessName(System.Diagnostics.Process poProcess)
+        {
+            String lsName = poProcess.ProcessName;
+
+            if (lsName.StartsWith("mono"))
+            {
+                try
+                {
+                    foreach (String lsArg in File.ReadAllText("/proc/" + poProcess.Id + "/cmdline").Split('\0'))
+                    {
+                        if (lsArg.EndsWith(".exe", StringComparison.OrdinalIgnoreCase))
+                        {
+                            return Path.GetFileNameWithoutExtension(lsArg);
+                        }
+                    }
+                }
+                catch (Exception)
+                {
+                }
+            }
+
+            return lsName;
+        }
     }
 }
