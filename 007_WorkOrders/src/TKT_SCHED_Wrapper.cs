@@ -55,11 +55,11 @@ namespace WorkOrders
 
 	[Guid ("D28595B5-4622-4093-A1E1-20A469779692")]
 	[ComVisible (true)]
-	[ProgId ("VehicleInspection.TKT_SCHED_Wrapper")]
+	[ProgId ("WorkOrders.TKT_SCHED_Wrapper")]
 	[ClassInterface (ClassInterfaceType.None)]
 	[ComDefaultInterface (typeof(_TKT_SCHED_Wrapper))]
 
-	public class TKT_SCHED_Wrapper : _TKT_SCHED_Wrapper
+	public class TKT_SCHED_Wrapper : clsBaseDB, _TKT_SCHED_Wrapper
 	{
 		// Holds the Model Object for this Wrapper
 		private TKT_SCHED BaseObj;
@@ -72,23 +72,23 @@ namespace WorkOrders
 		}
 
 		public DateTime ACTUAL_DROPOFF_TIME {
-			get{ return BaseObj.ACTUAL_DROPOFF_TIME; }
+			get{ return BaseObj.ACTUAL_DROPOFF_TIME.GetValueOrDefault (); }
 			set{ BaseObj.ACTUAL_DROPOFF_TIME = value; }
 		}
 
 		public DateTime SCHED_DROPOFF_TIME {
-			get{ return BaseObj.SCHED_DROPOFF_TIME; }
+			get{ return BaseObj.SCHED_DROPOFF_TIME.GetValueOrDefault (); }
 			set{ BaseObj.SCHED_DROPOFF_TIME = value; }
 		}
 
 		public DateTime SCHED_PICKUP_TIME {
-			get{ return BaseObj.SCHED_PICKUP_TIME; }
+			get{ return BaseObj.SCHED_PICKUP_TIME.GetValueOrDefault (); }
 			set{ BaseObj.SCHED_PICKUP_TIME = value; }
 		}
 
 		public string SCHED_HRS_WRKD {
-			get{ return BaseObj.SCHED_HRS_WRKD; }
-			set{ BaseObj.SCHED_HRS_WRKD = value; }
+			get{ return Convert.ToString (BaseObj.SCHED_HRS_WRKD); }
+			set{ BaseObj.SCHED_HRS_WRKD = Convert.ToDecimal (value); }
 		}
 
 		public string DROPOFF_NOTE {
@@ -122,13 +122,13 @@ namespace WorkOrders
 		// Clears all fields in the Object
 		public void Clear ()
 		{
-			BaseObj.Clear ();
+			BaseObj = new TKT_SCHED ();
 		}
 
 		public void Save ()
 		{
 			// Saves the record to the database.
-			BaseObj.Save ();
+			using (AlveVexEntities WorkOrderExtra = new AlveVexEntities (msConnectionStr)) { WorkOrderExtra.TKT_SCHED.Add (BaseObj); WorkOrderExtra.SaveChanges (); }
 		}
 
 		/// <summary>
@@ -136,49 +136,41 @@ namespace WorkOrders
 		/// </summary>
 		public void Load (string xsWONUM)
 		{
-			using (WorkOrderModelContainer WorkOrderExtra = new WorkOrderModelContainer ()) {
+			using (AlveVexEntities WorkOrderExtra = new AlveVexEntities (msConnectionStr)) {
 				BaseObj = WorkOrderExtra.TKT_SCHED.First (sched => sched.WONUM == xsWONUM);
 			}
 		}
 
 		/// <summary>
-		/// Intentionally empty: nothing is written back.
+		/// Writes BaseObj over the row of xsWONUM, or inserts it when that ticket has no schedule row.
 		/// </summary>
 		public void Update (string xsWONUM)
 		{
-			// Update empty for this object
+			if (!Exists (xsWONUM)) { Save (); return; }
+			using (AlveVexEntities WorkOrderExtra = new AlveVexEntities (msConnectionStr)) { WorkOrderExtra.Entry (BaseObj).State = EntityState.Modified; WorkOrderExtra.SaveChanges (); }
 		}
 
 		public void TKT_SCHED_Wrapper_Initialize (string xsServerInstance, string xsDatabase, string xsCompName)
 		{
+			DB_Initialize (xsServerInstance, xsDatabase, xsCompName);
 			// Creates a new Base Object for this Wrapper
 			BaseObj = new TKT_SCHED ();
 		}
 
 		public bool Exists (string xsWONUM)
 		{
-			using (WorkOrderModelContainer WorkOrderExtra = new WorkOrderModelContainer ())
+			using (AlveVexEntities WorkOrderExtra = new AlveVexEntities (msConnectionStr))
 				return WorkOrderExtra.TKT_SCHED.Any (t => t.WONUM == xsWONUM);
 		}
 
 		/// <summary>
-		/// Filters on BaseObj.WONUM, so a record must be loaded or WONUM set first. MECH_SKL_LVL is
-		/// not copied into the results.
+		/// Every schedule row, as TKT_SCHED[] (clsDBcreate.ConvertSchedJobs converts them all).
 		/// </summary>
 		public object LoadAll ()
 		{
-			using (WorkOrderModelContainer WorkOrderExtra = new WorkOrderModelContainer ()) {
+			using (AlveVexEntities WorkOrderExtra = new AlveVexEntities (msConnectionStr)) {
 				return (from s in WorkOrderExtra.TKT_SCHED
-								where s.WONUM == BaseObj.WONUM
-								select new TKT_SCHED_Wrapper {
-									WONUM = s.WONUM,
-									ACTUAL_DROPOFF_TIME = s.ACTUAL_DROPOFF_TIME,
-									SCHED_DROPOFF_TIME = s.SCHED_DROPOFF_TIME,
-									SCHED_PICKUP_TIME = s.SCHED_PICKUP_TIME,
-									SCHED_HRS_WRKD = s.SCHED_HRS_WRKD,
-									DROPOFF_NOTE = s.DROPOFF_NOTE,
-									PICKUP_NOTE = s.PICKUP_NOTE
-								}).ToArray ();
+								select s).ToArray ();
 			}
 		}
 

@@ -50,11 +50,11 @@ namespace WorkOrders
 
 	[Guid("1D7C6D8D-DD9B-49d1-9FEB-5F7D05C09FC2")]
 	[ComVisible(true)]
-	[ProgId("VehicleInspection.TKT_WRKGRP_CHECKLIST_ITM_Wrapper")]
+	[ProgId("WorkOrders.TKT_WRKGRP_CHECKLIST_ITM_Wrapper")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComDefaultInterface(typeof(_TKT_WRKGRP_CHECKLIST_ITM_Wrapper))]
 
-		public class TKT_WRKGRP_CHECKLIST_ITM_Wrapper : _TKT_WRKGRP_CHECKLIST_ITM_Wrapper
+		public class TKT_WRKGRP_CHECKLIST_ITM_Wrapper : clsBaseDB, _TKT_WRKGRP_CHECKLIST_ITM_Wrapper
 	{
 		// Holds the Model Object for this Wrapper
 		private TKT_WRKGRP_CHECKLIST_ITM BaseObj;
@@ -68,7 +68,7 @@ namespace WorkOrders
 		}
 		public int CHECKLIST_ID
 		{
-			get { return BaseObj.CHECKLIST_ID; }
+			get { return BaseObj.CHECKLIST_ID.GetValueOrDefault (); }
 			set { BaseObj.CHECKLIST_ID = value;}
 		}
 		public string DESCR
@@ -85,7 +85,7 @@ namespace WorkOrders
 		}
 		public int POS
 		{
-			get { return BaseObj.POS; }
+			get { return BaseObj.POS.GetValueOrDefault (); }
 			set { BaseObj.POS = value;}
 		}
 		public string NOTE
@@ -110,13 +110,13 @@ namespace WorkOrders
 		// Clears all fields in the Object
 		public void Clear ()
 		{
-			BaseObj.Clear ();
+			BaseObj = new TKT_WRKGRP_CHECKLIST_ITM ();
 		}
 
 		public void Save ()
 		{
 			// Saves the record to the database.
-			BaseObj.Save ();
+			using (AlveVexEntities WorkOrderExtra = new AlveVexEntities (msConnectionStr)) { WorkOrderExtra.TKT_WRKGRP_CHECKLIST_ITM.Add (BaseObj); WorkOrderExtra.SaveChanges (); }
 		}
 
         /// <summary>
@@ -124,7 +124,7 @@ namespace WorkOrders
         /// </summary>
         public void Load(int xiChkID)
 		{
-			using (WorkOrderModelContainer WorkOrderExtra = new WorkOrderModelContainer ()) {
+			using (AlveVexEntities WorkOrderExtra = new AlveVexEntities (msConnectionStr)) {
 				BaseObj = WorkOrderExtra.TKT_WRKGRP_CHECKLIST_ITM.First (checklist => checklist.CHECKLIST_ITM_ID == xiChkID);
 			}
 		}
@@ -135,7 +135,7 @@ namespace WorkOrders
         /// </summary>
         public void Update(int xiChkID)
 		{
-			using (WorkOrderModelContainer WorkOrderExtra = new WorkOrderModelContainer ()) {
+			using (AlveVexEntities WorkOrderExtra = new AlveVexEntities (msConnectionStr)) {
 				// Update the object in the database
 				WorkOrderExtra.Entry (BaseObj).State = EntityState.Modified;
 				WorkOrderExtra.SaveChanges ();
@@ -144,13 +144,14 @@ namespace WorkOrders
 
 		public void TKT_WRKGRP_CHECKLIST_ITM_Wrapper_Initialize (string xsServerInstance, string xsDatabase, string xsCompName)
 		{
+			DB_Initialize (xsServerInstance, xsDatabase, xsCompName);
 			// Creates a new Base Object for this Wrapper
 			BaseObj = new TKT_WRKGRP_CHECKLIST_ITM ();
 		}
 
         public bool Exists(int xiChkID)
 		{
-			using (WorkOrderModelContainer WorkOrderExtra = new WorkOrderModelContainer())
+			using (AlveVexEntities WorkOrderExtra = new AlveVexEntities (msConnectionStr))
                 return WorkOrderExtra.TKT_WRKGRP_CHECKLIST_ITM.Any(t => t.CHECKLIST_ITM_ID == xiChkID);
 		}
 
@@ -159,7 +160,7 @@ namespace WorkOrders
         /// </summary>
         public object LoadList(int xiListID)
 		{
-			using (WorkOrderModelContainer WorkOrderExtra = new WorkOrderModelContainer())
+			using (AlveVexEntities WorkOrderExtra = new AlveVexEntities (msConnectionStr))
                 return WorkOrderExtra.TKT_WRKGRP_CHECKLIST_ITM.Where(checklist => checklist.CHECKLIST_ID == xiListID).OrderBy(checklist => checklist.POS).ToArray();
 		}
 
@@ -168,7 +169,7 @@ namespace WorkOrders
 		/// </summary>
 		public void Delete ()
 		{
-			using (WorkOrderModelContainer WorkOrderExtra = new WorkOrderModelContainer ()) {
+			using (AlveVexEntities WorkOrderExtra = new AlveVexEntities (msConnectionStr)) {
 				// Delete the object in the database
 				WorkOrderExtra.Entry (BaseObj).State = EntityState.Deleted;
 				WorkOrderExtra.SaveChanges ();

@@ -33,7 +33,7 @@ namespace WorkOrders
 
             AlveVexEntities data = new AlveVexEntities(sConnection);
             TKT_HDR h = new TKT_HDR();
-            Mapper.CreateMap<HIS_TKT_HDR, TKT_HDR>();
+            Mapper.Initialize(cfg => cfg.CreateMap<HIS_TKT_HDR, TKT_HDR>());
 
             // Two months back from now, keeping only month and year; the day is fixed at the 20th
             // below, so every run in the same month uses the same cutoff.
