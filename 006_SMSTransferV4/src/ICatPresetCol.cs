@@ -26,8 +26,8 @@ namespace SMSTransferV4
         /// <summary>
         /// xsKey must not be null, because Trim is called on it. A blank or whitespace key gets a
         /// generated key of "K" plus the current count; for example, with 2 items the new key is
-        /// "K2". Dictionary.Add throws ArgumentException when the key, generated or given, already
-        /// exists.
+        /// "K2", moved on past keys still in use after a Remove. Dictionary.Add throws
+        /// ArgumentException when a given key already exists.
         /// </summary>
         public ICatPreset Add(string xsCategory, string xsGroup, string xsDescription, string xsKey = "")
         {
@@ -38,7 +38,7 @@ namespace SMSTransferV4
             if (xsKey.Trim().Length != 0)
                 this.moCol3.Add(xsKey, catPreset);
             else
-                this.moCol3.Add("K" + this.moCol3.Count, catPreset);
+                this.moCol3.Add(ColKeys.NewKey(this.moCol3), catPreset);
             return catPreset;
         }
 
@@ -51,7 +51,7 @@ namespace SMSTransferV4
             if (xsKey.Trim().Length != 0)
                 this.moCol3.Add(xsKey, xoBaggage);
             else
-                this.moCol3.Add("K" + this.moCol3.Count, xoBaggage);
+                this.moCol3.Add(ColKeys.NewKey(this.moCol3), xoBaggage);
             return xoBaggage;
         }
 

@@ -107,6 +107,8 @@ namespace SMSTransferV4
 
     public delegate void TicketStartedEventHandler(string xsVal);
 
+    public delegate void SendMessageEventHandler(string xsType, string xsText);
+
     [Guid("DAFCEF03-B6C2-49A2-9134-2A1EE13B2D20")] [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ISMSPartCol
     {
@@ -178,7 +180,7 @@ namespace SMSTransferV4
 
     /// <summary>
     /// The ticket's outgoing events, each with a fixed DispId. Keep these ids stable, since event
-    /// sinks dispatch by id: 1 is started, 2 is save, 3 is cancel.
+    /// sinks dispatch by id: 1 is started, 2 is save, 3 is cancel, 4 is a message.
     /// </summary>
     [Guid("096DEFE0-32F0-4F00-AE9F-9A34E90F1E68")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
@@ -197,6 +199,9 @@ namespace SMSTransferV4
 
         [DispId(3)]
         void TicketCancel(string xsVal);
+
+        [DispId(4)]
+        void SendMessage(string xsType, string xsText);
     }
 
     /// <summary>

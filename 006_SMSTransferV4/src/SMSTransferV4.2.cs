@@ -64,12 +64,11 @@ namespace SMSTransferV4
       moCol2.Add(loKVP);
 
       // A blank or all-space key gets the generated key "K" + current count, so the first unkeyed
-      // item is "K0". After a Remove the count drops and can repeat a generated key still in use,
-      // and Dictionary.Add then throws ArgumentException; an explicit key that is already present
-      // throws the same way.
+      // item is "K0"; after a Remove it moves on past keys still in use. An explicit key that is
+      // already present throws ArgumentException.
       if (xsKey.Trim().Length == 0)
       {
-        moCol3.Add("K" + moCol3.Count.ToString(), lo);
+        moCol3.Add(ColKeys.NewKey(moCol3), lo);
       }
       else
       {
@@ -105,7 +104,7 @@ namespace SMSTransferV4
 
       if (xsKey.Trim().Length == 0)
       {
-        moCol3.Add("K" + moCol3.Count.ToString(), lo);
+        moCol3.Add(ColKeys.NewKey(moCol3), lo);
       }
       else
       {
@@ -126,7 +125,7 @@ namespace SMSTransferV4
       moCol2.Add(loKVP);
       if (xsKey.Trim().Length == 0)
       {
-        moCol3.Add("K" + moCol3.Count.ToString(), xoBaggage);
+        moCol3.Add(ColKeys.NewKey(moCol3), xoBaggage);
       }
       else
       {
@@ -282,7 +281,7 @@ namespace SMSTransferV4
   [Guid("6BB70FD4-E2D1-4C4D-A550-1647960C5E6A")]
   [ProgId("SMSTransferV4.SMSPart")]
   [ClassInterface(ClassInterfaceType.None)]
-  public class SMSPart : SMSTransferV4.ISMSPart
+  public partial class SMSPart : SMSTransferV4.ISMSPart
   {
     private string msRecTyp;
     private int miLineNo;
@@ -399,7 +398,7 @@ namespace SMSTransferV4
   [ProgId("SMSTransferV4.SMSPartCol")]
   [ClassInterface(ClassInterfaceType.None)]
   [DataContract]
-  public class SMSPartCol : SMSTransferV4.ISMSPartCol
+  public partial class SMSPartCol : SMSTransferV4.ISMSPartCol
   {
     /// <summary>
     /// This class keeps only the dictionary, so every add, lookup and removal goes straight to it.
@@ -434,7 +433,7 @@ namespace SMSTransferV4
 
       if (xsKey.Trim().Length == 0)
       {
-        moCol3.Add("K" + moCol3.Count.ToString(), lo);
+        moCol3.Add(ColKeys.NewKey(moCol3), lo);
       }
       else
       {
@@ -464,7 +463,7 @@ namespace SMSTransferV4
 
       if (xsKey.Trim().Length == 0)
       {
-        moCol3.Add("K" + moCol3.Count.ToString(), lo);
+        moCol3.Add(ColKeys.NewKey(moCol3), lo);
       }
       else
       {
@@ -478,7 +477,7 @@ namespace SMSTransferV4
     {
       if (xsKey.Trim().Length == 0)
       {
-        moCol3.Add("K" + moCol3.Count.ToString(), xoBaggage);
+        moCol3.Add(ColKeys.NewKey(moCol3), xoBaggage);
       }
       else
       {
@@ -496,7 +495,7 @@ namespace SMSTransferV4
     {
       if (xsKey.Trim().Length == 0)
       {
-        moCol3.Add("K" + moCol3.Count.ToString(), xoBaggage);
+        moCol3.Add(ColKeys.NewKey(moCol3), xoBaggage);
       }
       else
       {
@@ -723,7 +722,7 @@ namespace SMSTransferV4
 
       if (xsKey.Trim().Length == 0)
       {
-        moCol3.Add("K" + moCol3.Count.ToString(), lo);
+        moCol3.Add(ColKeys.NewKey(moCol3), lo);
       }
       else
       {
@@ -741,7 +740,7 @@ namespace SMSTransferV4
       moCol2.Add(loKVP);
       if (xsKey.Trim().Length == 0)
       {
-        moCol3.Add("K" + moCol3.Count.ToString(), xoBaggage);
+        moCol3.Add(ColKeys.NewKey(moCol3), xoBaggage);
       }
       else
       {

@@ -20,7 +20,7 @@ namespace SMSTransferV4
     [ComDefaultInterface(typeof(ISMSTicket))]
     [Guid("0F509A66-82A2-4E28-A6BF-3326D9600B84")]
     [ProgId("SMSTransferV4.SMSTicket")]
-    public class SMSTicket : ISMSTicket
+    public partial class SMSTicket : ISMSTicket
     {
         private TicketStartedEventHandler TicketStartedEvent;
         public event TicketStartedEventHandler TicketStarted
@@ -58,12 +58,12 @@ namespace SMSTransferV4
             }
         }
         /// <summary>
-        /// Raises TicketStarted for COM sinks and .NET subscribers. With no subscriber the field is
-        /// null and the call throws NullReferenceException.
+        /// Raises TicketStarted for COM sinks and .NET subscribers. With no subscriber the call
+        /// does nothing.
         /// </summary>
         public void CallTicketStarted(string xsVal) 
         {            
-            TicketStartedEvent(xsVal);  
+            TicketStartedEvent?.Invoke(xsVal);  
         }
         private TicketSaveEventHandler TicketSaveEvent;
         public event TicketSaveEventHandler TicketSave
@@ -96,11 +96,11 @@ namespace SMSTransferV4
             }
         }
         /// <summary>
-        /// Raises TicketSave; throws NullReferenceException when nothing is subscribed.
+        /// Raises TicketSave; does nothing when nothing is subscribed.
         /// </summary>
         public void CallTicketSave(string xsVal) 
         {            
-            TicketSaveEvent(xsVal);  
+            TicketSaveEvent?.Invoke(xsVal);  
         }
         private TicketCancelEventHandler TicketCancelEvent;
         public event TicketCancelEventHandler TicketCancel
@@ -133,11 +133,11 @@ namespace SMSTransferV4
             }
         }
         /// <summary>
-        /// Raises TicketCancel; throws NullReferenceException when nothing is subscribed.
+        /// Raises TicketCancel; does nothing when nothing is subscribed.
         /// </summary>
         public void CallTicketCancel(string xsVal) 
         {            
-            TicketCancelEvent(xsVal);  
+            TicketCancelEvent?.Invoke(xsVal);  
         }
         // from Private Sub Class_Initialize()
         public SMSTicket()
@@ -491,10 +491,9 @@ namespace SMSTransferV4
             // an empty string to get a generated key.
             if (xsKey.Trim().Length == 0)
             {
-                // Generated keys are "K" plus the current count, so after a Remove a later Add can
-                // produce a key already in use and Dictionary.Add throws. With 3 items, removing
-                // "K0" and adding again tries "K2", which still exists.
-                moCol3.Add("K" + moCol3.Count, k);
+                // Generated keys are "K" plus the current count, moved on past keys still in use
+                // after a Remove. With 3 items, removing "K0" and adding again gives "K3".
+                moCol3.Add(ColKeys.NewKey(moCol3), k);
             }
             else
             {
@@ -517,7 +516,7 @@ namespace SMSTransferV4
 
             if (xsKey.Trim().Length == 0)
             {
-                moCol3.Add("K" + moCol3.Count, xoBaggage);
+                moCol3.Add(ColKeys.NewKey(moCol3), xoBaggage);
             }
             else
             {
@@ -623,7 +622,7 @@ namespace SMSTransferV4
     }
 
     [Guid("8606C099-B998-4DD1-83E1-46FF413AF0F9")]
-    [ProgId("SMSTransferV4. SMSConfig")]
+    [ProgId("SMSTransferV4.SMSConfig")]
     [ClassInterface(ClassInterfaceType.None)]
     public class SMSConfig : ISMSConfig
     {
@@ -762,7 +761,7 @@ namespace SMSTransferV4
 
             if (xsKey.Trim().Length == 0)
             {
-                moCol3.Add("K" + moCol3.Count, o);
+                moCol3.Add(ColKeys.NewKey(moCol3), o);
             }
             else
             {
@@ -778,7 +777,7 @@ namespace SMSTransferV4
         {
             if (xsKey.Trim().Length == 0)
             {
-                moCol3.Add("K" + moCol3.Count, xoBaggage);
+                moCol3.Add(ColKeys.NewKey(moCol3), xoBaggage);
             }
             else
             {
@@ -873,7 +872,7 @@ namespace SMSTransferV4
     [Guid("70ABFA72-BCD0-468B-9DD5-078D909E462B")]
     [ProgId("SMSTransferV4.SMSGroup")]
     [ClassInterface(ClassInterfaceType.None)]
-    public class SMSGroup : ISMSGroup
+    public partial class SMSGroup : ISMSGroup
     {
         /// <summary>
         /// Parts, Labor and OtherFields are created here so a new group always has empty
@@ -962,7 +961,7 @@ namespace SMSTransferV4
     [ProgId("SMSTransferV4.SMSGroupCol")]
     [ClassInterface(ClassInterfaceType.None)]
     [DataContract]
-    public class SMSGroupCol : ISMSGroupCol
+    public partial class SMSGroupCol : ISMSGroupCol
     {
         private List<SMSGroup> moCol;
         private List<KeyValuePair<string, SMSGroup>> moCol2;
@@ -993,7 +992,7 @@ namespace SMSTransferV4
 
             if (xsKey.Trim().Length == 0)
             {
-                moCol3.Add("K" + moCol3.Count, k);
+                moCol3.Add(ColKeys.NewKey(moCol3), k);
             }
             else
             {
@@ -1010,7 +1009,7 @@ namespace SMSTransferV4
 
             if (xsKey.Trim().Length == 0)
             {
-                moCol3.Add("K" + moCol3.Count, xoBaggage);
+                moCol3.Add(ColKeys.NewKey(moCol3), xoBaggage);
             }
             else
             {
