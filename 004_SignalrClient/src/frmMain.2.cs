@@ -195,7 +195,7 @@ namespace SignalrClient
                                         msLastWoCount  += 1;
                                         // Skipping here bypasses both the log line and onMsg for
                                         // this event, so a suppressed repeat leaves no trace in
-                                        // rtfLog.
+                                        // rtLog.
                                         if (msLastWoCount >= 3) continue;
                                     }
                                     else
@@ -211,18 +211,18 @@ namespace SignalrClient
 
                         try
                         {
-                            rtfLog.AppendText(DateTime.Now.ToString("MM/dd/yyyy hh:mm") + " Type: " + ev.EventType + "\nData: " + ev.EventData + "\n");
+                            rtLog.AppendText(DateTime.Now.ToString("MM/dd/yyyy hh:mm") + " Type: " + ev.EventType + "\nData: " + ev.EventData + "\n");
                             onMsg(ev.EventType, ev.EventData);
                         }
                         catch (Exception ex)
                         {
-                            rtfLog.AppendText(DateTime.Now.ToString("MM/dd/yyyy hh:mm") + " Error: " + ex.Message + "\n");
+                            rtLog.AppendText(DateTime.Now.ToString("MM/dd/yyyy hh:mm") + " Error: " + ex.Message + "\n");
                         }
                     }
                 }
                 catch (Exception ex1)
                 {
-                    try { rtfLog.AppendText(DateTime.Now.ToString("MM/dd/yyyy hh:mm") + " Error: " + ex1.Message + "\n"); }
+                    try { rtLog.AppendText(DateTime.Now.ToString("MM/dd/yyyy hh:mm") + " Error: " + ex1.Message + "\n"); }
                     catch (Exception) { bSigCheckError = true; }
                 }
                 finally
@@ -481,8 +481,8 @@ namespace SignalrClient
             if (!String.IsNullOrEmpty(user))
             {
                 SetText(user + " already connected", "Slow");
-                lblConState.Text = user + " already connected";
-                lblConState.ForeColor = System.Drawing.Color.DarkOrange;
+                lblConn.Text = user + " already connected";
+                lblConn.ForeColor = System.Drawing.Color.DarkOrange;
             }
         }
 
@@ -529,15 +529,6 @@ namespace SignalrClient
                 SetText(ex1.Message + "If access is denied, run Signalr as administrator.", "Printer");
                 return false;
             }
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 

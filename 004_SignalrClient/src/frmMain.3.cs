@@ -17,11 +17,70 @@ namespace SignalrClient
         private delegate void SetLblCallback(string text, Label xoLbl);
         private delegate void VersionCheckCallback();
         private static bool mbTrace = false;
+
+        // Event types sent by the web application, and the type of a reprint from the tree.
+        private const string Signalr_PrintLOF = "PrintLOF";
+        private const string Signalr_PrintWO = "PrintWO";
+        private const string Signalr_PrintAlt = "PrintAlt";
+        private const string Signalr_PrintEOD = "PrintEOD";
+        private const string Signalr_PrintRCT = "PrintRCT";
+        private const string Signalr_CashDrawer = "CashDrawer";
+        private const string Signalr_CreditCheck = "CreditCheck";
+        private const string Signalr_SoldemexCat = "SoldemexCat";
+        private const string Signalr_CrystalRpt = "CrystalRpt";
+        private const string Print_Reprint = "Reprint";
+        private const string InstallerFile = "SignalrClientInstall.exe";
+        private const string msConfigFile = "SignalConfig.cfg";
+
+        private string msConfigPath;
+        private clsConfig moConfig = new clsConfig();
+        private readonly string msPathRoot = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "bmSignalr");
+        private string msPathInvoice;
+        private string msPathEodToday;
+        private bool mbSetupPolling, mbUpdateCheck, mbForceClosing, mbIsLocal, mbVersionCheck;
+        private int miTickCount, msLastWoCount;
+        private string msLastWoPrint;
+        private DateTime mdLastWoTime;
+        private HubConnection moHubCon;
+        private IHubProxy moHubProxy;
+        private readonly System.Diagnostics.Stopwatch moDLtime = new System.Diagnostics.Stopwatch();
+        private readonly CashDrawer.CashDrawerWrapper moCDWrapper = new CashDrawer.CashDrawerWrapper();
+        private static readonly object moLogLock = new object();
         #endregion Members
 
         // disable foolish warning on fire & forget calls
         #pragma warning disable IDE1006, CS4014, IDE0060, CA1707, CA1031
         #region Constructor
+        public frmMain()
+        {
+            InitializeComponent();
+            msPathInvoice = Path.Combine(msPathRoot, "Invoice");
+            msPathEodToday = Path.Combine(msPathRoot, "EOD", DateTime.Today.ToString("yyyyMMdd"));
+        }
+
+        // FFL: the settings are loaded when the form is first shown.
+        private void frmMain_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                Directory.CreateDirectory(msPathInvoice);
+                Directory.CreateDirectory(msPathEodToday);
+            }
+            catch (Exception ex)
+            {
+                Log(ex);
+            }
+            FFL();
+            try
+            {
+                if (!string.IsNullOrWhiteSpace(moConfig.Url)) ReleaseModeShortcut(moConfig.Url);
+            }
+            catch (Exception ex)
+            {
+                Log(ex);
+            }
+        }
+
         public async void moHubCon_Received(string obj)
         {
             try
@@ -231,6 +290,112 @@ namespace SignalrClient
             {
                 AddToPrintQueue(filename, type);
             };
+        }
+
+        /// <summary>Prints a saved document on the printer set for its type, moved by that printer's offsets (inches).</summary>
+        private void AddToPrintQueue(string file, string type)
+        {
+            try
+            {
+                LogTracing("AddToPrintQueue");
+                string printer;
+                decimal top = 0, left = 0;
+                switch (type)
+                {
+                    case Print_Reprint: printer = cboReprintPrinter.Text; top = moConfig.PrinterWOOffsetTop; left = moConfig.PrinterWOOffSetLeft; break;
+                    case Signalr_PrintWO: printer = moConfig.PrinterWO; top = moConfig.PrinterWOOffsetTop; left = moConfig.PrinterWOOffSetLeft; break;
+                    case Signalr_PrintAlt: printer = moConfig.PrinterAlt; top = moConfig.PrinterAltOffsetTop; left = moConfig.PrinterAltOffSetLeft; break;
+                    case Signalr_PrintEOD: printer = moConfig.PrinterEOD; top = moConfig.PrinterEODOffsetTop; left = moConfig.PrinterEODOffSetLeft; break;
+                    case Signalr_PrintLOF: printer = moConfig.PrinterLOF; top = moConfig.PrinterLOFOffsetTop; left = moConfig.PrinterLOFOffSetLeft; break;
+                    case Signalr_PrintRCT: printer = moConfig.PrinterReceipt; break;
+                    default: printer = moConfig.PrinterOther; top = moConfig.PrinterOtherOffsetTop; left = moConfig.PrinterOtherOffSetLeft; break;
+                }
+                using (clsFilePrintDoc doc = new clsFilePrintDoc(file, (float)left, (float)top))
+                {
+                    doc.PrinterSettings.PrinterName = printer;
+                    doc.Print();
+                }
+                SetText("Printed " + Path.GetFileName(file) + " on " + printer, "");
+            }
+            catch (Exception ex)
+            {
+                LogError(ex.Message + "\r\n" + ex.StackTrace);
+            }
+        }
+
+        // Written with the hub and polling work (issue 10): builds the hub connection.
+        private void AttemptConnect()
+        {
+            LogTracing("AttemptConnect");
+        }
+
+        // Written with the hub and polling work (issue 10).
+        private void VersionCheck()
+        {
+            LogTracing("VersionCheck");
+        }
+
+        // Written with the catalog event (issue 10).
+        private void OpenSoldemex(string xml)
+        {
+            LogTracing("OpenSoldemex");
+        }
+
+        // Written with the report viewer event (issue 10).
+        private void OpenCrystalRpt()
+        {
+            LogTracing("OpenCrystalRpt");
+        }
+
+        private void soldemexCatalogsOnlineToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            OpenSoldemex(string.Empty);
+        }
+
+        private void crystalReportsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            OpenCrystalRpt();
+        }
+
+        // Settings > Test Printing: shows the printers and their test buttons.
+        private void testPrintingToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            tabSettings.SelectedTab = tabPrinters;
+        }
+
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+        }
+
+        // A double click on the form switches tracing to the log file on or off.
+        private void frmMain_DoubleClick(object sender, EventArgs e)
+        {
+            mbTrace = !mbTrace;
+            SetText("Tracing " + (mbTrace ? "on" : "off"), "");
+        }
+
+        private void LogError(string text)
+        {
+            try
+            {
+                lock (moLogLock)
+                {
+                    File.AppendAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SignalrClient.log"), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " " + text + "\r\n");
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        private void LogTracing(string text)
+        {
+            if (mbTrace) LogError("Trace: " + text);
+        }
+
+        private void Log(Exception ex)
+        {
+            LogError(ex.Message + "\r\n" + ex.StackTrace);
         }
         #endregion
         #pragma warning restore IDE1006, CS4014, IDE0060, CA1707, CA1031

@@ -158,6 +158,8 @@ namespace SignalrClient {
           txtDBlive.Text = "AlveVex";
         }
         txtBackupCopy.Text = moConfig.BackupCopy;
+        txtDirUser.Text = moConfig.DirUser;
+        txtDirPass.Text = moConfig.DirPass;
         chkForceLocal.Checked = moConfig.ForceLocal;
 
 
@@ -185,7 +187,11 @@ namespace SignalrClient {
         btnSave.BackColor = Color.Transparent;
         txtCashDrawerPort.Text = moConfig.CashDrawerNum;
         if (!string.IsNullOrEmpty(moConfig.CashDrawerNum)) {
-          moCDWrapper.DrawerNum = byte.Parse(moConfig.CashDrawerNum);
+          try {
+            moCDWrapper.DrawerNum = byte.Parse(moConfig.CashDrawerNum);
+          } catch (Exception e1) {
+            LogError(e1.Message + "\r\n" + e1.StackTrace);
+          }
         }
 
         if (!string.IsNullOrWhiteSpace(moConfig.SoldemexStockCheck) && moConfig.SoldemexStockCheck == "F") chkSoldemexStock.Checked = false; else chkSoldemexStock.Checked = true;
@@ -299,16 +305,16 @@ namespace SignalrClient {
         moConfig.UsePolling = chkPoll.Checked;
 
         try {
-          moConfig.PrinterWOOffsetTop = decimal.Parse(txtWoTop.Text);
-          moConfig.PrinterWOOffSetLeft = decimal.Parse(txtWoLeft.Text);
-          moConfig.PrinterAltOffsetTop = decimal.Parse(txtAltTop.Text);
-          moConfig.PrinterAltOffSetLeft = decimal.Parse(txtAltLeft.Text);
-          moConfig.PrinterEODOffsetTop = decimal.Parse(txtEodTop.Text);
-          moConfig.PrinterEODOffSetLeft = decimal.Parse(txtEodLeft.Text);
-          moConfig.PrinterOtherOffsetTop = decimal.Parse(txtOtherTop.Text);
-          moConfig.PrinterOtherOffSetLeft = decimal.Parse(txtOtherLEft.Text);
-          moConfig.PrinterLOFOffsetTop = decimal.Parse(txtLofTop.Text);
-          moConfig.PrinterLOFOffSetLeft = decimal.Parse(txtLofLeft.Text);
+          moConfig.PrinterWOOffsetTop = ParseOffset(txtWoTop.Text);
+          moConfig.PrinterWOOffSetLeft = ParseOffset(txtWoLeft.Text);
+          moConfig.PrinterAltOffsetTop = ParseOffset(txtAltTop.Text);
+          moConfig.PrinterAltOffSetLeft = ParseOffset(txtAltLeft.Text);
+          moConfig.PrinterEODOffsetTop = ParseOffset(txtEodTop.Text);
+          moConfig.PrinterEODOffSetLeft = ParseOffset(txtEodLeft.Text);
+          moConfig.PrinterOtherOffsetTop = ParseOffset(txtOtherTop.Text);
+          moConfig.PrinterOtherOffSetLeft = ParseOffset(txtOtherLEft.Text);
+          moConfig.PrinterLOFOffsetTop = ParseOffset(txtLofTop.Text);
+          moConfig.PrinterLOFOffSetLeft = ParseOffset(txtLofLeft.Text);
         } catch (Exception e) {
         }
 
@@ -363,6 +369,11 @@ namespace SignalrClient {
       } catch (Exception e) {
       }
       btnSave.BackColor = Color.LightGreen;
+    }
+
+    // An empty offset box is an offset of 0.
+    private static decimal ParseOffset(string text) {
+      return string.IsNullOrWhiteSpace(text) ? 0 : decimal.Parse(text);
     }
 
     private void btnTestConn_Click(object sender, EventArgs e) {
