@@ -11,9 +11,9 @@ if [ ${#need[@]} -gt 0 ]; then
 fi
 ./scripts/cups.sh || exit 1
 dotnet build ShopSuite.sln -nologo -v q -clp:ErrorsOnly || exit 1
+export SQLSTANDIN_SERVER=127.0.0.1 SQLSTANDIN_INSTANCE=SQLEXPRESS SQLSTANDIN_PORT=${SQLSTANDIN_PORT:-1433}
 stubs/SqlServer/start.sh || exit 1
 trap 'stubs/SqlServer/stop.sh' EXIT
-export SQLSTANDIN_SERVER=127.0.0.1 SQLSTANDIN_INSTANCE=SQLEXPRESS SQLSTANDIN_PORT=1433
 packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
 runner="$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 export MONO_IOMAP=all
