@@ -144,7 +144,7 @@ public class clsMclStoreWrapper : clsMclStoreWrapper._clsMclStoreWrapper
         try
         {
 
-            iLast = Convert.ToInt32(moMclCol.Count) - 1;
+            iLast = Convert.ToInt32(MclCol.Count) - 1;
             for (iIndex = 0; iIndex <= iLast; iIndex++)
             {
                 oMclComp = moMclCol[iIndex];
@@ -183,7 +183,7 @@ public class clsMclStoreWrapper : clsMclStoreWrapper._clsMclStoreWrapper
         try
         {
 
-            iLast = Convert.ToInt32(moMclCol.Count) - 1;
+            iLast = Convert.ToInt32(MclCol.Count) - 1;
             for (iIndex = 0; iIndex <= iLast; iIndex++)
             {
                 oMclComp = moMclCol[iIndex];
@@ -222,7 +222,7 @@ public class clsMclStoreWrapper : clsMclStoreWrapper._clsMclStoreWrapper
         try
         {
 
-            iLast = Convert.ToInt32(moMclCol.Count) - 1;
+            iLast = Convert.ToInt32(MclCol.Count) - 1;
             for (iIndex = 0; iIndex <= iLast; iIndex++)
             {
                 if ((moMclCol[iIndex].MclDir == xsMclDir))

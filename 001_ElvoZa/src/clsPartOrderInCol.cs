@@ -104,10 +104,13 @@ namespace ElvoZa
         /// <summary>
         /// Looks up by zero-based position, not by key.
         /// </summary>
-        public clsPartOrderIn get_Item(int xoIndex)
+        public clsPartOrderIn this[int xoIndex]
         {
+            get
+            {
             int index = Convert.ToInt32(Math.Round(Conversion.Val(xoIndex)));
             return (clsPartOrderIn)(this.BaseGet(index));
+            }
         }
     }
 }

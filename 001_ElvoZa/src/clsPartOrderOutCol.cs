@@ -106,10 +106,13 @@ namespace ElvoZa
         /// <summary>
         /// Returns the item at a zero-based position, not by key.
         /// </summary>
-        public clsPartOrderOut get_Item(int xoIndex)
+        public clsPartOrderOut this[int xoIndex]
         {
+            get
+            {
             int index = Convert.ToInt32(Math.Round(Conversion.Val(xoIndex)));
             return (clsPartOrderOut)(this.BaseGet(index));
+            }
         }
     }
 }

@@ -31,8 +31,8 @@ namespace ElvoZa
 		public void PlaceOrderFromSMS(SMSticket xoSMSticket)
 		{
 			string str2 = (MethodBase.GetCurrentMethod().DeclaringType.Name + "  | " + MethodBase.GetCurrentMethod().Name);
-			// Directories in first-seen order. Contains compares exactly, so case and spacing both
-			// count here.
+			// Directories in first-seen order, upper-cased and trimmed, so spellings of one directory
+			// that differ in case or spacing give one order.
 			List<string> list = new List<string>();
 			clsMclStoreWrapper wrapper = new clsMclStoreWrapper(true);
 			try
@@ -44,10 +44,10 @@ namespace ElvoZa
 					{
 						if (current.Status == "ORDER")
 						{
-							if (!list.Contains(current.JobberMCLdir))
+							if (!list.Contains(Strings.UCase(Strings.Trim(current.JobberMCLdir))))
 							{
 								basMain.TraceForm.TraceMessage(str2, "MESSAGE", "Adding " + current.JobberMCLdir);
-								list.Add(current.JobberMCLdir);
+								list.Add(Strings.UCase(Strings.Trim(current.JobberMCLdir)));
 							}
 						}
 					}
@@ -124,7 +124,7 @@ namespace ElvoZa
 									{
 										if (part3.Status == "ORDER")
 										{
-											if (part3.JobberMCLdir == item)
+											if (Strings.UCase(Strings.Trim(part3.JobberMCLdir)) == item)
 											{
 												part3.Confirmation = str4;
 											}
