@@ -64,5 +64,7 @@ namespace SignalrClient {
     public bool PrintQue { get; set; }
     public bool AltPrintQue { get; set; }
     public bool EODPrintQue { get; set; }
+    public string UpdateUrl { get; set; }
+    public string FtpHost { get; set; }
   }
 }

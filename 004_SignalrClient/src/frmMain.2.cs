@@ -248,14 +248,14 @@ namespace SignalrClient
 
         private void btnRstRun_Click(object sender, EventArgs e)
         {
-
+            DownloadFile(null);
         }
         public void DownloadFile(ProgressBar pBar )
         {
             try
             {
                 // create an FTP client
-                FtpClient ftp = new FtpClient("ftp://backups.example");
+                FtpClient ftp = new FtpClient(string.IsNullOrWhiteSpace(moConfig.FtpHost) ? "ftp://backups.example" : moConfig.FtpHost);
 
                 // if you don't specify login credentials, we use the "anonymous" user account
                 ftp.Credentials = new NetworkCredential("admin", "<ftp-password>");

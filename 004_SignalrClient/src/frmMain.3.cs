@@ -3,6 +3,7 @@ using System;
 using System.IO;
 using System.Net;
 using System.Net.Http;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 
 namespace SignalrClient
@@ -31,6 +32,9 @@ namespace SignalrClient
         private const string Print_Reprint = "Reprint";
         private const string InstallerFile = "SignalrClientInstall.exe";
         private const string msConfigFile = "SignalConfig.cfg";
+        private const string Signalr_Hub = "SignalrHub";
+        private const string SoldemexProgram = "SoldemexCatalog.exe";
+        private const string CrystalRptProgram = "CrystalReportViewer.exe";
 
         private string msConfigPath;
         private clsConfig moConfig = new clsConfig();
@@ -71,6 +75,9 @@ namespace SignalrClient
                 Log(ex);
             }
             FFL();
+            tmrConnection.Start();
+            tmrSigMonitor.Start();
+            tmrUpdateCheck.Start();
             try
             {
                 if (!string.IsNullOrWhiteSpace(moConfig.Url)) ReleaseModeShortcut(moConfig.Url);
@@ -323,28 +330,84 @@ namespace SignalrClient
             }
         }
 
-        // Written with the hub and polling work (issue 10): builds the hub connection.
+        /// <summary>
+        /// Connects to the web application: in polling mode the GetEvent timer runs; else a hub connection is built
+        /// on the local URL (forced, or when no alternate URL is set) or the alternate one, with the user in its query,
+        /// its status handlers attached and the hub's onMsg calls handed to onMsg, and the keep-alive timer runs.
+        /// </summary>
         private void AttemptConnect()
         {
             LogTracing("AttemptConnect");
+            mbIsLocal = chkForceLocal.Checked || string.IsNullOrWhiteSpace(txtUrlAlt.Text);
+            mbSetupPolling = chkPoll.Checked;
+            if (moHubCon != null)
+            {
+                moHubCon.Dispose();
+                moHubCon = null;
+            }
+            if (mbSetupPolling)
+            {
+                SetText("Polling for events", "Polling");
+                tmrSigCheck.Start();
+                return;
+            }
+            tmrSigCheck.Stop();
+            moHubCon = new HubConnection(mbIsLocal ? txtUrl.Text : txtUrlAlt.Text, new System.Collections.Generic.Dictionary<string, string> { { "user", txtUser.Text } });
+            moHubCon.Received += moHubCon_Received;
+            moHubCon.StateChanged += moHubCon_StateChanged;
+            moHubCon.Closed += moHubCon_Closed;
+            moHubCon.Error += moHubCon_Error;
+            moHubCon.ConnectionSlow += moHubCon_ConnectionSlow;
+            moHubCon.Reconnecting += moHubCon_Reconnecting;
+            moHubCon.Reconnected += moHubCon_Reconnected;
+            moHubProxy = moHubCon.CreateHubProxy(Signalr_Hub);
+            moHubProxy.On<string, string>("onMsg", onMsg);
+            moHubCon.Start();
+            tmrConnection.Start();
         }
 
-        // Written with the hub and polling work (issue 10).
+        /// <summary>Checks once (again after the polling choice changes) for a newer version of this client.</summary>
         private void VersionCheck()
         {
             LogTracing("VersionCheck");
+            if (mbVersionCheck) return;
+            mbVersionCheck = true;
+            Task.Run(() => CheckForUpdate());
         }
 
-        // Written with the catalog event (issue 10).
+        /// <summary>Starts the Soldemex catalog program beside this one, handing it the event's XML as a file.</summary>
         private void OpenSoldemex(string xml)
         {
-            LogTracing("OpenSoldemex");
+            try
+            {
+                LogTracing("OpenSoldemex");
+                string args = "";
+                if (!string.IsNullOrWhiteSpace(xml))
+                {
+                    args = Path.Combine(msPathRoot, "Soldemex.xml");
+                    File.WriteAllText(args, xml);
+                    args = "\"" + args + "\"";
+                }
+                System.Diagnostics.Process.Start(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, SoldemexProgram), args);
+            }
+            catch (Exception ex)
+            {
+                Log(ex);
+            }
         }
 
-        // Written with the report viewer event (issue 10).
+        /// <summary>Starts the report viewer program beside this one.</summary>
         private void OpenCrystalRpt()
         {
-            LogTracing("OpenCrystalRpt");
+            try
+            {
+                LogTracing("OpenCrystalRpt");
+                System.Diagnostics.Process.Start(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, CrystalRptProgram));
+            }
+            catch (Exception ex)
+            {
+                Log(ex);
+            }
         }
 
         private void soldemexCatalogsOnlineToolStripMenuItem_Click(object sender, EventArgs e)

@@ -542,7 +542,7 @@ namespace SignalrClient {
           Directory.CreateDirectory(lsDownloadPath);
         }
 
-        lsWebVersion = "http://live.vendor.example/live/Signalr/"+ lsClnSrv + "/" + GetUpdateGroup() + "/versioninfo.inf" ;
+        lsWebVersion = UpdateRoot + lsClnSrv + "/" + GetUpdateGroup() + "/versioninfo.inf" ;
 
         WebClient lcWc = new WebClient();
 
@@ -569,7 +569,7 @@ namespace SignalrClient {
         //compare the values
         if (UpdateIsNewer(lsPcVersion, lsNewVerInfo)) {
 
-          Uri lcUri = new Uri("http://live.vendor.example/live/Signalr/" + lsClnSrv + "/" + GetUpdateGroup() + "/SignalrClientInstall.exe");
+          Uri lcUri = new Uri(UpdateRoot + lsClnSrv + "/" + GetUpdateGroup() + "/SignalrClientInstall.exe");
 
           File.Delete(lsDownloadPath + "versioninfo.inf");
           File.Delete(lsDownloadPath + InstallerFile);
@@ -583,8 +583,12 @@ namespace SignalrClient {
       } catch (Exception e) {
         LogError(e.Message + "\r\n" + e.StackTrace);
       }
-
+      mbUpdateCheck = false;
     }
+
+    // The update host: the UpdateUrl setting, else the vendor's.
+    private string UpdateRoot => string.IsNullOrWhiteSpace(moConfig.UpdateUrl) ? "http://live.vendor.example/live/Signalr/" : moConfig.UpdateUrl;
+
     private string GetUpdateGroup() {
       string lsRetVal = string.Empty;
       try {
@@ -736,6 +740,7 @@ namespace SignalrClient {
                 AttemptConnect();
               }
             }
+            tmrConnection.Start();
           } else {
             AttemptConnect();
           }
