@@ -1,6 +1,7 @@
 // Stand-in for Microsoft SQL Server for this suite's tests: one MariaDB session per client connection; runs
-// each T-SQL statement (IF/BEGIN/END, DECLARE, SET options, USE, transactions, DDL) on MariaDB, one MariaDB
-// database per SQL Server database, and answers sys.* / INFORMATION_SCHEMA from views in the `sqlstandin` schema.
+// each T-SQL statement (IF/BEGIN/END, DECLARE, SET options, USE, transactions, DDL, stored procedures, BACKUP and
+// RESTORE DATABASE to its own backup files) on MariaDB, one MariaDB database per SQL Server database, and answers
+// sys.* / INFORMATION_SCHEMA from views in the `sqlstandin` schema.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -24,7 +25,7 @@ namespace SqlServerStandIn
     TokenWriter tw;
     readonly HashSet<string> stringVars = new HashSet<string>();
 
-    static string Options(string cs) => cs + ";AllowUserVariables=true;CharacterSet=utf8mb4;ConvertZeroDateTime=true;DefaultCommandTimeout=0";
+    static string Options(string cs) => cs + ";AllowUserVariables=true;CharacterSet=utf8mb4;NoBackslashEscapes=true;ConvertZeroDateTime=true;DefaultCommandTimeout=0";
 
     public MariaDbBackend(string cs)
     {
@@ -76,11 +77,18 @@ namespace SqlServerStandIn
       if (tx != null) { tx.Rollback(); tx = null; }
       noCount = fmtOnly = false; stringVars.Clear();
       SetLax(false);
-      if (!string.Equals(database, loginDb, StringComparison.OrdinalIgnoreCase)) Use(loginDb, w, false);
+      if (!string.Equals(database, loginDb, StringComparison.OrdinalIgnoreCase)) Use(loginDb, w, false); else CheckOnline(loginDb);
+    }
+
+    static readonly HashSet<string> Offline = new HashSet<string>();
+    static void CheckOnline(string name)
+    {
+      lock (Offline) if (Offline.Contains(name.ToLowerInvariant())) throw new SqlError(942, "Database '" + name + "' cannot be opened because it is offline.", 14);
     }
 
     public void Use(string name, TokenWriter w, bool login)
     {
+      CheckOnline(name);
       try { conn.ChangeDatabase(name.ToLowerInvariant()); }
       catch (MySqlException) { throw new SqlError(911, "Database '" + name + "' does not exist. Make sure that the name is entered correctly."); }
       w.EnvChange(1, name, database);
@@ -110,6 +118,7 @@ namespace SqlServerStandIn
     public void ExecuteBatch(string sql, List<Param> ps, TokenWriter w, bool rpc)
     {
       tw = w; inProc = rpc;
+      CheckOnline(database);
       var script = Translator.Parse(sql);
       bool savedLax = lax, savedNoCount = noCount;
       try
@@ -165,11 +174,17 @@ namespace SqlServerStandIn
           return; // session options without a MariaDB counterpart
         case UseStatement u: Use(u.DatabaseName.Value, tw, false); return;
         case CreateDatabaseStatement c: Exec("CREATE DATABASE `" + c.DatabaseName.Value.ToLowerInvariant() + "`"); return;
-        case DropDatabaseStatement dd: foreach (var n in dd.Databases) Exec("DROP DATABASE `" + n.Value.ToLowerInvariant() + "`"); return;
+        case DropDatabaseStatement dd: foreach (var n in dd.Databases) DropDatabase(n.Value, false); return;
         case AlterDatabaseStatement ad:
           if (Scalar("SELECT COUNT(*) FROM information_schema.SCHEMATA WHERE SCHEMA_NAME = @n", ("@n", ad.DatabaseName?.Value ?? database)).ToString() == "0")
             throw new SqlError(5011, "User does not have permission to alter database '" + ad.DatabaseName?.Value + "', the database does not exist, or the database is not in a state that allows access checks.", 14);
-          return; // ALTER DATABASE ... SET options have no MariaDB counterpart
+          // SET OFFLINE makes the database refuse sessions until SET ONLINE; other SET options have no MariaDB counterpart
+          var setOpts = (ad as AlterDatabaseSetStatement)?.Options ?? new List<DatabaseOption>();
+          lock (Offline)
+            foreach (var o in setOpts)
+              if (o.OptionKind == DatabaseOptionKind.Offline) Offline.Add(ad.DatabaseName.Value.ToLowerInvariant());
+              else if (o.OptionKind == DatabaseOptionKind.Online) Offline.Remove(ad.DatabaseName.Value.ToLowerInvariant());
+          return;
         case BeginTransactionStatement _: Begin(tw); Done(0); return;
         case CommitTransactionStatement _: Commit(tw); Done(0); return;
         case RollbackTransactionStatement _: Rollback(tw); Done(0); return;
@@ -189,25 +204,222 @@ namespace SqlServerStandIn
           Exec("ALTER TABLE `" + table + "` AUTO_INCREMENT = " + (seed + 1));
           tw.Message(0xAB, 2560, 0, "Checking identity information: current identity value '" + seed + "'.");
           return;
+        case BackupDatabaseStatement bk:
+          Backup(bk.DatabaseName.Identifier?.Value ?? Convert.ToString(Value(bk.DatabaseName.ValueExpression, tr)), Convert.ToString(Value(bk.Devices[0].PhysicalDevice, tr)));
+          return;
+        case RestoreStatement rs when rs.Kind == RestoreStatementKind.Database:
+          Restore(rs.DatabaseName.Identifier?.Value ?? Convert.ToString(Value(rs.DatabaseName.ValueExpression, tr)), Convert.ToString(Value(rs.Devices[0].PhysicalDevice, tr)));
+          return;
         case BackupStatement _: case RestoreStatement _:
-          throw new SqlError(3013, "BACKUP and RESTORE are not supported by the SQL Server stand-in.");
-        case ExecuteStatement ex when (ex.ExecuteSpecification.ExecutableEntity as ExecutableProcedureReference)?.ProcedureReference?.ProcedureReference?.Name.BaseIdentifier.Value == "sp_tablecollations_100":
-          // SqlBulkCopy asks for the collation of each column of its target table
-          var arg = ((ExecutableProcedureReference)ex.ExecuteSpecification.ExecutableEntity).Parameters[0].ParameterValue as StringLiteral;
-          Query("SELECT CAST(ORDINAL_POSITION AS SIGNED) AS colid, COLUMN_NAME AS name, IF(CHARACTER_SET_NAME IS NULL, NULL, X'0904D00034') AS tds_collation,"
-            + " IF(CHARACTER_SET_NAME IS NULL, NULL, 'SQL_Latin1_General_CP1_CI_AS') AS collation FROM information_schema.COLUMNS"
-            + " WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = sqlstandin.bare(@t) ORDER BY ORDINAL_POSITION", st, false, ("@t", arg?.Value));
+          throw new SqlError(3013, "Only BACKUP DATABASE and RESTORE DATABASE are supported by the SQL Server stand-in.");
+        case ProcedureStatementBody pb: SaveProcedure(pb, tr); Done(0); return;
+        case DropProcedureStatement dp:
+          foreach (var o in dp.Objects)
+            if (Exec("DELETE FROM sqlstandin.procs WHERE db = DATABASE() AND name = @n", ("@n", o.BaseIdentifier.Value)) == 0 && !dp.IsIfExists)
+              throw new SqlError(3701, "Cannot drop the procedure '" + o.BaseIdentifier.Value + "', because it does not exist or you do not have permission.", 11);
+          Done(0);
+          return;
+        case ExecuteStatement ex when ex.ExecuteSpecification.ExecutableEntity is ExecutableProcedureReference pr && pr.ProcedureReference?.ProcedureReference != null:
+          var pn = pr.ProcedureReference.ProcedureReference.Name;
+          var given = pr.Parameters.Where(a => !(a.ParameterValue is DefaultLiteral)).ToList();
+          var args = given.Select(a => new Param { Name = a.Variable?.Name, Value = Value(a.ParameterValue, tr), Status = (byte)(a.IsOutput ? 1 : 0) }).ToList();
+          bool wasInProc = inProc;
+          try { CallProcedure(pn.DatabaseIdentifier?.Value, pn.BaseIdentifier.Value, args); }
+          finally { inProc = wasInProc; }
+          for (int i = 0; i < given.Count; i++) // OUTPUT arguments hand the value back to the caller's variable
+            if (given[i].IsOutput && given[i].ParameterValue is VariableReference v) Exec("SET " + v.Name + " = @v", ("@v", args[i].Value));
+          Done(0);
           return;
         case InsertBulkStatement ib:
           bulkTable = ib.To.BaseIdentifier.Value;
           bulkKeepIdentity = ib.Options.Any(o => o.OptionKind == BulkInsertOptionKind.KeepIdentity);
           Done(0);
           return;
-        case ExecuteStatement _: case ProcedureStatementBody _: case FunctionStatementBody _: case TriggerStatementBody _:
-          throw new SqlError(50000, "Stored procedures, functions and triggers are not supported by the SQL Server stand-in.");
+        case ExecuteStatement _: case FunctionStatementBody _: case TriggerStatementBody _:
+          throw new SqlError(50000, "Dynamic EXEC, functions and triggers are not supported by the SQL Server stand-in.");
       }
       if (fmtOnly && !(st is SelectStatement)) return;
       Query(tr.Sql(st), st, tr.AssignSelects.Contains(st));
+    }
+
+    object Value(ScalarExpression e, Translator tr) { var v = Scalar("SELECT " + tr.Sql(e)); return v is DBNull ? null : v; }
+
+    // ---- stored procedures: kept as their T-SQL text in sqlstandin.procs, one row per database and name ----
+    void SaveProcedure(ProcedureStatementBody pb, Translator tr)
+    {
+      string name = pb.ProcedureReference.Name.BaseIdentifier.Value;
+      string text = string.Concat(tr.Script.ScriptTokenStream.Skip(pb.FirstTokenIndex).Take(pb.LastTokenIndex - pb.FirstTokenIndex + 1).Select(k => k.Text));
+      bool exists = Convert.ToInt32(Scalar("SELECT COUNT(*) FROM sqlstandin.procs WHERE db = DATABASE() AND name = @n", ("@n", name))) > 0;
+      if (exists && pb is CreateProcedureStatement) throw new SqlError(2714, "There is already an object named '" + name + "' in the database.");
+      if (!exists && pb is AlterProcedureStatement) throw new SqlError(208, "Invalid object name '" + name + "'.");
+      Exec("INSERT INTO sqlstandin.procs (db, name, body, created, modified) VALUES (DATABASE(), @n, @b, NOW(), NOW()) ON DUPLICATE KEY UPDATE name = @n, body = @b, modified = NOW()", ("@n", name), ("@b", text));
+    }
+
+    /// <summary>An RPC call by procedure name (CommandType.StoredProcedure); output parameters get their values back.</summary>
+    public void ExecuteProcedure(string name, List<Param> ps, TokenWriter w)
+    {
+      tw = w; inProc = true;
+      CheckOnline(database);
+      var parts = name.Split('.').Select(x => x.Trim('[', ']', '"')).ToArray();
+      try { CallProcedure(parts.Length > 2 && parts[0].Length > 0 ? parts[0] : null, parts[parts.Length - 1], ps); }
+      catch (MySqlException e) { throw Map(e); }
+    }
+
+    /// <summary>Runs a procedure's body with its parameters bound (named, else by position, else their defaults) as MariaDB user variables.</summary>
+    void CallProcedure(string dbName, string name, List<Param> args)
+    {
+      if (name.Equals("sp_tablecollations_100", StringComparison.OrdinalIgnoreCase))
+      {
+        // SqlBulkCopy asks for the collation of each column of its target table and reads the 4th column
+        Query("SELECT CAST(ORDINAL_POSITION AS SIGNED) AS colid, COLUMN_NAME AS name, IF(CHARACTER_SET_NAME IS NULL, NULL, X'0904D00034') AS tds_collation_100,"
+          + " IF(CHARACTER_SET_NAME IS NULL, NULL, 'SQL_Latin1_General_CP1_CI_AS') AS collation_100 FROM information_schema.COLUMNS"
+          + " WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = sqlstandin.bare(@t) ORDER BY ORDINAL_POSITION", new SelectStatement(), false, ("@t", Convert.ToString(args.FirstOrDefault()?.Value)));
+        return;
+      }
+      string home = conn.Database, db = (dbName ?? home).ToLowerInvariant();
+      var text = Scalar("SELECT body FROM sqlstandin.procs WHERE db = @d AND name = @n", ("@d", db), ("@n", name)) as string;
+      if (text == null) throw new SqlError(2812, "Could not find stored procedure '" + name + "'.");
+      var script = Translator.Parse(text);
+      var proc = (ProcedureStatementBody)script.Batches[0].Statements[0];
+      var tr = new Translator(script, stringVars);
+      inProc = true;
+      for (int i = 0; i < proc.Parameters.Count; i++)
+      {
+        var decl = proc.Parameters[i]; string pname = decl.VariableName.Value;
+        var arg = args.FirstOrDefault(a => string.Equals(a.Name?.TrimStart('@'), pname.TrimStart('@'), StringComparison.OrdinalIgnoreCase))
+          ?? (i < args.Count && string.IsNullOrEmpty(args[i].Name) ? args[i] : null);
+        if (arg == null && decl.Value == null)
+          throw new SqlError(201, "Procedure or function '" + name + "' expects parameter '" + pname + "', which was not supplied.");
+        if (decl.DataType is SqlDataTypeReference sd && sd.SqlDataTypeOption.ToString().EndsWith("Char")) stringVars.Add(pname.ToLowerInvariant());
+        if (arg != null) { Exec("SET " + pname + " = @v", ("@v", arg.Value)); arg.Name = pname; }
+        else Exec("SET " + pname + " = " + tr.Sql(decl.Value));
+      }
+      if (db != home) conn.ChangeDatabase(db); // the body runs in its procedure's database
+      try { foreach (var s in proc.StatementList.Statements) Run(s, tr); }
+      finally { if (db != home) conn.ChangeDatabase(home); }
+      var outs = args.Where(a => (a.Status & 1) != 0 && a.Name != null).ToList();
+      if (outs.Count > 0)
+        using (var cmd = Command("SELECT " + string.Join(", ", outs.Select(p => p.Name)), new (string, object)[0]))
+        using (var rd = cmd.ExecuteReader())
+          if (rd.Read()) for (int i = 0; i < outs.Count; i++) outs[i].Value = rd.IsDBNull(i) ? null : rd.GetValue(i);
+    }
+
+    // ---- BACKUP / RESTORE DATABASE: the stand-in's own backup file, MariaDB SQL, one statement a line ----
+    public static string StateDir = "/tmp/sqlstandin";
+    const string BackupHeader = "-- SQL Server stand-in backup";
+
+    /// <summary>Backup paths are the server's own paths. A Windows path (C:\dir\f.bak) is kept under the stand-in's
+    /// state folder as disk/C/dir/f.bak, a UNC path (\\host\share\f.bak) as disk/host/share/f.bak; any other path
+    /// is a local path (backslashes read as slashes).</summary>
+    static string MapPath(string path, out bool own)
+    {
+      string p = path.Replace('\\', '/');
+      var m = Regex.Match(p, "^(?:([A-Za-z]):|//([^/]+))/*(.*)$");
+      own = m.Success;
+      return own ? System.IO.Path.Combine(StateDir, "disk", m.Groups[1].Success ? m.Groups[1].Value.ToUpperInvariant() : m.Groups[2].Value, m.Groups[3].Value) : p;
+    }
+
+    bool DatabaseExists(string name) => Convert.ToInt32(Scalar("SELECT COUNT(*) FROM information_schema.SCHEMATA WHERE SCHEMA_NAME = @n", ("@n", name.ToLowerInvariant()))) > 0;
+
+    SqlError Abnormal(SqlError first, string what) { tw.Error(first); return new SqlError(3013, what + " is terminating abnormally."); }
+
+    void Backup(string name, string path)
+    {
+      if (!DatabaseExists(name)) throw Abnormal(new SqlError(911, "Database '" + name + "' does not exist. Make sure that the name is entered correctly."), "BACKUP DATABASE");
+      string file = MapPath(path, out bool own), db = name.ToLowerInvariant();
+      if (own) System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(file));
+      var lines = new List<string> { BackupHeader + " of database [" + name + "], " + DateTime.Now.ToString("s"), "SET FOREIGN_KEY_CHECKS = 0" };
+      var tables = new List<string>();
+      using (var cmd = Command("SELECT TABLE_NAME FROM information_schema.TABLES WHERE TABLE_SCHEMA = @d AND TABLE_TYPE = 'BASE TABLE' ORDER BY TABLE_NAME", new[] { ("@d", (object)db) }))
+      using (var rd = cmd.ExecuteReader()) while (rd.Read()) tables.Add(rd.GetString(0));
+      long rows = 0;
+      foreach (var t in tables)
+      {
+        using (var cmd = Command("SHOW CREATE TABLE `" + db + "`.`" + t + "`", new (string, object)[0]))
+        using (var rd = cmd.ExecuteReader()) { rd.Read(); lines.Add(rd.GetString(1).Replace("\r", " ").Replace("\n", " ")); }
+        using (var cmd = Command("SELECT * FROM `" + db + "`.`" + t + "`", new (string, object)[0]))
+        using (var rd = cmd.ExecuteReader())
+        {
+          var vals = new object[rd.FieldCount]; var batch = new List<string>();
+          while (true)
+          {
+            bool more = rd.Read();
+            if (more) { rd.GetValues(vals); batch.Add("(" + string.Join(", ", vals.Select(Literal)) + ")"); rows++; }
+            if (batch.Count == 100 || !more && batch.Count > 0) { lines.Add("INSERT INTO `" + t + "` VALUES " + string.Join(", ", batch)); batch.Clear(); }
+            if (!more) break;
+          }
+        }
+      }
+      foreach (var (table, cols) in new[] { ("meta", "tbl, orig, pk"), ("procs", "name, body, created, modified") })
+        using (var cmd = Command("SELECT " + cols + " FROM sqlstandin." + table + " WHERE db = @d", new[] { ("@d", (object)db) }))
+        using (var rd = cmd.ExecuteReader())
+        {
+          var vals = new object[rd.FieldCount];
+          while (rd.Read()) { rd.GetValues(vals); lines.Add("INSERT INTO sqlstandin." + table + " (db, " + cols + ") VALUES (DATABASE(), " + string.Join(", ", vals.Select(Literal)) + ")"); }
+        }
+      lines.Add("SET FOREIGN_KEY_CHECKS = 1");
+      try { System.IO.File.WriteAllLines(file, lines); }
+      catch (Exception e) when (e is System.IO.IOException || e is UnauthorizedAccessException)
+      {
+        throw Abnormal(new SqlError(3201, "Cannot open backup device '" + path + "'. Operating system error 3(The system cannot find the path specified.)."), "BACKUP DATABASE");
+      }
+      tw.Message(0xAB, 3014, 0, "BACKUP DATABASE successfully processed " + (tables.Count + rows) + " pages in 0.001 seconds.");
+      Done(0);
+    }
+
+    /// <summary>A value as a MariaDB literal; text with backslashes or line breaks goes as hex so that each statement stays on one line.</summary>
+    static string Literal(object v)
+    {
+      switch (v)
+      {
+        case null: case DBNull _: return "NULL";
+        case string s: return s.IndexOfAny(new[] { '\\', '\r', '\n' }) < 0 ? "'" + s.Replace("'", "''") + "'" : "CONVERT(X'" + Hex(System.Text.Encoding.UTF8.GetBytes(s)) + "' USING utf8mb4)";
+        case byte[] b: return b.Length == 0 ? "''" : "X'" + Hex(b) + "'";
+        case bool b: return b ? "1" : "0";
+        case DateTime d: return "'" + d.ToString("yyyy-MM-dd HH:mm:ss.ffffff", System.Globalization.CultureInfo.InvariantCulture) + "'";
+        case TimeSpan ts: return "'" + ts.ToString("c") + "'";
+        case Guid g: return "'" + g + "'";
+        case double d: return d.ToString("R", System.Globalization.CultureInfo.InvariantCulture);
+        case float f: return f.ToString("R", System.Globalization.CultureInfo.InvariantCulture);
+        default: return Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture);
+      }
+    }
+    static string Hex(byte[] b) => BitConverter.ToString(b).Replace("-", "");
+
+    void Restore(string name, string path)
+    {
+      string file = MapPath(path, out _), db = name.ToLowerInvariant();
+      if (!System.IO.File.Exists(file))
+        throw Abnormal(new SqlError(3201, "Cannot open backup device '" + path + "'. Operating system error 2(The system cannot find the file specified.)."), "RESTORE DATABASE");
+      var lines = System.IO.File.ReadAllLines(file);
+      if (lines.Length == 0 || !lines[0].StartsWith(BackupHeader))
+        throw Abnormal(new SqlError(3241, "The media family on device '" + path + "' is incorrectly formed. SQL Server cannot process this media family."), "RESTORE DATABASE");
+      string home = conn.Database;
+      if (string.Equals(home, db, StringComparison.OrdinalIgnoreCase))
+        throw Abnormal(new SqlError(3102, "RESTORE cannot process database '" + name + "' because it is in use by this session. It is recommended that the master database be used when performing this operation."), "RESTORE DATABASE");
+      DropDatabase(name, true);
+      Exec("CREATE DATABASE `" + db + "`");
+      conn.ChangeDatabase(db);
+      try { foreach (var l in lines.Where(l => !l.StartsWith("--") && l.Trim().Length > 0)) Exec(l); }
+      finally { Exec("SET FOREIGN_KEY_CHECKS = 1"); conn.ChangeDatabase(home); }
+      tw.Message(0xAB, 3014, 0, "RESTORE DATABASE successfully processed " + lines.Length + " pages in 0.001 seconds.");
+      Done(0);
+    }
+
+    /// <summary>DROP DATABASE, with the stand-in's catalog rows of that database; a restore waits at most 30 s for other sessions' locks.</summary>
+    void DropDatabase(string name, bool restore)
+    {
+      string db = name.ToLowerInvariant();
+      lock (Offline) Offline.Remove(db);
+      if (restore)
+        try { Exec("SET SESSION lock_wait_timeout = 30"); Exec("DROP DATABASE IF EXISTS `" + db + "`"); }
+        catch (MySqlException e) when (e.Number == 1205)
+        { throw Abnormal(new SqlError(3101, "Exclusive access could not be obtained because the database is in use."), "RESTORE DATABASE"); }
+        finally { Exec("SET SESSION lock_wait_timeout = DEFAULT"); }
+      else if (DatabaseExists(name)) Exec("DROP DATABASE `" + db + "`");
+      else throw new SqlError(3701, "Cannot drop the database '" + name + "', because it does not exist or you do not have permission.", 11);
+      Exec("DELETE FROM sqlstandin.meta WHERE db = @d", ("@d", db));
+      Exec("DELETE FROM sqlstandin.procs WHERE db = @d", ("@d", db));
     }
 
     /// <summary>A SqlBulkCopy load (after its INSERT BULK statement): COLMETADATA and ROW tokens, inserted row by row.</summary>
@@ -320,6 +532,7 @@ namespace SqlServerStandIn
     {
       var toks = tr.Range(ct.FirstTokenIndex, ct.LastTokenIndex);
       int close = toks.FindLastIndex(k => k.K == 'P' && k.T == ")");
+      if (toks[close - 1].K == 'P' && toks[close - 1].T == ",") toks.RemoveAt(--close); // SQL Server allows a comma before the closing parenthesis
       var keys = ct.Definition.ColumnDefinitions.Where(c => c.IdentityOptions != null).Select(c => ", KEY `ssident_" + c.ColumnIdentifier.Value + "` (`" + c.ColumnIdentifier.Value + "`)");
       if (keys.Any()) toks.Insert(close, new Tok('R', string.Join("", keys), false));
       string name = ct.SchemaObjectName.BaseIdentifier.Value;
@@ -434,6 +647,8 @@ CREATE DATABASE IF NOT EXISTS sqlstandin;
 CREATE TABLE IF NOT EXISTS sqlstandin.meta (db VARCHAR(64) NOT NULL, tbl VARCHAR(64) NOT NULL, orig VARCHAR(128), pk VARCHAR(128), PRIMARY KEY (db, tbl));
 CREATE OR REPLACE FUNCTION sqlstandin.bare(n VARCHAR(776)) RETURNS VARCHAR(776) CHARACTER SET utf8mb4 DETERMINISTIC
   RETURN REPLACE(REPLACE(REPLACE(SUBSTRING_INDEX(n, '.', -1), '[', ''), ']', ''), '""', '');
+CREATE TABLE IF NOT EXISTS sqlstandin.procs (db VARCHAR(64) NOT NULL, name VARCHAR(128) NOT NULL, body LONGTEXT, created DATETIME, modified DATETIME, PRIMARY KEY (db, name));
+CREATE OR REPLACE FUNCTION sqlstandin.tobit(x DOUBLE) RETURNS TINYINT(1) DETERMINISTIC RETURN x <> 0;
 CREATE OR REPLACE FUNCTION sqlstandin.quotename(n VARCHAR(776)) RETURNS VARCHAR(1600) CHARACTER SET utf8mb4 DETERMINISTIC
   RETURN CONCAT('[', REPLACE(n, ']', ']]'), ']');
 CREATE OR REPLACE VIEW sqlstandin.sys_objects AS
@@ -449,9 +664,12 @@ CREATE OR REPLACE VIEW sqlstandin.sys_objects AS
         FROM information_schema.TABLE_CONSTRAINTS tc LEFT JOIN sqlstandin.meta m ON m.db = tc.CONSTRAINT_SCHEMA AND m.tbl = tc.TABLE_NAME
         WHERE tc.CONSTRAINT_SCHEMA = DATABASE()) c
   UNION ALL
-  SELECT ROUTINE_NAME, CAST(CRC32(LOWER(ROUTINE_NAME)) >> 1 AS SIGNED), NULL, 1, 0, IF(ROUTINE_TYPE = 'PROCEDURE', 'P', 'FN'),
-    IF(ROUTINE_TYPE = 'PROCEDURE', 'SQL_STORED_PROCEDURE', 'SQL_SCALAR_FUNCTION'), CREATED, LAST_ALTERED, 0
-  FROM information_schema.ROUTINES WHERE ROUTINE_SCHEMA = DATABASE();
+  SELECT name, CAST(CRC32(LOWER(name)) >> 1 AS SIGNED), NULL, 1, 0, 'P', 'SQL_STORED_PROCEDURE', created, modified, 0
+  FROM sqlstandin.procs WHERE db = DATABASE();
+CREATE OR REPLACE VIEW sqlstandin.sys_procedures AS SELECT * FROM sqlstandin.sys_objects WHERE type = 'P';
+CREATE OR REPLACE VIEW sqlstandin.isc_routines AS
+  SELECT db AS ROUTINE_CATALOG, 'dbo' AS ROUTINE_SCHEMA, name AS ROUTINE_NAME, 'PROCEDURE' AS ROUTINE_TYPE, body AS ROUTINE_DEFINITION, created AS CREATED, modified AS LAST_ALTERED
+  FROM sqlstandin.procs WHERE db = DATABASE();
 CREATE OR REPLACE VIEW sqlstandin.sys_all_objects AS SELECT * FROM sqlstandin.sys_objects;
 CREATE OR REPLACE VIEW sqlstandin.sys_tables AS SELECT * FROM sqlstandin.sys_objects WHERE type = 'U';
 CREATE OR REPLACE VIEW sqlstandin.sys_key_constraints AS SELECT * FROM sqlstandin.sys_objects WHERE type IN ('PK', 'UQ');
@@ -468,11 +686,11 @@ CREATE OR REPLACE VIEW sqlstandin.sys_indexes AS
   SELECT CRC32(LOWER(s.TABLE_NAME)) >> 1 AS object_id,
     IF(s.INDEX_NAME = 'PRIMARY', COALESCE(m.pk, CONCAT('PK__', COALESCE(m.orig, s.TABLE_NAME))), s.INDEX_NAME) AS name,
     IF(s.INDEX_NAME = 'PRIMARY', 1, 2) AS type, IF(s.INDEX_NAME = 'PRIMARY', 'CLUSTERED', 'NONCLUSTERED') AS type_desc,
-    s.NON_UNIQUE = 0 AS is_unique, s.INDEX_NAME = 'PRIMARY' AS is_primary_key,
-    EXISTS (SELECT 1 FROM information_schema.TABLE_CONSTRAINTS u WHERE u.CONSTRAINT_SCHEMA = s.TABLE_SCHEMA AND u.TABLE_NAME = s.TABLE_NAME AND u.CONSTRAINT_NAME = s.INDEX_NAME AND u.CONSTRAINT_TYPE = 'UNIQUE') AS is_unique_constraint
+    s.NON_UNIQUE = 0 AS is_unique, s.INDEX_NAME = 'PRIMARY' AS is_primary_key, COALESCE(u.CONSTRAINT_TYPE = 'UNIQUE', 0) AS is_unique_constraint
   FROM information_schema.STATISTICS s LEFT JOIN sqlstandin.meta m ON m.db = s.TABLE_SCHEMA AND m.tbl = s.TABLE_NAME
-  WHERE s.TABLE_SCHEMA = DATABASE() AND s.SEQ_IN_INDEX = 1 AND s.INDEX_NAME NOT LIKE 'ssident%'
-    AND s.INDEX_NAME NOT IN (SELECT f.CONSTRAINT_NAME FROM information_schema.REFERENTIAL_CONSTRAINTS f WHERE f.CONSTRAINT_SCHEMA = s.TABLE_SCHEMA AND f.TABLE_NAME = s.TABLE_NAME);
+    LEFT JOIN (SELECT TABLE_NAME, CONSTRAINT_NAME, CONSTRAINT_TYPE FROM information_schema.TABLE_CONSTRAINTS WHERE CONSTRAINT_SCHEMA = DATABASE()) u
+      ON u.TABLE_NAME = s.TABLE_NAME AND u.CONSTRAINT_NAME = s.INDEX_NAME
+  WHERE s.TABLE_SCHEMA = DATABASE() AND s.SEQ_IN_INDEX = 1 AND s.INDEX_NAME NOT LIKE 'ssident%' AND COALESCE(u.CONSTRAINT_TYPE, '') <> 'FOREIGN KEY';
 CREATE OR REPLACE VIEW sqlstandin.sys_columns AS
   SELECT CRC32(LOWER(TABLE_NAME)) >> 1 AS object_id, COLUMN_NAME AS name, ORDINAL_POSITION AS column_id, IS_NULLABLE = 'YES' AS is_nullable,
     EXTRA LIKE '%auto_increment%' AS is_identity, CHARACTER_MAXIMUM_LENGTH AS max_length, NUMERIC_PRECISION AS `precision`, NUMERIC_SCALE AS scale
@@ -480,6 +698,10 @@ CREATE OR REPLACE VIEW sqlstandin.sys_columns AS
 CREATE OR REPLACE VIEW sqlstandin.sys_databases AS
   SELECT SCHEMA_NAME AS name, IF(SCHEMA_NAME = 'master', 1, CRC32(SCHEMA_NAME) % 30000 + 5) AS database_id, 'ONLINE' AS state_desc
   FROM information_schema.SCHEMATA WHERE SCHEMA_NAME NOT IN ('mysql', 'information_schema', 'performance_schema', 'sys', 'sqlstandin');
+CREATE OR REPLACE VIEW sqlstandin.sys_master_files AS
+  SELECT d.database_id, f.file_id, IF(f.file_id = 1, d.name, CONCAT(d.name, '_log')) AS name, IF(f.file_id = 1, 'ROWS', 'LOG') AS type_desc,
+    CONCAT('/var/opt/mssql/data/', d.name, IF(f.file_id = 1, '.mdf', '_log.ldf')) AS physical_name, 'ONLINE' AS state_desc
+  FROM sqlstandin.sys_databases d CROSS JOIN (SELECT 1 AS file_id UNION ALL SELECT 2) f;
 CREATE OR REPLACE VIEW sqlstandin.sys_schemas AS SELECT 'dbo' AS name, 1 AS schema_id;
 CREATE OR REPLACE VIEW sqlstandin.isc_tables AS
   SELECT t.TABLE_SCHEMA AS TABLE_CATALOG, 'dbo' AS TABLE_SCHEMA, COALESCE(m.orig, t.TABLE_NAME) AS TABLE_NAME, IF(t.TABLE_TYPE = 'VIEW', 'VIEW', 'BASE TABLE') AS TABLE_TYPE

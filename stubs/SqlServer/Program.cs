@@ -29,6 +29,7 @@ namespace SqlServerStandIn
       s.BrowserPort = int.Parse(Get("browser-port", "SQLSTANDIN_BROWSER_PORT", "1434"));
       s.SaPassword = Get("sa-password", "SQLSTANDIN_SA_PASSWORD", s.SaPassword);
       s.MariaDb = Get("mariadb", "SQLSTANDIN_MARIADB", s.MariaDb);
+      MariaDbBackend.StateDir = Get("dir", "SQLSTANDIN_DIR", MariaDbBackend.StateDir);
       return s;
     }
   }

@@ -388,11 +388,10 @@ namespace SqlServerStandIn
           p.Type = TdsType.Read(r); p.Value = p.Type.ReadValue(r);
           ps.Add(p);
         }
-        if (!string.Equals(proc, "sp_executesql", StringComparison.OrdinalIgnoreCase) || ps.Count == 0)
-          throw new SqlError(2812, "Could not find stored procedure '" + proc + "'.");
-        db.ExecuteBatch(Convert.ToString(ps[0].Value), ps.Skip(2).ToList(), tw, true);
+        bool sql = string.Equals(proc, "sp_executesql", StringComparison.OrdinalIgnoreCase) && ps.Count > 0;
+        if (sql) db.ExecuteBatch(Convert.ToString(ps[0].Value), ps.Skip(2).ToList(), tw, true); else db.ExecuteProcedure(proc, ps, tw);
         tw.Token(0x79).Write(0);
-        foreach (var p in ps.Skip(2).Where(x => (x.Status & 1) != 0))
+        foreach (var p in ps.Skip(sql ? 2 : 0).Where(x => (x.Status & 1) != 0))
         {
           var w = tw.Token(0xAC);
           w.Write((ushort)p.Ordinal); tw.BVarChar(p.Name); w.Write((byte)1); w.Write(0); w.Write((ushort)1);

@@ -35,9 +35,10 @@ namespace SqlServerStandIn
       return (TSqlScript)fragment;
     }
 
+    public readonly TSqlScript Script;
     public Translator(TSqlScript script, ISet<string> stringVars)
     {
-      this.stringVars = stringVars;
+      this.stringVars = stringVars; Script = script;
       var stream = script.ScriptTokenStream;
       toks = new Tok[stream.Count];
       scriptText = stream.Select(t => t.Text).ToList();
@@ -69,7 +70,20 @@ namespace SqlServerStandIn
 
     public override void ExplicitVisit(Identifier node) { identifiers.Add(node.FirstTokenIndex); }
     public override void ExplicitVisit(FunctionCall node) { if (node.FunctionName != null) functionNames.Add(node.FunctionName.FirstTokenIndex); base.ExplicitVisit(node); }
-    public override void ExplicitVisit(CastCall node) { castTypes.Add(node.DataType.FirstTokenIndex); base.ExplicitVisit(node); }
+    public override void ExplicitVisit(CastCall node)
+    {
+      castTypes.Add(node.DataType.FirstTokenIndex); base.ExplicitVisit(node);
+      // CAST(x AS bit) goes through a MariaDB function declared TINYINT(1), so that the result column is a bit again
+      if ((node.DataType as SqlDataTypeReference)?.SqlDataTypeOption == SqlDataTypeOption.Bit)
+      { Edit(node.FirstTokenIndex, node.FirstTokenIndex, R("sqlstandin.tobit")); Edit(node.Parameter.LastTokenIndex + 1, node.LastTokenIndex - 1); }
+    }
+    public override void ExplicitVisit(SearchedCaseExpression node)
+    {
+      base.ExplicitVisit(node); // a CASE whose results are all bit casts is a bit too
+      bool Bit(ScalarExpression e) => e == null || ((e as CastCall)?.DataType as SqlDataTypeReference)?.SqlDataTypeOption == SqlDataTypeOption.Bit;
+      if (node.WhenClauses.All(w => Bit(w.ThenExpression)) && Bit(node.ElseExpression))
+      { Edit(node.FirstTokenIndex, node.FirstTokenIndex, R("sqlstandin.tobit"), new Tok('P', "("), new Tok('W', "CASE")); Edit(node.LastTokenIndex, node.LastTokenIndex, new Tok('W', "END"), new Tok('P', ")")); }
+    }
     public override void ExplicitVisit(UserDataTypeReference node) { Edit(node.FirstTokenIndex, node.LastTokenIndex, R(castTypes.Contains(node.FirstTokenIndex) ? "CHAR(128)" : "VARCHAR(128)")); }
     public override void ExplicitVisit(SqlDataTypeReference node)
     {
@@ -124,6 +138,9 @@ namespace SqlServerStandIn
       if (node.IdentityOptions != null) Edit(node.IdentityOptions.FirstTokenIndex, node.IdentityOptions.LastTokenIndex, R("AUTO_INCREMENT"));
       var dc = node.DefaultConstraint;
       if (dc?.ConstraintIdentifier != null) Edit(dc.FirstTokenIndex, dc.ConstraintIdentifier.LastTokenIndex);
+      // MariaDB takes no name on a column's own PRIMARY KEY / UNIQUE (the primary key's name is kept in sqlstandin.meta)
+      foreach (var k in node.Constraints.OfType<UniqueConstraintDefinition>().Where(k => k.ConstraintIdentifier != null))
+        Edit(k.FirstTokenIndex, k.ConstraintIdentifier.LastTokenIndex);
     }
     public override void ExplicitVisit(SelectSetVariable node)
     {
@@ -229,6 +246,7 @@ namespace SqlServerStandIn
           case "SCOPE_IDENTITY": rename = "LAST_INSERT_ID"; break;
           case "ISNULL": rename = "IFNULL"; break;
           case "LEN": rename = "CHAR_LENGTH"; break;
+          case "CHARINDEX": rename = "LOCATE"; break;
           case "NEWID": rename = "UUID"; break;
           case "DB_NAME": rename = "DATABASE"; break;
           case "QUOTENAME": rename = "sqlstandin.quotename"; t[i].Str = true; break;

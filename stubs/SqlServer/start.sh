@@ -2,7 +2,8 @@
 # Stand-in for Microsoft SQL Server for this suite's tests: starts a throw-away MariaDB (data under a temporary
 # folder) and the stand-in in front of it, and waits until both answer. Settings (environment):
 # SQLSTANDIN_PORT (TCP, default 1433), SQLSTANDIN_MARIADB_PORT (default 13306), SQLSTANDIN_DIR (state folder).
-# The SQL Server Browser answer is on UDP 1434. stop.sh stops both.
+# The SQL Server Browser answer is on UDP 1434. BACKUP to a Windows path (C:\...) writes under $SQLSTANDIN_DIR/disk.
+# stop.sh stops both.
 set -u
 here="$(cd "$(dirname "$0")" && pwd)"
 dir="${SQLSTANDIN_DIR:-${TMPDIR:-/tmp}/sqlstandin}"
@@ -21,7 +22,7 @@ mariadbd --user=root --datadir="$dir/data" --socket="$dir/mariadb.sock" --port="
 exe="$here/bin/Debug/net48/SqlServerStandIn.exe"
 [ -f "$exe" ] || dotnet build "$here/SqlServerStandIn.csproj" -nologo -v q -clp:ErrorsOnly || exit 1
 for i in $(seq 120); do mariadb-admin -uroot --socket="$dir/mariadb.sock" ping >/dev/null 2>&1 && break; sleep 0.5; done
-SQLSTANDIN_MARIADB="Server=127.0.0.1;Port=$mport;User ID=root;Password=" nohup mono "$exe" --port "$port" >"$dir/standin.log" 2>&1 &
+SQLSTANDIN_MARIADB="Server=127.0.0.1;Port=$mport;User ID=root;Password=" nohup mono "$exe" --port "$port" --dir "$dir" >"$dir/standin.log" 2>&1 &
 echo $! >"$dir/standin.pid"
 for i in $(seq 120); do
   if (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null; then echo "SQL Server stand-in on 127.0.0.1:$port"; exit 0; fi
