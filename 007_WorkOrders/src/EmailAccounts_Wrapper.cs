@@ -12,7 +12,7 @@ namespace WorkOrders
 /// </summary>
 [ClassInterface(ClassInterfaceType.None)]
 [Guid("D9F50C75-D279-4CED-94D2-011D3D45C721")]
-[ProgId("WorkOrders.PriceMatrix_Wrapper")]
+[ProgId("WorkOrders.EmailAccounts_Wrapper")]
 public class EmailAccounts_Wrapper : clsBaseDB, _EmailAccounts_Wrapper
 {
     /// <summary>

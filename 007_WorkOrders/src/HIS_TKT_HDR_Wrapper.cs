@@ -38,7 +38,7 @@ namespace WorkOrders
         // builds its context from this string. The data source is the computer name and instance
         // joined by a backslash, so "SHOP1" and "SQLEXPRESS" give "SHOP1\SQLEXPRESS". The metadata
         // part names the WorkOrdersModel resources that must be embedded in this assembly.
-        msConnectionStr = @"metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=""data source=" + xsCompName + @"\" + xsServerInstance + @";initial catalog=" + xsDatabase + @";user id=sa;password=<password>;MultipleActiveResultSets=True;App=EntityFramework """;
+        msConnectionStr = @"metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=""data source=" + xsCompName + @"\" + xsServerInstance + @";initial catalog=" + xsDatabase + @";user id=sa;password=<db-password>;MultipleActiveResultSets=True;App=EntityFramework """;
     }
 
     // This function checks to make sure the ticket does exist.

@@ -36,7 +36,7 @@ namespace WorkOrders
                     "provider=System.Data.SqlClient;" +
                     "provider connection string=\"data source=" + xsCompName + @"\" + xsServerInstance + ";" +
                     "initial catalog=" + xsDatabase + ";" +
-                    "user id=sa;password=YOUR_DB_PASSWORD;" +
+                    "user id=sa;password=<db-password>;" +
                     "MultipleActiveResultSets=True;App=EntityFramework\";";
         }
 

@@ -26,7 +26,7 @@ namespace WorkOrders
             // builds its context from this string. The data source has the form computer\instance.
             msConnectionStr = "metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=\"" +
                 "data source=" + xsCompName + "\\" + xsServerInstance +
-                ";initial catalog=" + xsDatabase + ";user id=sa;password=<password>;MultipleActiveResultSets=True;App=EntityFramework\";";
+                ";initial catalog=" + xsDatabase + ";user id=sa;password=<db-password>;MultipleActiveResultSets=True;App=EntityFramework\";";
         }
 
         #region Overrides

@@ -35,7 +35,7 @@ namespace WorkOrders
             msConnectionStr = "metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;" +
                 "provider=System.Data.SqlClient;provider connection string=" +
                     "\"data source=" + xsCompName + "\\" + xsServerInstance + ";initial catalog=" + xsDatabase +
-                    ";user id=sa;password=<DB_PASSWORD>;MultipleActiveResultSets=True;App=EntityFramework\";";
+                    ";user id=sa;password=<db-password>;MultipleActiveResultSets=True;App=EntityFramework\";";
 	    }
 
         #region "Base Object"

@@ -34,7 +34,7 @@ namespace WorkOrders
             // The data source takes the form computer\instance. For example, "SHOP01" with
             // "SQLEXPRESS" gives SHOP01\SQLEXPRESS. This method must run before any call that
             // opens a context.
-            msConnectionStr = "metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=\"data source=" + xsCompName + "\\" + xsServerInstance + ";initial catalog=" + xsDatabase + ";user id=sa;password=<password>;MultipleActiveResultSets=True;App=EntityFramework\";";
+            msConnectionStr = "metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=\"data source=" + xsCompName + "\\" + xsServerInstance + ";initial catalog=" + xsDatabase + ";user id=sa;password=<db-password>;MultipleActiveResultSets=True;App=EntityFramework\";";
 
         }
 

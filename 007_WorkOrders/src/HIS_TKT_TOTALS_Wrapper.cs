@@ -35,7 +35,7 @@ namespace WorkOrders
             // Initialize must run before Save, Load, Update or Exists, since each of them builds
             // its context from this string; until then it is null. The data source takes the form
             // computer\instance, so an empty instance name leaves a trailing backslash.
-            msConnectionStr = @"metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=""data source=" + xsCompName + @"\" + xsServerInstance + @";initial catalog=" + xsDatabase + @";user id=sa;password=<password>;MultipleActiveResultSets=True;App=EntityFramework"";";
+            msConnectionStr = @"metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=""data source=" + xsCompName + @"\" + xsServerInstance + @";initial catalog=" + xsDatabase + @";user id=sa;password=<db-password>;MultipleActiveResultSets=True;App=EntityFramework"";";
 
         }
 

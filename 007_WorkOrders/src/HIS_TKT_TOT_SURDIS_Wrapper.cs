@@ -42,7 +42,7 @@ namespace WorkOrders
 			msDataBase = xsDatabase;
 			msServerInstance = xsServerInstance;
 			msComputerName = xsCompName;
-			msConnectionStr = "metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=\"data source=" + xsCompName + "\\" + xsServerInstance + ";initial catalog=" + xsDatabase + ";user id=sa;password=YOUR_DB_PASSWORD;MultipleActiveResultSets=True;App=EntityFramework\";";
+			msConnectionStr = "metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=\"data source=" + xsCompName + "\\" + xsServerInstance + ";initial catalog=" + xsDatabase + ";user id=sa;password=<db-password>;MultipleActiveResultSets=True;App=EntityFramework\";";
 		}
 		
 		public void SetBaseObj(HIS_TKT_TOT_SURDIS xoObj)

@@ -32,7 +32,7 @@ namespace WorkOrders
 			msComputerName = xsCompName;
 			// The server is named as computer\instance, so both parts must be given; the catalog
 			// is the chosen database.
-			msConnectionStr="metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=\"data source=" + xsCompName+@"\" + xsServerInstance + ";initial catalog=" + xsDatabase + @";user id=sa;password=<password>;MultipleActiveResultSets=True;App=EntityFramework" + "\";";
+			msConnectionStr="metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=\"data source=" + xsCompName+@"\" + xsServerInstance + ";initial catalog=" + xsDatabase + @";user id=sa;password=<db-password>;MultipleActiveResultSets=True;App=EntityFramework" + "\";";
         }
 
 		#region property methods

@@ -47,7 +47,7 @@ namespace WorkOrders
             + "provider connection string=" + "\"data source=" + xsCompName + "\\" + xsServerInstance + ";"
             + "initial catalog=" + xsDatabase + ";"
             + "user id=sa;"
-            + "password=<DB_PASSWORD>;"
+            + "password=<db-password>;"
             + "MultipleActiveResultSets=True;"
             + "App=EntityFramework\";";
         }

@@ -37,7 +37,7 @@ namespace WorkOrders
             this.msDataBase = xsDatabase;
             this.msServerInstance = xsServerInstance;
             this.msComputerName = xsCompName;
-            msConnectionStr = "metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=\"data source=" + xsCompName + "\\" + xsServerInstance + ";initial catalog=" + xsDatabase + ";user id=sa;password=YOUR_PASSWORD;MultipleActiveResultSets=True;App=EntityFramework\";";
+            msConnectionStr = "metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=\"data source=" + xsCompName + "\\" + xsServerInstance + ";initial catalog=" + xsDatabase + ";user id=sa;password=<db-password>;MultipleActiveResultSets=True;App=EntityFramework\";";
         }
 
         /// <summary>

@@ -32,7 +32,7 @@ namespace WorkOrders
             // "SHOP1" and "SQLEXPRESS" give "SHOP1\SQLEXPRESS". This method must run before any
             // database method, because every context is created from msConnectionStr.
             msConnectionStr = "metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=\"data source=" + xsCompName + @"\" + xsServerInstance +
-                                ";initial catalog=" + xsDatabase + ";user id=sa;password=<password>;MultipleActiveResultSets=True;App=EntityFramework\";";
+                                ";initial catalog=" + xsDatabase + ";user id=sa;password=<db-password>;MultipleActiveResultSets=True;App=EntityFramework\";";
         }
         #endregion
 
@@ -115,7 +115,7 @@ namespace WorkOrders
 
                 // Query and return result.
                 PA_INSP data = RAcrBayMstrEntity.PA_INSP
-                .Find(Base_PA_INSP_Obj.INSP_ID);
+                .Find(xiINSP_ID);
 
                 Base_PA_INSP_Obj = data;
             }
@@ -131,7 +131,7 @@ namespace WorkOrders
 
             // Query and return result.
             PA_INSP data = RAcrBayMstrEntity.PA_INSP
-            .Find(Base_PA_INSP_Obj.INSP_ID);
+            .Find(xiPaID);
 
             //delete object
             RAcrBayMstrEntity.PA_INSP.Remove(data);

@@ -408,6 +408,10 @@ namespace WorkOrders
         /// the first fails. It does not store the message; the caller must Save it separately.
         /// IsInbound and TimeStamp are overwritten before sending.
         /// </summary>
+        // The texting service's first and second server; the settings (environment) TEXTSERVICE_URL and
+        // TEXTSERVICE_URL2 point them elsewhere.
+        static string TextServer(int n) => Environment.GetEnvironmentVariable(n == 1 ? "TEXTSERVICE_URL" : "TEXTSERVICE_URL2") ?? (n == 1 ? "http://texting.example" : "http://license.example:8080");
+
         public void SendTextMessage() {
             Guid aGuid;
             bool internalAttempt = false;
@@ -451,7 +455,7 @@ namespace WorkOrders
 
                     // The query values are sent URL-encoded as a GET, so the message body travels
                     // in the query string.
-                    var writeString = w.DownloadString("http://texting.example/home/sendtext");
+                    var writeString = w.DownloadString(TextServer(1) + "/home/sendtext");
 
                     if (writeString == null) internalAttempt = true;
                     if (writeString.Trim().Length==0) internalAttempt = true;
@@ -479,7 +483,7 @@ namespace WorkOrders
                         w.QueryString.Add("grpid", this.GrpID.ToString());
                         w.QueryString.Add("response", this.Response.ToString().ToLower());
 
-                        var writeString = w.DownloadString("http://license.example:8080/home/sendtext");
+                        var writeString = w.DownloadString(TextServer(2) + "/home/sendtext");
 
                         if (writeString == null) throw new Exception("Problem sending text message, no response given.");
                         if (writeString.Trim().Length == 0) throw new Exception("Problem sending text message, no response given.");
@@ -517,7 +521,7 @@ namespace WorkOrders
                 {
                     w.QueryString.Add("shopGUID", this.ShopGUID);
 
-                    var writeString = w.DownloadString("http://texting.example/home/GetReplyMessages");
+                    var writeString = w.DownloadString(TextServer(1) + "/home/GetReplyMessages");
                     if (writeString == null) internalAttempt = true;
                     if (writeString.Trim().Length == 0) internalAttempt = true;
 
@@ -542,7 +546,7 @@ namespace WorkOrders
                     {
                         w.QueryString.Add("shopGUID", this.ShopGUID);
 
-                        var writeString = w.DownloadString("http://license.example:8080/home/GetReplyMessages");
+                        var writeString = w.DownloadString(TextServer(2) + "/home/GetReplyMessages");
 
                         if (writeString == null) throw new Exception("Problem sending text message, no error given.");
                         if (writeString.Trim().Length == 0) throw new Exception("Problem sending text message, no error given.");

@@ -770,7 +770,7 @@ namespace WorkOrders
                         default:
                             laHis = new TKT_HDR[0];
                             lsSql = "";
-                            break;
+                            return laHis;
 
 
 
@@ -864,7 +864,7 @@ namespace WorkOrders
                         default:
                             laHis = new TKT_HDR[0];
                             lsSql = "";
-                            break;
+                            return laHis;
 
 
 
@@ -1047,7 +1047,7 @@ namespace WorkOrders
                                 break;
                             default:
                                 laHis = new TKT_HDR[0];
-                                break;
+                                return laHis;
                         }
 
                         cmd.CommandText = lsSql;

@@ -76,7 +76,7 @@ namespace WorkOrders
                             {
                                 Base_TKT_WRKGRP_Obj.CST_P = Base_TKT_WRKGRP_Obj.CST_P + moPart.CST;
                             }
-                            Update("", 0, 0);
+                            Update(Base_TKT_WRKGRP_Obj.WONUM, Base_TKT_WRKGRP_Obj.TICKET_WRKGRP_ID, Base_TKT_WRKGRP_Obj.GRP_ID);
                         }
                     }
                 }

@@ -125,7 +125,7 @@ namespace WorkOrders
         [DispId(9)] DateTime UploadDate { get; set; }
         #endregion
         #region GrpID
-        [DispId(10)] int GrpID { get; set; }
+        [DispId(11)] int GrpID { get; set; }
         #endregion
         #endregion
 

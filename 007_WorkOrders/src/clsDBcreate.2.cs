@@ -27,9 +27,9 @@ namespace WorkOrders
 
             string sServerInstance = msComputerName + "\\" + msServerInstance;
             string sConnection = @"metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=""data source=" + sServerInstance
-                + @";initial catalog=ALVEVEX;user id=sa;password=YOUR_PASSWORD;MultipleActiveResultSets=True;App=EntityFramework """;
+                + @";initial catalog=" + msDataBase + ";user id=" + msDBuser + ";password=" + msDBpass + @";MultipleActiveResultSets=True;App=EntityFramework """;
             string sHistConn = @"metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=""data source=" + sServerInstance
-                + @";initial catalog=HISTORY_FULL;user id=sa;password=YOUR_PASSWORD;MultipleActiveResultSets=True;App=EntityFramework """;
+                + @";initial catalog=" + msHisDB + ";user id=" + msDBuser + ";password=" + msDBpass + @";MultipleActiveResultSets=True;App=EntityFramework """;
 
             AlveVexEntities data = new AlveVexEntities(sConnection);
             TKT_HDR h = new TKT_HDR();
@@ -43,15 +43,14 @@ namespace WorkOrders
             string sYear = dtBase.ToString("yyyy", ci);
 
 
-            // Builds the cutoff as month/20/year and parses it with the current culture. Example:
-            // run in May 2024 gives "03/20/2024", which is 20 March only where the culture reads
-            // month first; a day-first culture reads day 3 of month 20 and the parse throws.
+            // Builds the cutoff as month/20/year and parses it month first (ci). Example: run in
+            // May 2024 gives "03/20/2024", 20 March 2024.
             string sRequestedDate = sMonth + "/20/" + sYear;
             // The parsed date is midnight, so tickets updated later on the 20th itself are kept.
-            DateTime active_date = DateTime.Parse(sRequestedDate);
+            DateTime active_date = DateTime.Parse(sRequestedDate, ci);
 
 
-            var stickets = from c in data.HIS_TKT_HDR.AsNoTracking()
+            var stickets = from c in data.HIS_TKT_HDR
                             where c.TKT_LAST_UPDATE <= active_date
                            select c;
 
@@ -61,9 +60,9 @@ namespace WorkOrders
 
 
             // Each ticket is removed and saved one at a time, so a failure partway leaves the
-            // earlier deletions committed. The query was read with AsNoTracking, so Remove gets an
-            // entity the context is not yet tracking.
-            foreach (var st in stickets)
+            // earlier deletions committed. The rows are read in full first, so no reader is open
+            // while SaveChanges runs.
+            foreach (var st in stickets.ToList())
             {
                 data.HIS_TKT_HDR.Remove(st);
                 data.SaveChanges();
@@ -343,7 +342,7 @@ namespace WorkOrders
             }
 
             string sConnection1 = @"metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=""data source=" + msComputerName + "\\" + msServerInstance
-+ @";initial catalog=master;user id=sa;password=YOUR_PASSWORD;MultipleActiveResultSets=True;App=EntityFramework """;
++ @";initial catalog=master;user id=" + msDBuser + ";password=" + msDBpass + @";MultipleActiveResultSets=True;App=EntityFramework """;
 
             // From here on the context points at master, so StoredProcedureExists checks master
             // and the restore procedures are created there.
@@ -736,9 +735,8 @@ namespace WorkOrders
 
         public void BringOnline()
         {
-            // Uses Windows authentication against master instead of the configured connection
-            // strings, so the current Windows user needs ALTER rights on the database.
-            using (SqlConnection conn = new SqlConnection("Data Source=" + msComputerName + "\\" + msServerInstance + ";Initial Catalog=master;Integrated Security=SSPI;"))
+            // Runs on master with the configured login, as the other database-level jobs do.
+            using (SqlConnection conn = new SqlConnection(msMasterConn))
             {
                 using (SqlCommand cmd = new SqlCommand())
                 {
@@ -770,8 +768,8 @@ namespace WorkOrders
                     continue;
                 }
                 // The folder prefix is removed by an exact string replace, so xsPath must match
-                // the form Directory.GetFiles returns and must not end in a backslash.
-                string sCoNum = "00" + split[0].Replace(xsPath + "\\", "");
+                // the form Directory.GetFiles returns and must not end in a separator.
+                string sCoNum = "00" + split[0].Replace(xsPath + System.IO.Path.DirectorySeparatorChar, "");
                 //if tkt exists then move
                 if (odTkt.Exists(sCoNum)) MoveCustomFormToHis(xsPath, sCoNum);
             }

@@ -18,7 +18,8 @@ namespace WorkOrders
         bool bNeedColumns = ((int)qryCmd.ExecuteScalar() == 1);
         if(!bNeedColumns)
         {
-          qryCmd.CommandText = "Create TABLE CoInfo(CoNum INT NOT NULL);";
+          // Created in the old key/value layout, which the batch below turns into one row per company.
+          qryCmd.CommandText = "Create TABLE CoInfo(Property NVARCHAR(50) NULL, Value NVARCHAR(50) NULL);";
           qryCmd.ExecuteNonQuery();
         }
 

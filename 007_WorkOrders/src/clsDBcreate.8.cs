@@ -431,7 +431,7 @@ namespace WorkOrders
 
                 // The index count is loaded before DropPK replaces the key with
                 // RecommendationByCompany.
-                if (dt.Rows.Count > 0 && ((int)dt.Rows[0]["IdxCount"]) >= 0)
+                if (dt.Rows.Count > 0 && ((int)dt.Rows[0]["IdxCount"]) > 0)
                 {
                     DropPK("Recommendations", sqlConn);
                     // CO_NUM and RECOMMENDATION must both be NOT NULL and unique per pair, or

@@ -30,7 +30,7 @@ namespace WorkOrders
 
             msConnectionStr = "metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=\"data source=" +
                                 xsCompName + "\\" + xsServerInstance + ";initial catalog=" + xsDatabase +
-                                ";user id=sa;password=<password>;MultipleActiveResultSets=True;App=EntityFramework \"";
+                                ";user id=" + msDBuser + ";password=" + msDBpass + ";MultipleActiveResultSets=True;App=EntityFramework \"";
             msNewConn = "Data Source=" + xsCompName + "\\" + xsServerInstance + ";Initial Catalog=" + xsDatabase + ";User id=" +
                                        msDBuser + ";Password=" + msDBpass + ";";
             msHisConn = "Data Source=" + xsCompName + "\\" + xsServerInstance + ";Initial Catalog=" + xsHisDB + ";User id=" +
@@ -361,7 +361,10 @@ namespace WorkOrders
                     wrpSched = new TKT_SCHED_Wrapper();
                     wrpSched.TKT_SCHED_Wrapper_Initialize(msServerInstance, msDataBase, msComputerName);
                     wrpSched.Load(xsWoNum);
+                    // The initializer starts a new, empty row, so the loaded one is set back after it.
+                    TKT_SCHED loSched = wrpSched.GetBaseObj();
                     wrpSched.TKT_SCHED_Wrapper_Initialize(msServerInstance, msHisDB, msComputerName);
+                    wrpSched.SetBaseObj(loSched);
                     wrpSched.Save();
 
                 }
@@ -646,9 +649,9 @@ namespace WorkOrders
                     System.IO.File.Delete(System.IO.Path.Combine(xsExt, int.Parse(xsFileName).ToString("00000000") + ".LOF"));
                 }
             }
-            if (System.IO.Directory.Exists(System.IO.Path.Combine(xsDataPath, "ONLN\\SENT")))//Added for to accomadate ONLN\SENT folder
+            if (System.IO.Directory.Exists(System.IO.Path.Combine(xsDataPath, "ONLN", "SENT")))//Added for to accomadate ONLN\SENT folder
             {
-                files = System.IO.Directory.GetFiles(System.IO.Path.Combine(xsDataPath, "ONLN\\SENT"));
+                files = System.IO.Directory.GetFiles(System.IO.Path.Combine(xsDataPath, "ONLN", "SENT"));
                 foreach (String s in files)
                 {
                     // ONLN\SENT files are removed on age only, without a header lookup.

@@ -1,0 +1,5 @@
+INSERT INTO [SEC_Catalog].[dbo].[PartGroups] ([PartGroupID], [PartGroupName]) VALUES (1, N'Brakes')
+INSERT INTO [SEC_Catalog].[dbo].[PartGroups] ([PartGroupID], [PartGroupName]) VALUES (2, N'Filters')
+INSERT INTO [SEC_Catalog].[dbo].[PartGroups] ([PartGroupID], [PartGroupName]) VALUES (3, N'Ignition')
+INSERT INTO [SEC_Catalog].[dbo].[PartGroups] ([PartGroupID], [PartGroupName]) VALUES (4, N'Suspension')
+INSERT INTO [SEC_Catalog].[dbo].[PartGroups] ([PartGroupID], [PartGroupName]) VALUES (5, N'Belts and Hoses')
