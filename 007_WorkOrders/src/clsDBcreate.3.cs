@@ -513,6 +513,10 @@ SetupInfo varchar(max) NULL)";
                 UpdateSchema_WoTrkSec(sqlConn);
                 UpdateSchema_VehMotorPmInfo(sqlConn);
                 UpdateSchema_TechWoGrp(sqlConn);
+                UpdateSchema_Tech(sqlConn);
+                UpdateSchema_TechWoHdr(sqlConn);
+                UpdateSchema_CusPhn(sqlConn);
+                UpdateSchema_ACT_WRK(sqlConn);
 
                 #endregion
 
@@ -530,6 +534,7 @@ SetupInfo varchar(max) NULL)";
                 UpdateSchema_CoConfigPrint(sqlConn);
                 UpdateSchema_CoConfigSecurity(sqlConn);
                 UpdateSchema_CoConfigPreference(sqlConn);
+                UpdateSchema_SetupHeadings(sqlConn);
 
                 #endregion
 

@@ -491,7 +491,7 @@ namespace WorkOrdersHost
             {
                 dynamic head = Open("WorkOrders.SetupHeadings_Wrapper", "SetupHeadings_Initialize");
                 var heads = new List<int>();
-                for (int i = 1; i <= 2; i++) { head.New(); head.CoNo = co1; head.WorkOrderHdr = "WORK ORDER " + i; head.Save(); heads.Add(head.HeadingID); }
+                for (int i = 1; i <= 2; i++) { head.New(); head.CoNo = co1; head.WorkOrderHdr = "WORK ORDER " + i; head.CCType1 = "VISA"; head.Save(); heads.Add(head.HeadingID); }
                 head.Load(heads[1], co1);
                 Say("heading " + heads[1], head.WorkOrderHdr);
                 head.WorkOrderHdr = "REPAIR ORDER"; head.Update(heads[1], co1); head.Load(heads[1], co1);
