@@ -59,6 +59,7 @@ namespace ElvoZa
             Controls.AddRange(new Control[] { lblURL, txtPage, lstTransfer, btnReturn, btnCancel });
             AcceptButton = btnReturn;
             CancelButton = btnCancel;
+            btnCancel.DialogResult = DialogResult.None; // set to Cancel by CancelButton; under Mono that closes before CancelTransfer runs
             Shown += frmCatalogWindow_Shown;
             FormClosed += frmCatalogWindow_FormClosed;
         }

@@ -189,6 +189,26 @@ namespace ElvoZa.Tests
         }
 
         [Fact]
+        public void Punchout_CancelAfterPicking_TicketGetsNoParts()
+        {
+            SignedUpWithTwoStores();
+            F.Server.Picks = "SFL 31372 1;FIL 1515 2";
+            var saves = new List<string>();
+            var controller = (clsSoldemexInterfaceController)Interaction.CreateObject("ElvoZa.clsSoldemexInterfaceController");
+            // Once the last part is in the window, the user presses its Cancel button (as Esc does).
+            controller.RequestInventoryLookup += (string line, string part, ref string qty) =>
+            {
+                var window = System.Windows.Forms.Application.OpenForms.OfType<frmCatalogWindow>().Single();
+                if (part == "1515")
+                    window.BeginInvoke((Action)(() => window.CancelButton.PerformClick()));
+            };
+
+            controller.LaunchWebsite(Ticket(saves, new List<string>()), "");
+
+            Assert.Equal(new[] { "" }, saves);
+        }
+
+        [Fact]
         public void PlaceOrder_OneRequestPerDirectory_PartsStampedAndHostTold()
         {
             SignedUpWithTwoStores();
