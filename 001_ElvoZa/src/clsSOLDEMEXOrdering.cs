@@ -178,7 +178,7 @@ namespace ElvoZa
 				WebRequest request = WebRequest.Create(wrapper.OrderingURL);
 				request.Credentials = CredentialCache.DefaultCredentials;
 				request.Method = "POST";
-				request.ContentLength = xsXmlRequest.Length;
+				request.ContentLength = System.Text.Encoding.UTF8.GetByteCount(xsXmlRequest);
 				request.ContentType = "text/xml";
 				Stream requestStream = request.GetRequestStream();
 				StreamWriter writer = new StreamWriter(requestStream);

@@ -256,6 +256,22 @@ namespace ElvoZa.Tests
         }
 
         [Fact]
+        public void PlaceOrder_NonAsciiPoNumber_ReachesGateway()
+        {
+            SignedUpWithTwoStores();
+            var messages = new List<string>();
+            SMSTicket ticket = Ticket(new List<string>(), messages);
+            ticket.OrderPoNum = "PO-Müller";
+            SMSPart brk = Part(ticket.GroupsCol.Add(1, "Brakes", 1, 1), "BRK", "7902", 1, "ORDER", "00001-SOLDEMEX");
+
+            ((clsSOLDEMEXOrdering)Interaction.CreateObject("ElvoZa.clsSOLDEMEXOrdering")).PlaceOrderFromSMS(ticket);
+
+            Assert.Equal("PO-Müller", (string)XElement.Parse(Assert.Single(F.Server.OrderRequests)).Element("PONumber"));
+            Assert.Equal(new[] { "UPDT|00001-SOLDEMEX, :" + brk.Confirmation }, messages);
+            Assert.Empty(F.User.Messages);
+        }
+
+        [Fact]
         public void SendRequest_PostsToGatewayAndReturnsReply()
         {
             var ordering = (clsSOLDEMEXOrdering)Interaction.CreateObject("ElvoZa.clsSOLDEMEXOrdering");
