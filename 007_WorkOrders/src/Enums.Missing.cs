@@ -34,9 +34,13 @@ namespace WorkOrders
     }
 
     /// <summary>
-    /// Kind of supplier for _SupplierCreds_Wrapper.LoadByType. No kind is named in the code.
+    /// Kind of supplier for _SupplierCreds_Wrapper.LoadByType, after the supplier flags: every
+    /// supplier, the primary ones (IsPrimary) or those priced at MSRP (UseMSRP).
     /// </summary>
     public enum SupplierType
     {
+        All = 0,
+        Primary = 1,
+        MSRP = 2
     }
 }

@@ -28,5 +28,6 @@ namespace WorkOrders
         public Nullable<decimal> NewHours { get; set; }
         public Nullable<decimal> NewQuantity { get; set; }
         public Nullable<decimal> TotalAtTheTime { get; set; }
+        public Nullable<decimal> ReductionAmount { get; set; }
     }
 }
