@@ -108,6 +108,7 @@ namespace SignalrClient
                     System.IO.Stream stream = resp.GetResponseStream();
                     System.IO.StreamReader sr = new System.IO.StreamReader(stream);
                     string json1 = sr.ReadToEnd();
+                    resp.Close();
                     System.Web.Script.Serialization.JavaScriptSerializer jser = new System.Web.Script.Serialization.JavaScriptSerializer();
                     clsClientEvent response1;
                     response1 = jser.Deserialize<clsClientEvent>(json1);
@@ -161,6 +162,7 @@ namespace SignalrClient
                     System.IO.Stream stream = resp.GetResponseStream();
                     System.IO.StreamReader sr = new System.IO.StreamReader(stream);
                     string json1 = sr.ReadToEnd();
+                    resp.Close();
                     LogTracing("Event check: " + json1 );
                     System.Web.Script.Serialization.JavaScriptSerializer jser = new System.Web.Script.Serialization.JavaScriptSerializer();
                     List<clsClientEvent> response1;

@@ -170,6 +170,22 @@ namespace SignalrClient.Tests
         }
 
         [Fact]
+        public void Polling_EveryPollReachesTheServer()
+        {
+            string user = NewUser();
+            Config(user, true);
+            // More polls than the client may hold connections to the stand-in.
+            int polls = ServicePointManager.FindServicePoint(new Uri(Server.Url)).ConnectionLimit + 2;
+            int Polls() { lock (Server.Requests) return Server.Requests.Count(r => r == "GET /Home/GetEvent?user=" + user); }
+            Run(f =>
+            {
+                App.Click(f, "btnTestConn");
+                App.Get<Timer>(f, "tmrSigCheck").Interval = 100;
+                Assert.True(Until(() => Polls() >= polls, 60), Polls() + " of " + polls + " polls reached the server");
+            });
+        }
+
+        [Fact]
         public void Polling_SkipsTheThirdRepeatOfAWorkOrderWithinAMinute()
         {
             string user = NewUser();
