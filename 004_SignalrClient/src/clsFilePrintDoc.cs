@@ -45,15 +45,18 @@ namespace SignalrClient
         protected override void OnPrintPage(PrintPageEventArgs e)
         {
             base.OnPrintPage(e);
-            // Page units stay hundredths of an inch.
-            e.Graphics.TranslateTransform(mfLeft * 100f, mfTop * 100f);
-            RectangleF area = e.MarginBounds;
+            // Page units are points, the unit Mono draws text in whatever the page unit. Mono hands every
+            // page the same Graphics, so the last page's move is undone before this one is moved.
+            e.Graphics.PageUnit = GraphicsUnit.Point;
+            e.Graphics.ResetTransform();
+            e.Graphics.TranslateTransform(mfLeft * 72f, mfTop * 72f);
+            RectangleF area = new RectangleF(e.MarginBounds.X * 0.72f, e.MarginBounds.Y * 0.72f, e.MarginBounds.Width * 0.72f, e.MarginBounds.Height * 0.72f);
 
             if (IsPicture())
             {
                 using (Image img = Image.FromFile(msFile))
                 {
-                    float width = img.Width / img.HorizontalResolution * 100f, height = img.Height / img.VerticalResolution * 100f;
+                    float width = img.Width / img.HorizontalResolution * 72f, height = img.Height / img.VerticalResolution * 72f;
                     float scale = Math.Min(1f, Math.Min(area.Width / width, area.Height / height));
                     e.Graphics.DrawImage(img, area.X, area.Y, width * scale, height * scale);
                 }
@@ -65,7 +68,7 @@ namespace SignalrClient
             {
                 float lineHeight = font.GetHeight(e.Graphics);
                 float y = area.Y;
-                while (miLine < maLines.Length && y + lineHeight <= area.Bottom)
+                while (miLine < maLines.Length && y + lineHeight <= area.Bottom - mfTop * 72f)
                 {
                     e.Graphics.DrawString(maLines[miLine], font, Brushes.Black, area.X, y);
                     y += lineHeight;

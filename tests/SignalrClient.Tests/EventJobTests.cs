@@ -186,6 +186,36 @@ namespace SignalrClient.Tests
         }
 
         [Fact]
+        public void PrintWO_OfThreePagesOfText_PrintsEachLineOnceWithTheOffsets()
+        {
+            string user = NewUser(), pdfs = Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF")).FullName;
+            Config(user, false, "<ListenForPrinter>true</ListenForPrinter><PrinterWOOffsetTop>2</PrinterWOOffsetTop><PrinterWOOffSetLeft>1.5</PrinterWOOffSetLeft>");
+            // Digits only in the text: pdftotext gives "ff" back as a ligature.
+            string id = DateTime.Now.Ticks.ToString();
+            string[] lines = Enumerable.Range(1, 150).Select(i => "Line " + i + " of " + id).ToArray();
+            string wo = Doc("BaymasterWorkorder" + user + "_1.txt", string.Join("\n", lines) + "\n");
+            DateTime since = DateTime.Now.AddSeconds(-1);
+            string text = null;
+            Run(f =>
+            {
+                Connect(f, user);
+                Server.Send(user, "PrintWO", wo);
+                // A finished PDF (the queue writes it as it goes) holding the first line.
+                Assert.True(Until(() => (text = Directory.GetFiles(pdfs, "*.pdf").Where(p => File.GetLastWriteTime(p) >= since
+                    && File.ReadAllText(p).TrimEnd().EndsWith("%%EOF")).Select(PdfText).FirstOrDefault(t => t.Contains(lines[0]))) != null, 60), "nothing printed");
+            });
+            string[] printed = text.Split('\n').Select(l => l.Trim()).ToArray();
+            Assert.True(text.Count(c => c == '\f') >= 3, text);
+            Assert.All(lines, l => Assert.Equal(1, printed.Count(p => p == l)));
+        }
+
+        private static string PdfText(string pdf)
+        {
+            var psi = new System.Diagnostics.ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { RedirectStandardOutput = true, UseShellExecute = false };
+            using (var p = System.Diagnostics.Process.Start(psi)) return p.StandardOutput.ReadToEnd();
+        }
+
+        [Fact]
         public void Polling_SkipsTheThirdRepeatOfAWorkOrderWithinAMinute()
         {
             string user = NewUser();
