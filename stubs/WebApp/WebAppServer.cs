@@ -2,7 +2,8 @@
 //  - its SignalR 2 hub under /signalr (negotiate, connect/reconnect over server-sent events or long polling, start,
 //    poll, send, ping, abort), speaking the protocol of the Microsoft.AspNet.SignalR.Client 2.4.2 client: hub
 //    invocations (TestConn answers with "OK" and keeps the client's version) and the push of the client method onMsg;
-//  - Home/ and External/ GetEvent (events waiting for a polling user) and SigIDCheck (one signal id per user);
+//  - Home/ and External/ GetEvent (events waiting for a polling user) and SigIDCheck (a signal id belongs to the
+//    first user to check with it);
 //  - Account/CreditCheckUpdate (a login check against the accounts it is given: a good one gets the cookie);
 //  - the documents it asks a client to print and the update files (versioninfo.inf, the installer): plain files
 //    under its root folder;
@@ -142,12 +143,12 @@ namespace WebApp
         }
         else if (lower == "/home/sigidcheck" || lower == "/external/sigidcheck")
         {
-          string user = q["user"] ?? "", holder;
+          string user = q["user"] ?? "", sigid = q["sigid"] ?? "", holder;
           lock (moSigIds)
           {
-            if (!moSigIds.TryGetValue(user, out holder)) moSigIds[user] = holder = q["sigid"];
+            if (!moSigIds.TryGetValue(sigid, out holder)) moSigIds[sigid] = holder = user;
           }
-          text = moJson.Serialize(new ClientEvent { EventType = "SigIDCheck", EventData = holder == q["sigid"] ? "OK" : "InUse", UserName = user });
+          text = moJson.Serialize(new ClientEvent { EventType = "SigIDCheck", EventData = holder == user ? "OK" : "InUse", UserName = holder });
         }
         else if (lower == "/account/creditcheckupdate" && req.HttpMethod == "POST")
         {

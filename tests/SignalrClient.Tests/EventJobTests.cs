@@ -239,15 +239,15 @@ namespace SignalrClient.Tests
         }
 
         [Fact]
-        public void SigIdCheck_ShowsAnotherPcHoldingTheUser()
+        public void SigIdCheck_ShowsTheUserHoldingTheSigId()
         {
-            string user = NewUser();
-            Config(user, true);
-            using (var wc = new WebClient()) wc.DownloadString(Server.Url + "Home/SigIDCheck?user=" + user + "&sigid=other-pc&pcname=OTHER");
+            string user = NewUser(), other = NewUser(), sigid = Guid.NewGuid().ToString();
+            Config(user, true, "<SignalrID>" + sigid + "</SignalrID>");
+            using (var wc = new WebClient()) wc.DownloadString(Server.Url + "Home/SigIDCheck?user=" + other + "&sigid=" + sigid + "&pcname=OTHER");
             Run(f =>
             {
                 App.Click(f, "btnSigIDCheck");
-                Assert.Equal(user + " already connected", App.Get<Label>(f, "lblConn").Text);
+                Assert.Equal(other + " already connected", App.Get<Label>(f, "lblConn").Text);
             });
         }
 
