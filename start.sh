@@ -5,7 +5,7 @@ set -u
 cd "$(dirname "$0")"
 name=${1:?usage: ./start.sh SignalrRestart|SignalrClient}
 case "$name" in
-  SignalrRestart) proj=005_SignalrRestart/SignalrRestart.csproj ;;
+  SignalrRestart) proj=004_SignalrClient/SignalrClient.csproj ;; # the build lays the helper beside the client
   SignalrClient) proj=004_SignalrClient/SignalrClient.csproj ;;
   *) echo "unknown program: $name" >&2; exit 2 ;;
 esac

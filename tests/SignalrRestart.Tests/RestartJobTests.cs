@@ -31,12 +31,11 @@ namespace SignalrRestart.Tests
 
         private void SetFlag() => File.WriteAllText(Path.Combine(Directory.CreateDirectory(Path.Combine(msFolder, "bmSignalr")).FullName, "testPrintStart.flg"), "");
 
-        /// <summary>A stand-in client: a managed program named SignalrClient.exe that waits.</summary>
-        private void WriteClient()
+        /// <summary>The real client, with the files the build lays out beside it and the helper.</summary>
+        private void CopyClient()
         {
-            string lsSource = Path.Combine(msFolder, "client.cs");
-            File.WriteAllText(lsSource, "class P { static void Main() { System.Threading.Thread.Sleep(120000); } }");
-            Process.Start(new ProcessStartInfo("mcs", "-out:SignalrClient.exe client.cs") { WorkingDirectory = msFolder, UseShellExecute = false }).WaitForExit();
+            foreach (string lsFile in Directory.GetFiles(Path.GetDirectoryName(typeof(SignalrClient.frmMain).Assembly.Location)))
+                File.Copy(lsFile, Path.Combine(msFolder, Path.GetFileName(lsFile)), true);
         }
 
         private Process Start(string psExe)
@@ -62,7 +61,7 @@ namespace SignalrRestart.Tests
         [Fact]
         public void WithFlag_EndsRunningClientStartsNewOneAndSavesLog()
         {
-            WriteClient();
+            CopyClient();
             SetFlag();
             Process loOld = Start(Path.Combine(msFolder, "SignalrClient.exe"));
             Thread.Sleep(1000);
@@ -93,7 +92,7 @@ namespace SignalrRestart.Tests
         [Fact]
         public void WithoutFlag_ClosesAndLeavesClientAlone()
         {
-            WriteClient();
+            CopyClient();
             Process loOld = Start(Path.Combine(msFolder, "SignalrClient.exe"));
 
             RunHelper();
