@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Starts one program of the suite under Mono: ./start.sh SignalrRestart (or SignalrClient).
-# Builds it first if needed; runs under xvfb-run when no display is set.
+# Builds it first if needed; with no display set, runs on the virtual display :99 (Xvfb, started once and left
+# running, so a client that the restart helper starts outlives the helper).
 set -u
 cd "$(dirname "$0")"
 name=${1:?usage: ./start.sh SignalrRestart|SignalrClient}
@@ -12,4 +13,8 @@ esac
 exe=$(dirname "$proj")/bin/Debug/net48/$name.exe
 [ -f "$exe" ] || dotnet build "$proj" -nologo -v q -clp:ErrorsOnly || exit 1
 export MONO_IOMAP=all
-if [ -n "${DISPLAY:-}" ]; then exec mono "$exe" "${@:2}"; else exec xvfb-run -a mono "$exe" "${@:2}"; fi
+if [ -z "${DISPLAY:-}" ]; then
+  export DISPLAY=:99
+  [ -e /tmp/.X11-unix/X99 ] || { nohup Xvfb :99 -screen 0 1280x1024x24 >/dev/null 2>&1 & sleep 1; }
+fi
+exec mono "$exe" "${@:2}"
