@@ -113,7 +113,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO ACT_WRK(%NONID_COLS%) VALUES(%NONID_VALS%); SET @NewWrkID = SCOPE_IDENTITY();";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO ACT_WRK(WrkDat,CoNum,WoNum,GrpID,TechID,TechName,TimBeg,TimBegAdj,TimEndDat,TimEnd,TimEndAdj,TimElapsed,WrkStatTxt,EdtTxt,EdtSysNam,EdtUsrNam,EdtDatTim) VALUES(@WrkDat,@CoNum,@WoNum,@GrpID,@TechID,@TechName,@TimBeg,@TimBegAdj,@TimEndDat,@TimEnd,@TimEndAdj,@TimElapsed,@WrkStatTxt,@EdtTxt,@EdtSysNam,@EdtUsrNam,@EdtDatTim); SET @NewWrkID = SCOPE_IDENTITY();";
                     cmd.Parameters.AddWithValue("NewWrkID", 0).Direction = ParameterDirection.Output;
                     cmd.ExecuteNonQuery();
                     Base_ACT_WRK_Obj.WrkID = dbValid<int>(cmd.Parameters["NewWrkID"].Value);

@@ -107,7 +107,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO CUS_PHN(%NONID_COLS%) VALUES(%NONID_VALS%); SET @NewPHONE_ID = SCOPE_IDENTITY();";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO CUS_PHN(CUS_ID,LAST_4DIGIT) VALUES(@CUS_ID,@LAST_4DIGIT); SET @NewPHONE_ID = SCOPE_IDENTITY();";
                     cmd.Parameters.AddWithValue("NewPHONE_ID", 0).Direction = ParameterDirection.Output;
                     cmd.ExecuteNonQuery();
                     Base_CUS_PHN_Obj.PHONE_ID = dbValid<int>(cmd.Parameters["NewPHONE_ID"].Value);

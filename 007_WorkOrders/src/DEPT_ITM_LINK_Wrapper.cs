@@ -107,7 +107,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO DEPT_ITM_LINK(%NONID_COLS%) VALUES(%NONID_VALS%);";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO DEPT_ITM_LINK(CoNum,DEPT,Line,ItmNumSys) VALUES(@CoNum,@DEPT,@Line,@ItmNumSys);";
                     cmd.ExecuteNonQuery();
                 }
             }

@@ -107,7 +107,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO DEPT_PRICING(%NONID_COLS%) VALUES(%NONID_VALS%);";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO DEPT_PRICING(CoNum,Dept,Prefix,Amount1,Flag1,Amount2,Flag2,Amount3,Flag3,DscCurr,DscPrev) VALUES(@CoNum,@Dept,@Prefix,@Amount1,@Flag1,@Amount2,@Flag2,@Amount3,@Flag3,@DscCurr,@DscPrev);";
                     cmd.ExecuteNonQuery();
                 }
             }

@@ -107,7 +107,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO GrpTrkHdr(%NONID_COLS%) VALUES(%NONID_VALS%); SET @NewTrkID = SCOPE_IDENTITY();";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO GrpTrkHdr(CoNum,ItmGrpPrefix) VALUES(@CoNum,@ItmGrpPrefix); SET @NewTrkID = SCOPE_IDENTITY();";
                     cmd.Parameters.AddWithValue("NewTrkID", 0).Direction = ParameterDirection.Output;
                     cmd.ExecuteNonQuery();
                     Base_GrpTrkHdr_Obj.TrkID = dbValid<int>(cmd.Parameters["NewTrkID"].Value);

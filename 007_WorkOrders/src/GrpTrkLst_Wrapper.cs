@@ -107,7 +107,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO GrpTrkLst(%NONID_COLS%) VALUES(%NONID_VALS%);";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO GrpTrkLst(CoNum,TrkID,AcctPerMo,Psls,Pcst,Pcnt) VALUES(@CoNum,@TrkID,@AcctPerMo,@Psls,@Pcst,@Pcnt);";
                     cmd.ExecuteNonQuery();
                 }
             }

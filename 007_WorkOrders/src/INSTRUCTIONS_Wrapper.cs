@@ -107,7 +107,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO INSTRUCTIONS(%NONID_COLS%) VALUES(%NONID_VALS%);";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO INSTRUCTIONS(CO_NUM,NAME,DESCRIPTION,INSTRUCTION) VALUES(@CO_NUM,@NAME,@DESCRIPTION,@INSTRUCTION);";
                     cmd.ExecuteNonQuery();
                 }
             }

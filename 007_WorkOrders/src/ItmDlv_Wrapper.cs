@@ -112,7 +112,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO ItmDlv(%NONID_COLS%) VALUES(%NONID_VALS%); SET @NewDlvID = SCOPE_IDENTITY();";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO ItmDlv(CoNum,TrzDat,AcctPerMo,DlvRefNum,ItmID,ItmNumSys,ItmNumVdr,ItmDsc,ItmTyp,SysFlg,VdrID,VdrNam,VdrAcctNo,VdrIvcNum,OrdDat,OrdCst,OrdQty,OrdRtl,OrdExtCst,OrdExtRtl,DlvFlg,DlvDat,DlvCst,DlvQty,DlvRtl,DlvExtCst,DlvExtRtl,DlvPrtFlg,DlvPstFlg,DlvArcFlg,PstDat,ItmNumMfr,PmtType,PmtInfo,Dpt) VALUES(@CoNum,@TrzDat,@AcctPerMo,@DlvRefNum,@ItmID,@ItmNumSys,@ItmNumVdr,@ItmDsc,@ItmTyp,@SysFlg,@VdrID,@VdrNam,@VdrAcctNo,@VdrIvcNum,@OrdDat,@OrdCst,@OrdQty,@OrdRtl,@OrdExtCst,@OrdExtRtl,@DlvFlg,@DlvDat,@DlvCst,@DlvQty,@DlvRtl,@DlvExtCst,@DlvExtRtl,@DlvPrtFlg,@DlvPstFlg,@DlvArcFlg,@PstDat,@ItmNumMfr,@PmtType,@PmtInfo,@Dpt); SET @NewDlvID = SCOPE_IDENTITY();";
                     cmd.Parameters.AddWithValue("NewDlvID", 0).Direction = ParameterDirection.Output;
                     cmd.ExecuteNonQuery();
                     Base_ItmDlv_Obj.DlvID = dbValid<int>(cmd.Parameters["NewDlvID"].Value);

@@ -107,7 +107,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO ItmSoldOnTkt(%NONID_COLS%) VALUES(%NONID_VALS%);";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO ItmSoldOnTkt(ItmSoldID,WoNum,CusID,VehID) VALUES(@ItmSoldID,@WoNum,@CusID,@VehID);";
                     cmd.ExecuteNonQuery();
                 }
             }

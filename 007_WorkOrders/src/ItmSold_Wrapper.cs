@@ -112,7 +112,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO ItmSold(%NONID_COLS%) VALUES(%NONID_VALS%); SET @NewItmSoldID = SCOPE_IDENTITY();";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO ItmSold(CoNum,TrzDat,AcctPerMo,ItmNumSys,Dsc,Qty,Rtl,Cst) VALUES(@CoNum,@TrzDat,@AcctPerMo,@ItmNumSys,@Dsc,@Qty,@Rtl,@Cst); SET @NewItmSoldID = SCOPE_IDENTITY();";
                     cmd.Parameters.AddWithValue("NewItmSoldID", 0).Direction = ParameterDirection.Output;
                     cmd.ExecuteNonQuery();
                     Base_ItmSold_Obj.ItmSoldID = dbValid<int>(cmd.Parameters["NewItmSoldID"].Value);

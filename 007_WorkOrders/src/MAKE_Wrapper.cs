@@ -107,7 +107,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO MAKE(%NONID_COLS%) VALUES(%NONID_VALS%); SET @NewMAKE_ID = SCOPE_IDENTITY();";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO MAKE(NAME) VALUES(@NAME); SET @NewMAKE_ID = SCOPE_IDENTITY();";
                     cmd.Parameters.AddWithValue("NewMAKE_ID", 0).Direction = ParameterDirection.Output;
                     cmd.ExecuteNonQuery();
                     Base_MAKE_Obj.MAKE_ID = dbValid<int>(cmd.Parameters["NewMAKE_ID"].Value);

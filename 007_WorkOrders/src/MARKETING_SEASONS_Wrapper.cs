@@ -112,7 +112,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO MARKETING_SEASONS(%NONID_COLS%) VALUES(%NONID_VALS%); SET @NewSEASON_ID = SCOPE_IDENTITY();";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO MARKETING_SEASONS(NAME,LAST_RUN) VALUES(@NAME,@LAST_RUN); SET @NewSEASON_ID = SCOPE_IDENTITY();";
                     cmd.Parameters.AddWithValue("NewSEASON_ID", 0).Direction = ParameterDirection.Output;
                     cmd.ExecuteNonQuery();
                     Base_MARKETING_SEASONS_Obj.SEASON_ID = dbValid<int>(cmd.Parameters["NewSEASON_ID"].Value);

@@ -107,7 +107,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO MODEL(%NONID_COLS%) VALUES(%NONID_VALS%); SET @NewMODEL_ID = SCOPE_IDENTITY();";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO MODEL(MAKE_ID,NAME) VALUES(@MAKE_ID,@NAME); SET @NewMODEL_ID = SCOPE_IDENTITY();";
                     cmd.Parameters.AddWithValue("NewMODEL_ID", 0).Direction = ParameterDirection.Output;
                     cmd.ExecuteNonQuery();
                     Base_MODEL_Obj.MODEL_ID = dbValid<int>(cmd.Parameters["NewMODEL_ID"].Value);

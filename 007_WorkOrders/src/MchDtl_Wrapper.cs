@@ -112,7 +112,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO MchDtl(%NONID_COLS%) VALUES(%NONID_VALS%);";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO MchDtl(CoNum,TrzDat,ActHrsWrk,AcctPerMo,MchNam,WoNum,LbrHrs,LbrSls,SlsCol0,SlsCol1,SlsCol2,SlsCol3,SlsCol4,SlsCol5,SlsCol6,SlsCol7,SlsCol8,SlsCol9) VALUES(@CoNum,@TrzDat,@ActHrsWrk,@AcctPerMo,@MchNam,@WoNum,@LbrHrs,@LbrSls,@SlsCol0,@SlsCol1,@SlsCol2,@SlsCol3,@SlsCol4,@SlsCol5,@SlsCol6,@SlsCol7,@SlsCol8,@SlsCol9);";
                     cmd.ExecuteNonQuery();
                 }
             }

@@ -107,7 +107,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO MchHis(%NONID_COLS%) VALUES(%NONID_VALS%);";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO MchHis(CoNum,ActHrsWrk,AcctPerMo,MchNam,LbrHrs,LbrSls,SlsCol9,SlsCol0,SlsCol1,SlsCol2,SlsCol3,SlsCol4,SlsCol5,SlsCol6,SlsCol7,SlsCol8) VALUES(@CoNum,@ActHrsWrk,@AcctPerMo,@MchNam,@LbrHrs,@LbrSls,@SlsCol9,@SlsCol0,@SlsCol1,@SlsCol2,@SlsCol3,@SlsCol4,@SlsCol5,@SlsCol6,@SlsCol7,@SlsCol8);";
                     cmd.ExecuteNonQuery();
                 }
             }

@@ -107,7 +107,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO MchWrk(%NONID_COLS%) VALUES(%NONID_VALS%);";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO MchWrk(CoNum,MchNam,WoNum,ActHrsWrk,Grp,Lin,Seq,RecTyp,LbrHrs,LbrSls,SlsCol0,SlsCol1,SlsCol2,SlsCol3,SlsCol4,SlsCol5,SlsCol6,SlsCol7,SlsCol8,SlsCol9) VALUES(@CoNum,@MchNam,@WoNum,@ActHrsWrk,@Grp,@Lin,@Seq,@RecTyp,@LbrHrs,@LbrSls,@SlsCol0,@SlsCol1,@SlsCol2,@SlsCol3,@SlsCol4,@SlsCol5,@SlsCol6,@SlsCol7,@SlsCol8,@SlsCol9);";
                     cmd.ExecuteNonQuery();
                 }
             }

@@ -107,7 +107,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO MotorDocuments(%NONID_COLS%) VALUES(%NONID_VALS%); SET @NewDocIndexID = SCOPE_IDENTITY();";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO MotorDocuments(WoNum,GrpID,DocumentType,DocumentLink,DocumentTitle,ApplicationID,LineGroupType,LineGroupTitle,LineGroupID,DocumentID) VALUES(@WoNum,@GrpID,@DocumentType,@DocumentLink,@DocumentTitle,@ApplicationID,@LineGroupType,@LineGroupTitle,@LineGroupID,@DocumentID); SET @NewDocIndexID = SCOPE_IDENTITY();";
                     cmd.Parameters.AddWithValue("NewDocIndexID", 0).Direction = ParameterDirection.Output;
                     cmd.ExecuteNonQuery();
                     Base_MotorDocuments_Obj.DocIndexID = dbValid<int>(cmd.Parameters["NewDocIndexID"].Value);

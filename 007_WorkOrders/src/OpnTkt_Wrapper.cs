@@ -112,7 +112,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO OpnTkt(%NONID_COLS%) VALUES(%NONID_VALS%); SET @NewTktID = SCOPE_IDENTITY();";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO OpnTkt(CoNum,WoNum,StatusDate,StatusText,SchedDate,SchedText,SchedHrs,SchedSklLvl,PromByDate,PromNote,OthNote,SWrtID,SMgrID,TechID,CusID,CusNam,CusPhnHom,CusPhnWrk,CusPhnCel,CusPhnPag,CusPhnFax,VehID,VehPlate,VehFleet,VehVin,VehYr,VehMak,VehMod,VGrpID,TotalCost,TotalSale,ROA,DEP,CreditRequest,CreditHold,OpnFlg,EodFlg,MuCFlg,ActFlg,HisFlg,LbrFlg,DelFlg,CreditApprovalCode,Filler1,Filler2,Filler3,StatusNote) VALUES(@CoNum,@WoNum,@StatusDate,@StatusText,@SchedDate,@SchedText,@SchedHrs,@SchedSklLvl,@PromByDate,@PromNote,@OthNote,@SWrtID,@SMgrID,@TechID,@CusID,@CusNam,@CusPhnHom,@CusPhnWrk,@CusPhnCel,@CusPhnPag,@CusPhnFax,@VehID,@VehPlate,@VehFleet,@VehVin,@VehYr,@VehMak,@VehMod,@VGrpID,@TotalCost,@TotalSale,@ROA,@DEP,@CreditRequest,@CreditHold,@OpnFlg,@EodFlg,@MuCFlg,@ActFlg,@HisFlg,@LbrFlg,@DelFlg,@CreditApprovalCode,@Filler1,@Filler2,@Filler3,@StatusNote); SET @NewTktID = SCOPE_IDENTITY();";
                     cmd.Parameters.AddWithValue("NewTktID", 0).Direction = ParameterDirection.Output;
                     cmd.ExecuteNonQuery();
                     Base_OpnTkt_Obj.TktID = dbValid<int>(cmd.Parameters["NewTktID"].Value);

@@ -112,7 +112,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO PST_CRD(%NONID_COLS%) VALUES(%NONID_VALS%);";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO PST_CRD(TYPE,NAME,DSC,DATE_1ST,DATE_LST,DATE_EDT,TXT) VALUES(@TYPE,@NAME,@DSC,@DATE_1ST,@DATE_LST,@DATE_EDT,@TXT);";
                     cmd.ExecuteNonQuery();
                 }
             }

@@ -112,7 +112,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO PoHdr(%NONID_COLS%) VALUES(%NONID_VALS%); SET @NewPoHdrID = SCOPE_IDENTITY();";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO PoHdr(CoNum,PoNum,WoNum,OrdDat,VdrID,VdrNam,VdrAcctNo,VdrIvcNum,SysFlg,TotItmOrd,TotOrdCst,TotOrdRtl,TotFreight,TotDisAmt,TotDisPct,OrdOpnFlg,OrdRvcBy,OrdPayTyp,OrdPayRef) VALUES(@CoNum,@PoNum,@WoNum,@OrdDat,@VdrID,@VdrNam,@VdrAcctNo,@VdrIvcNum,@SysFlg,@TotItmOrd,@TotOrdCst,@TotOrdRtl,@TotFreight,@TotDisAmt,@TotDisPct,@OrdOpnFlg,@OrdRvcBy,@OrdPayTyp,@OrdPayRef); SET @NewPoHdrID = SCOPE_IDENTITY();";
                     cmd.Parameters.AddWithValue("NewPoHdrID", 0).Direction = ParameterDirection.Output;
                     cmd.ExecuteNonQuery();
                     Base_PoHdr_Obj.PoHdrID = dbValid<int>(cmd.Parameters["NewPoHdrID"].Value);

@@ -112,7 +112,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO PoItm(%NONID_COLS%) VALUES(%NONID_VALS%); SET @NewPoItmID = SCOPE_IDENTITY();";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO PoItm(PoHdrID,ItmID,ItmNumSys,ItmNumVdr,ItmDsc,ItmNetQOH,ItmTyp,OrdFlg,OrdDat,OrdCst,OrdQty,OrdRtl,OrdExtCst,OrdExtRtl,DlvFlg,DlvDat,DlvCst,DlvQty,DlvRtl,DlvExtCst,DlvExtRtl,ItmNumMfr,Dpt) VALUES(@PoHdrID,@ItmID,@ItmNumSys,@ItmNumVdr,@ItmDsc,@ItmNetQOH,@ItmTyp,@OrdFlg,@OrdDat,@OrdCst,@OrdQty,@OrdRtl,@OrdExtCst,@OrdExtRtl,@DlvFlg,@DlvDat,@DlvCst,@DlvQty,@DlvRtl,@DlvExtCst,@DlvExtRtl,@ItmNumMfr,@Dpt); SET @NewPoItmID = SCOPE_IDENTITY();";
                     cmd.Parameters.AddWithValue("NewPoItmID", 0).Direction = ParameterDirection.Output;
                     cmd.ExecuteNonQuery();
                     Base_PoItm_Obj.PoItmID = dbValid<int>(cmd.Parameters["NewPoItmID"].Value);

@@ -107,7 +107,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO RECOMMENDATIONS(%NONID_COLS%) VALUES(%NONID_VALS%);";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO RECOMMENDATIONS(CO_NUM,RECOMMENDATION) VALUES(@CO_NUM,@RECOMMENDATION);";
                     cmd.ExecuteNonQuery();
                 }
             }

@@ -107,7 +107,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO SLS_GRP(%NONID_COLS%) VALUES(%NONID_VALS%); SET @NewSLS_ID = SCOPE_IDENTITY();";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO SLS_GRP(NAME,Dept1,Dept2,Dept3,Dept4) VALUES(@NAME,@Dept1,@Dept2,@Dept3,@Dept4); SET @NewSLS_ID = SCOPE_IDENTITY();";
                     cmd.Parameters.AddWithValue("NewSLS_ID", 0).Direction = ParameterDirection.Output;
                     cmd.ExecuteNonQuery();
                     Base_SLS_GRP_Obj.SLS_ID = dbValid<int>(cmd.Parameters["NewSLS_ID"].Value);

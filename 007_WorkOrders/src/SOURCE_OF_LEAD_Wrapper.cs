@@ -108,7 +108,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO SOURCE_OF_LEAD(%NONID_COLS%) VALUES(%NONID_VALS%); SET @NewSRC_ID = SCOPE_IDENTITY();";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO SOURCE_OF_LEAD(NAME) VALUES(@NAME); SET @NewSRC_ID = SCOPE_IDENTITY();";
                     cmd.Parameters.AddWithValue("NewSRC_ID", 0).Direction = ParameterDirection.Output;
                     cmd.ExecuteNonQuery();
                     Base_SOURCE_OF_LEAD_Obj.SRC_ID = dbValid<int>(cmd.Parameters["NewSRC_ID"].Value);

@@ -108,7 +108,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO SVC_TYPE(%NONID_COLS%) VALUES(%NONID_VALS%); SET @NewSVC_ID = SCOPE_IDENTITY();";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO SVC_TYPE(NAME,CYC_MO,CYC_MI) VALUES(@NAME,@CYC_MO,@CYC_MI); SET @NewSVC_ID = SCOPE_IDENTITY();";
                     cmd.Parameters.AddWithValue("NewSVC_ID", 0).Direction = ParameterDirection.Output;
                     cmd.ExecuteNonQuery();
                     Base_SVC_TYPE_Obj.SVC_ID = dbValid<int>(cmd.Parameters["NewSVC_ID"].Value);

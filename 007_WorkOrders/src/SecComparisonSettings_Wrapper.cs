@@ -107,7 +107,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO SecComparisonSettings(%NONID_COLS%) VALUES(%NONID_VALS%);";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO SecComparisonSettings(SupplierID,PartGroupID,PartGroupName,CompareList,LastSearched) VALUES(@SupplierID,@PartGroupID,@PartGroupName,@CompareList,@LastSearched);";
                     cmd.ExecuteNonQuery();
                 }
             }

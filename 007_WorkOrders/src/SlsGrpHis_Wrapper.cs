@@ -107,7 +107,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO SlsGrpHis(%NONID_COLS%) VALUES(%NONID_VALS%);";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO SlsGrpHis(CoNum,SlsID,SlsNam,AcctPerMo,Pcst,Psls,Lcst,Lsls,Pdis,Ldis,Pcnt,Lcnt) VALUES(@CoNum,@SlsID,@SlsNam,@AcctPerMo,@Pcst,@Psls,@Lcst,@Lsls,@Pdis,@Ldis,@Pcnt,@Lcnt);";
                     cmd.ExecuteNonQuery();
                 }
             }

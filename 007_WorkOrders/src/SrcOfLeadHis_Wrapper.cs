@@ -107,7 +107,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO SrcOfLeadHis(%NONID_COLS%) VALUES(%NONID_VALS%);";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO SrcOfLeadHis(CoNum,SrcID,TrzDat,Count,Sales,Nam) VALUES(@CoNum,@SrcID,@TrzDat,@Count,@Sales,@Nam);";
                     cmd.ExecuteNonQuery();
                 }
             }

@@ -108,7 +108,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO TECH_WoGrp(%NONID_COLS%) VALUES(%NONID_VALS%); SET @NewGrpItmID = SCOPE_IDENTITY();";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO TECH_WoGrp(HdrID,GrpID,Dsc,TechID,TechName,BilledHrs,BilledAmt,LinID) VALUES(@HdrID,@GrpID,@Dsc,@TechID,@TechName,@BilledHrs,@BilledAmt,@LinID); SET @NewGrpItmID = SCOPE_IDENTITY();";
                     cmd.Parameters.AddWithValue("NewGrpItmID", 0).Direction = ParameterDirection.Output;
                     cmd.ExecuteNonQuery();
                     Base_TECH_WoGrp_Obj.GrpItmID = dbValid<int>(cmd.Parameters["NewGrpItmID"].Value);

@@ -113,7 +113,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO TECH_WoHdr(%NONID_COLS%) VALUES(%NONID_VALS%); SET @NewHdrID = SCOPE_IDENTITY();";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO TECH_WoHdr(HdrStatTxt,HdrStatDat,CoNum,WoNum,WoStatDat,WoStatTxt,WoTotParts,WoTotLabor,WoTotMisc,WoTotTax,WoTot,CusNam,VehPlate,VehYr,VehMak,VehMod) VALUES(@HdrStatTxt,@HdrStatDat,@CoNum,@WoNum,@WoStatDat,@WoStatTxt,@WoTotParts,@WoTotLabor,@WoTotMisc,@WoTotTax,@WoTot,@CusNam,@VehPlate,@VehYr,@VehMak,@VehMod); SET @NewHdrID = SCOPE_IDENTITY();";
                     cmd.Parameters.AddWithValue("NewHdrID", 0).Direction = ParameterDirection.Output;
                     cmd.ExecuteNonQuery();
                     Base_TECH_WoHdr_Obj.HdrID = dbValid<int>(cmd.Parameters["NewHdrID"].Value);

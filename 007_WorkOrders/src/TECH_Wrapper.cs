@@ -113,7 +113,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO TECH(%NONID_COLS%) VALUES(%NONID_VALS%); SET @NewTechID = SCOPE_IDENTITY();";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO TECH(CoNum,TechName,FullName,LstActDat,CostPerHour,MaxHrsDay,WrkIDcur,WrkIDlst,WrkID1st,Active,SupervisorIsEditing,RoleServiceWriter,RoleStoreManager,RatePerHour,LicenseInfo,SocialSecurity,Taxable,RoleRepairTechnician,RoleApproval,RoleEstimator,RoleDelivery,RoleProcurement,RolePartsManager,Email,OpenTicketTabLast,JobDescription) VALUES(@CoNum,@TechName,@FullName,@LstActDat,@CostPerHour,@MaxHrsDay,@WrkIDcur,@WrkIDlst,@WrkID1st,@Active,@SupervisorIsEditing,@RoleServiceWriter,@RoleStoreManager,@RatePerHour,@LicenseInfo,@SocialSecurity,@Taxable,@RoleRepairTechnician,@RoleApproval,@RoleEstimator,@RoleDelivery,@RoleProcurement,@RolePartsManager,@Email,@OpenTicketTabLast,@JobDescription); SET @NewTechID = SCOPE_IDENTITY();";
                     cmd.Parameters.AddWithValue("NewTechID", 0).Direction = ParameterDirection.Output;
                     cmd.ExecuteNonQuery();
                     Base_TECH_Obj.TechID = dbValid<int>(cmd.Parameters["NewTechID"].Value);

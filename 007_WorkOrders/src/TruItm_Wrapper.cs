@@ -107,7 +107,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO TruItm(%NONID_COLS%) VALUES(%NONID_VALS%); SET @NewTruID = SCOPE_IDENTITY();";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO TruItm(CoNum,RefNum,RefWoGrp,RefWoLin,ItmNumSys,ItmQty,RefPartID) VALUES(@CoNum,@RefNum,@RefWoGrp,@RefWoLin,@ItmNumSys,@ItmQty,@RefPartID); SET @NewTruID = SCOPE_IDENTITY();";
                     cmd.Parameters.AddWithValue("NewTruID", 0).Direction = ParameterDirection.Output;
                     cmd.ExecuteNonQuery();
                     Base_TruItm_Obj.TruID = dbValid<int>(cmd.Parameters["NewTruID"].Value);

@@ -108,7 +108,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO VDR(%NONID_COLS%) VALUES(%NONID_VALS%); SET @NewVdrID = SCOPE_IDENTITY();";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO VDR(CoNum,Nam,Addr1,Addr2,City,State,Zip,Contact,AcctNo,PhnBus,PhnFax,DrvNam,PhnCel,PhnPag,Email) VALUES(@CoNum,@Nam,@Addr1,@Addr2,@City,@State,@Zip,@Contact,@AcctNo,@PhnBus,@PhnFax,@DrvNam,@PhnCel,@PhnPag,@Email); SET @NewVdrID = SCOPE_IDENTITY();";
                     cmd.Parameters.AddWithValue("NewVdrID", 0).Direction = ParameterDirection.Output;
                     cmd.ExecuteNonQuery();
                     Base_VDR_Obj.VdrID = dbValid<int>(cmd.Parameters["NewVdrID"].Value);

@@ -108,7 +108,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO VEH_GRP_SVC(%NONID_COLS%) VALUES(%NONID_VALS%);";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO VEH_GRP_SVC(LINE_NO,GRP_ID,SVC_ID,CYC_MO,CYC_MI) VALUES(@LINE_NO,@GRP_ID,@SVC_ID,@CYC_MO,@CYC_MI);";
                     cmd.ExecuteNonQuery();
                 }
             }

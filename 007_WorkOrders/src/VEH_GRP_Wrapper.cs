@@ -108,7 +108,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO VEH_GRP(%NONID_COLS%) VALUES(%NONID_VALS%); SET @NewGRP_ID = SCOPE_IDENTITY();";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO VEH_GRP(NAME,IsDefault) VALUES(@NAME,@IsDefault); SET @NewGRP_ID = SCOPE_IDENTITY();";
                     cmd.Parameters.AddWithValue("NewGRP_ID", 0).Direction = ParameterDirection.Output;
                     cmd.ExecuteNonQuery();
                     Base_VEH_GRP_Obj.GRP_ID = dbValid<int>(cmd.Parameters["NewGRP_ID"].Value);

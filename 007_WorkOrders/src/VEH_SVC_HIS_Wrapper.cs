@@ -113,7 +113,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO VEH_SVC_HIS(%NONID_COLS%) VALUES(%NONID_VALS%);";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO VEH_SVC_HIS(LINE_NO,VEH_ID,SVC_ID,DATE_LST,DATE_NEXT,CYC_MO,CYC_MI,MI_LST,MI_NEXT) VALUES(@LINE_NO,@VEH_ID,@SVC_ID,@DATE_LST,@DATE_NEXT,@CYC_MO,@CYC_MI,@MI_LST,@MI_NEXT);";
                     cmd.ExecuteNonQuery();
                 }
             }

@@ -112,7 +112,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO VehMotorPmInfo(%NONID_COLS%) VALUES(%NONID_VALS%); SET @NewRecordID = SCOPE_IDENTITY();";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO VehMotorPmInfo(VehicleID,OperationID,ServiceName,OperationType,IntervalType,SkillRequirement,WorkTime,InitialMileageDue,InitialMonthsDue,MileageInterval,MonthsInterval,InitialMileageDueSevere,InitialMonthsDueSevere,MileageIntervalSevere,MonthsIntervalSevere,MileageLastPerformed,DateLastPerformed,NextDueMileage,NextDueDate,Note,Parts,Fluid,Qualification,Lube,Warranty,JsonData) VALUES(@VehicleID,@OperationID,@ServiceName,@OperationType,@IntervalType,@SkillRequirement,@WorkTime,@InitialMileageDue,@InitialMonthsDue,@MileageInterval,@MonthsInterval,@InitialMileageDueSevere,@InitialMonthsDueSevere,@MileageIntervalSevere,@MonthsIntervalSevere,@MileageLastPerformed,@DateLastPerformed,@NextDueMileage,@NextDueDate,@Note,@Parts,@Fluid,@Qualification,@Lube,@Warranty,@JsonData); SET @NewRecordID = SCOPE_IDENTITY();";
                     cmd.Parameters.AddWithValue("NewRecordID", 0).Direction = ParameterDirection.Output;
                     cmd.ExecuteNonQuery();
                     Base_VehMotorPmInfo_Obj.RecordID = dbValid<int>(cmd.Parameters["NewRecordID"].Value);

@@ -107,7 +107,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO WoCntHis(%NONID_COLS%) VALUES(%NONID_VALS%);";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO WoCntHis(CoNum,AcctPerMo,STApnl,STAtxs,STAstx,CTYpnl,CTYtxs,CTYstx,MUNpnl,MUNtxs,MUNstx,GAS,DEP,ROA,Pcst,Psls,Pexm,Lcst,Lsls,Lexm,SUBcst,SUBsls,SUBexm,TOWcst,TOWsls,TOWexm,STOcst,STOsls,STOexm,MSCcst,MSCsls,MSCexm,TCKcnt,CSHsls,CSHcnt,CHKsls,CHKcnt,CRDsls,CRDcnt,CHGsls,CHGcnt,N_Csls,N_Ccnt,DELsls,DELcnt,P_Osls,P_Ocnt,CC1sls,CC1cnt,CC2sls,CC2cnt,CC3sls,CC3cnt,CC4sls,CC4cnt,CC5sls,CC5cnt,CC6sls,CC6cnt,CC7sls,CC7cnt,CC8sls,CC8cnt,SURCHGsls,SURCHGexm,DISCOUNTsls,DISCOUNTexm,SURCHGcnt,DISCOUNTcnt,GRPCHGsls,GRPCHGexm,GRPCHGcnt) VALUES(@CoNum,@AcctPerMo,@STApnl,@STAtxs,@STAstx,@CTYpnl,@CTYtxs,@CTYstx,@MUNpnl,@MUNtxs,@MUNstx,@GAS,@DEP,@ROA,@Pcst,@Psls,@Pexm,@Lcst,@Lsls,@Lexm,@SUBcst,@SUBsls,@SUBexm,@TOWcst,@TOWsls,@TOWexm,@STOcst,@STOsls,@STOexm,@MSCcst,@MSCsls,@MSCexm,@TCKcnt,@CSHsls,@CSHcnt,@CHKsls,@CHKcnt,@CRDsls,@CRDcnt,@CHGsls,@CHGcnt,@N_Csls,@N_Ccnt,@DELsls,@DELcnt,@P_Osls,@P_Ocnt,@CC1sls,@CC1cnt,@CC2sls,@CC2cnt,@CC3sls,@CC3cnt,@CC4sls,@CC4cnt,@CC5sls,@CC5cnt,@CC6sls,@CC6cnt,@CC7sls,@CC7cnt,@CC8sls,@CC8cnt,@SURCHGsls,@SURCHGexm,@DISCOUNTsls,@DISCOUNTexm,@SURCHGcnt,@DISCOUNTcnt,@GRPCHGsls,@GRPCHGexm,@GRPCHGcnt);";
                     cmd.ExecuteNonQuery();
                 }
             }

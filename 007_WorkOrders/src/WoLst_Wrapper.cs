@@ -112,7 +112,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO WoLst(%NONID_COLS%) VALUES(%NONID_VALS%);";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO WoLst(CoNum,TrzDat,AcctPerMo,WoNum,CusNam,CusID,CusAcctNum,VehPlate,ActSls,Charged,PaidCC,PaidCK,PaidCash,PaidOut,ROA,DEP,GAS,TotExempt,TotParts,TotLabor,TotTaxDue,TotAmtDue,CC1,CC2,CC3,CC4,CC5,CC6,CC7,CC8,TaxDueCty,TaxDueMun,TaxDuePST,TotalReduced,SURCHGsls,SURCHGexm,DISCOUNTsls,DISCOUNTexm,PstDat) VALUES(@CoNum,@TrzDat,@AcctPerMo,@WoNum,@CusNam,@CusID,@CusAcctNum,@VehPlate,@ActSls,@Charged,@PaidCC,@PaidCK,@PaidCash,@PaidOut,@ROA,@DEP,@GAS,@TotExempt,@TotParts,@TotLabor,@TotTaxDue,@TotAmtDue,@CC1,@CC2,@CC3,@CC4,@CC5,@CC6,@CC7,@CC8,@TaxDueCty,@TaxDueMun,@TaxDuePST,@TotalReduced,@SURCHGsls,@SURCHGexm,@DISCOUNTsls,@DISCOUNTexm,@PstDat);";
                     cmd.ExecuteNonQuery();
                 }
             }

@@ -112,7 +112,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO WoPst(%NONID_COLS%) VALUES(%NONID_VALS%);";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO WoPst(CoNum,TrzDat,PstDat,PstFlg,AcctPerMo,WoNum,StatTxt,CusNam,CusID,CusAcctNum,CusAddr1,CusAddr2,CusCity,CusState,CusZip,CusPhnHom,CusPhnBus,VehPlate,ROA,DEP,GAS,MchCstP,MchSlsP,MchExmP,MchCstL,MchSlsL,MchExmL,CegCstP,CegSlsP,CegExmP,CegCstL,CegSlsL,CegExmL,SUBcst,SUBsls,SUBexm,TOWcst,TOWsls,TOWexm,STOcst,STOsls,STOexm,SUPcst,SUPsls,SUPexm,MSCcst,MSCsls,MSCexm,STApnl,STAtxs,STAstx,CTYpnl,CTYtxs,CTYstx,MUNpnl,MUNtxs,MUNstx,TotExempt,TotParts,TotLabor,TotTaxDue,TotAmtDue,SURCHGsls,SURCHGexm,DISCOUNTsls,DISCOUNTexm,TICKETMEMO,CC1,CC2,CC3,CC4,CC5,CC6,CC7,CC8) VALUES(@CoNum,@TrzDat,@PstDat,@PstFlg,@AcctPerMo,@WoNum,@StatTxt,@CusNam,@CusID,@CusAcctNum,@CusAddr1,@CusAddr2,@CusCity,@CusState,@CusZip,@CusPhnHom,@CusPhnBus,@VehPlate,@ROA,@DEP,@GAS,@MchCstP,@MchSlsP,@MchExmP,@MchCstL,@MchSlsL,@MchExmL,@CegCstP,@CegSlsP,@CegExmP,@CegCstL,@CegSlsL,@CegExmL,@SUBcst,@SUBsls,@SUBexm,@TOWcst,@TOWsls,@TOWexm,@STOcst,@STOsls,@STOexm,@SUPcst,@SUPsls,@SUPexm,@MSCcst,@MSCsls,@MSCexm,@STApnl,@STAtxs,@STAstx,@CTYpnl,@CTYtxs,@CTYstx,@MUNpnl,@MUNtxs,@MUNstx,@TotExempt,@TotParts,@TotLabor,@TotTaxDue,@TotAmtDue,@SURCHGsls,@SURCHGexm,@DISCOUNTsls,@DISCOUNTexm,@TICKETMEMO,@CC1,@CC2,@CC3,@CC4,@CC5,@CC6,@CC7,@CC8);";
                     cmd.ExecuteNonQuery();
                 }
             }

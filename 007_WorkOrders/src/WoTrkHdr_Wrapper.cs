@@ -112,7 +112,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO WoTrkHdr(%NONID_COLS%) VALUES(%NONID_VALS%); SET @NewWoTrkID = SCOPE_IDENTITY();";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO WoTrkHdr(CoNum,WoNum,CusNam,CusAddr1,CusAddr2,CusCity,CusState,CusZip,VehPlate,VehMak,VehMod,VehVin,TotParts,TotLabor,TotTaxDue,TotAmtDue,TrzDat,PstDat,AcctPerMo,StatTxt,CusID,CusPhnHom,CusPhnBus,CusAcctNum,CusTaxCod,VehID,VehTaxCod,VehYear,VGrpID,TotExempt,TicketMemo,SWrtID,SMgrID,PaidCC,PaidCK,PaidCash,ROA,DEP,CC1,CC2,CC3,CC4,CC5,CC6,CC7,CC8,SrcID,TaxDuePST,VehDsc,PaidOut,PoNum,TaxTableClassName) VALUES(@CoNum,@WoNum,@CusNam,@CusAddr1,@CusAddr2,@CusCity,@CusState,@CusZip,@VehPlate,@VehMak,@VehMod,@VehVin,@TotParts,@TotLabor,@TotTaxDue,@TotAmtDue,@TrzDat,@PstDat,@AcctPerMo,@StatTxt,@CusID,@CusPhnHom,@CusPhnBus,@CusAcctNum,@CusTaxCod,@VehID,@VehTaxCod,@VehYear,@VGrpID,@TotExempt,@TicketMemo,@SWrtID,@SMgrID,@PaidCC,@PaidCK,@PaidCash,@ROA,@DEP,@CC1,@CC2,@CC3,@CC4,@CC5,@CC6,@CC7,@CC8,@SrcID,@TaxDuePST,@VehDsc,@PaidOut,@PoNum,@TaxTableClassName); SET @NewWoTrkID = SCOPE_IDENTITY();";
                     cmd.Parameters.AddWithValue("NewWoTrkID", 0).Direction = ParameterDirection.Output;
                     cmd.ExecuteNonQuery();
                     Base_WoTrkHdr_Obj.WoTrkID = dbValid<int>(cmd.Parameters["NewWoTrkID"].Value);

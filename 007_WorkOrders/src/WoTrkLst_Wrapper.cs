@@ -107,7 +107,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO WoTrkLst(%NONID_COLS%) VALUES(%NONID_VALS%);";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO WoTrkLst(GrpID,IdxDsc,DtlDsc,ItmDsc,SlsID,SlsNam,SvcID,SvcNam,Psls,Lsls,Tsls,WoTrkID,Pcst,Pdis,Lcst,Ldis,Tcst,Tdis,Pexm,Lexm,Texm,SWrtID,SMgrID,PrimaryTechID) VALUES(@GrpID,@IdxDsc,@DtlDsc,@ItmDsc,@SlsID,@SlsNam,@SvcID,@SvcNam,@Psls,@Lsls,@Tsls,@WoTrkID,@Pcst,@Pdis,@Lcst,@Ldis,@Tcst,@Tdis,@Pexm,@Lexm,@Texm,@SWrtID,@SMgrID,@PrimaryTechID);";
                     cmd.ExecuteNonQuery();
                 }
             }

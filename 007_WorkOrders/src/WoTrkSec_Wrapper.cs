@@ -112,7 +112,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO WoTrkSec(%NONID_COLS%) VALUES(%NONID_VALS%); SET @NewWoTrkSecID = SCOPE_IDENTITY();";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO WoTrkSec(WoTrkID,LogType,Action,Operator,Message,LogDateNtime,OriginalTotal,NewTotal,WorkGroup,PartNumber,Quantity,PreviousPrice,PreviousStatus,NewStatus,TechNumber,PreviousHours,NewPrice,NewHours,NewQuantity,TotalAtTheTime,ReductionAmount) VALUES(@WoTrkID,@LogType,@Action,@Operator,@Message,@LogDateNtime,@OriginalTotal,@NewTotal,@WorkGroup,@PartNumber,@Quantity,@PreviousPrice,@PreviousStatus,@NewStatus,@TechNumber,@PreviousHours,@NewPrice,@NewHours,@NewQuantity,@TotalAtTheTime,@ReductionAmount); SET @NewWoTrkSecID = SCOPE_IDENTITY();";
                     cmd.Parameters.AddWithValue("NewWoTrkSecID", 0).Direction = ParameterDirection.Output;
                     cmd.ExecuteNonQuery();
                     Base_WoTrkSec_Obj.WoTrkSecID = dbValid<int>(cmd.Parameters["NewWoTrkSecID"].Value);

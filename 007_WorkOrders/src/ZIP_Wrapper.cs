@@ -108,7 +108,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO ZIP(%NONID_COLS%) VALUES(%NONID_VALS%);";
+                    cmd.CommandText = "SET ANSI_WARNINGS OFF;INSERT INTO ZIP(ZIP_CODE,CITY,STATE) VALUES(@ZIP_CODE,@CITY,@STATE);";
                     cmd.ExecuteNonQuery();
                 }
             }

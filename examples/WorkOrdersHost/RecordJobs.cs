@@ -12,9 +12,9 @@ using WorkOrders;
 
 namespace WorkOrdersHost
 {
-    public static class RecordJobs
+    public static partial class RecordJobs
     {
-        public static readonly string[] Names = { "tickets", "history", "scheduling", "canned", "company", "vehicles", "marketing", "texts", "tables" };
+        public static readonly string[] Names = { "tickets", "history", "scheduling", "canned", "company", "vehicles", "marketing", "texts", "tables", "customers", "inventory", "techs", "tracking" };
 
         static string Inst, Db, Comp;
         static string Wo1, Wo2;
@@ -37,6 +37,10 @@ namespace WorkOrdersHost
                 case "marketing": Marketing(); break;
                 case "texts": Texts(); break;
                 case "tables": Tables(); break;
+                case "customers": Customers(); break;
+                case "inventory": Inventory(); break;
+                case "techs": Techs(); break;
+                case "tracking": Tracking(); break;
                 default: return false;
             }
             return true;
