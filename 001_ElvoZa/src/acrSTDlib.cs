@@ -745,10 +745,11 @@ namespace ElvoZa
 			string sSource = webHTMLgetSourceRet;
 			try {
 				System.Net.HttpWebRequest oReq = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(xsURL);
-				System.Net.HttpWebResponse oResp = (System.Net.HttpWebResponse)oReq.GetResponse();
-				StreamReader oRdr = new StreamReader(oResp.GetResponseStream());
+				using (System.Net.HttpWebResponse oResp = (System.Net.HttpWebResponse)oReq.GetResponse())
+				using (StreamReader oRdr = new StreamReader(oResp.GetResponseStream())) {
 
-				sSource = oRdr.ReadToEnd();
+					sSource = oRdr.ReadToEnd();
+				}
 
 			} catch (Exception ex) {
                 if (Debugger.IsAttached) Debugger.Break();
@@ -860,11 +861,17 @@ namespace ElvoZa
 					// thumbnail is written.
 					oTHB = System.Drawing.Image.FromFile(sLocalFileName);
 					// GetThumbnailImage stretches to 128 by 128 whatever the source aspect ratio.
-					oTHB.GetThumbnailImage(128, 128, null, default(IntPtr)).Save(sLocalThumbnailName, System.Drawing.Imaging.ImageFormat.Jpeg);
+					using (System.Drawing.Image oThumb = oTHB.GetThumbnailImage(128, 128, null, default(IntPtr))) {
+						oThumb.Save(sLocalThumbnailName, System.Drawing.Imaging.ImageFormat.Jpeg);
+					}
 
 
 				} catch (Exception ex) {
 
+				} finally {
+					if (oTHB != null) {
+						oTHB.Dispose();
+					}
 				}
 			}
 		}
