@@ -205,8 +205,8 @@ namespace ElvoZa
                             oItem_F.QuantityOnTicket = (Conversion.Val(oItem.msQuantity));
                             oItem_F.ItemStatus = "ORDER";
                         }
-                        // The key is the part number alone, with no line code.
-                        goCatItemCol.Add(ref oItem_F, oItem_F.ItemNumber);
+                        // The key is the line code and the part number together.
+                        goCatItemCol.Add(ref oItem_F, oItem_F.LineCode + "|" + oItem_F.ItemNumber);
                     }
                     catch (Exception ex){ DebugErrorTrace(sProcName, ex); 
                         acrSTDlib.ErrorTraceToFile(sProcName, ref ex); DisplayErrorMessage(sProcName, ref ex);}
