@@ -34,6 +34,7 @@ namespace ElvoZa
 		}
 
 		// Properties
+		[XmlElement("Price")]
 		public clsPartAvailabilityPrice CostAndPrice
 		{
 			get
@@ -61,6 +62,7 @@ namespace ElvoZa
 		/// <summary>
 		/// The COM name LineCode is backed by the field tagged LineAbbrev.
 		/// </summary>
+		[XmlElement("LineAbbrev")]
 		public string LineCode
 		{
 			get
