@@ -25,6 +25,7 @@ namespace ElvoZa
 		}
 
 		// Properties
+		[XmlElement("PartPriceAvailability")]
 		public clsPartAvailabilityCol Parts
 		{
 			get
@@ -40,6 +41,7 @@ namespace ElvoZa
 		/// <summary>
 		/// COM name TAMSStoreID, backed by the field tagged StoreID.
 		/// </summary>
+		[XmlElement("StoreID")]
 		public string TAMSStoreID
 		{
 			get
