@@ -45,6 +45,7 @@ namespace ElvoZa
         public clsPriceAvailabilityRequest()
         {
         }
+        [XmlElement("StoreID")]
         public string TAMSStoreID
         {
             get
@@ -60,6 +61,7 @@ namespace ElvoZa
         /// <summary>
         /// Stored in msAccountPassword; the property name and field name differ.
         /// </summary>
+        [XmlElement("AccountPassword")]
         public string TAMSAccountID
         {
             get
@@ -76,6 +78,7 @@ namespace ElvoZa
         /// Unlike clsPartOrderRequest.PartsToOrder, this getter never creates the collection. It
         /// returns null until a collection is assigned.
         /// </summary>
+        [XmlElement("Part")]
         public clsPartAvailabilityInCol PartsToOrder
         {
             get
