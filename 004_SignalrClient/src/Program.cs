@@ -31,8 +31,9 @@ namespace SignalrClient
                 lo.Run(Environment.GetCommandLineArgs()); 
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.ToString(), "SignalrClient", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
     }
