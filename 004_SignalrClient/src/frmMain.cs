@@ -367,6 +367,8 @@ namespace SignalrClient {
           lcwr.Write(lsContent);
         }
       } catch (Exception e) {
+        LogError(e.Message + "\r\n" + e.StackTrace);
+        return;
       }
       btnSave.BackColor = Color.LightGreen;
     }
