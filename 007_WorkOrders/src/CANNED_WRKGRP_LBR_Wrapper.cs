@@ -270,7 +270,7 @@ using System.Runtime.InteropServices;
             DataTable lDT;
             SqlDataAdapter ldaTable;
             int liNewInc = 0;
-            string lcsTable = "SELECT * FROM CANNED_WRKGRP_LBR WHERE GRP_ID = @GRP_ID";
+            string lcsTable = "SELECT * FROM CANNED_WRKGRP_LBR WHERE GRP_ID = @GRP_ID ORDER BY LBR_INDEX, LBR_ID";
             using (SqlConnection loConn = new SqlConnection(msNewConn))
             {
                 using (SqlCommand loCmd = new SqlCommand(lcsTable, loConn))
