@@ -279,8 +279,8 @@ namespace WorkOrders
             string query;
             int counter = 0;
 
-            // This SELECT has no ORDER BY, unlike Load.
-            query = "SELECT * FROM CANNED_WRKGRP_PARTS WHERE GRP_ID = @GRP_ID";
+            // This SELECT orders by PART_INDEX, like Load.
+            query = "SELECT * FROM CANNED_WRKGRP_PARTS WHERE GRP_ID = @GRP_ID ORDER BY PART_INDEX, PART_ID";
             using (SqlConnection connection = new SqlConnection(msNewConn))
             {
                 using (SqlCommand command = new SqlCommand(query, connection))
