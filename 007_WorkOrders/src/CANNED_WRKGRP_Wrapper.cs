@@ -134,6 +134,7 @@ namespace WorkOrders
                         SqlDataAdapter adapter = new SqlDataAdapter(cmd);
                         DataTable dt = new DataTable();
                         adapter.Fill(dt);
+                        Base_CANNED_WRKGRP_Obj = new CANNED_WRKGRP();
                         for (int i=0;i<dt.Rows.Count;i++) {
                             Base_CANNED_WRKGRP_Obj = new CANNED_WRKGRP();
                             DataLoad(Base_CANNED_WRKGRP_Obj, dt.Rows[i]);
@@ -170,6 +171,7 @@ namespace WorkOrders
                  if (!string.IsNullOrWhiteSpace(xsDtlnam)) { SQL += "DTL_NAM=@DTL_NAM AND "; }
                  if (!string.IsNullOrWhiteSpace(xsItmNam)) { SQL += "ITM_NAM=@ITM_NAM "; }
                  if(SQL.EndsWith("AND ")) { SQL = SQL.Substring(0, SQL.Length - 4); }
+                 if(SQL.EndsWith("WHERE ")) { SQL = SQL.Substring(0, SQL.Length - 6); }
                  SQL += "ORDER BY MST_NAM, DTL_NAM, ITM_NAM";
                  using (SqlConnection conn = new SqlConnection(this.msNewConn)) {
                     using (SqlCommand cmd = new SqlCommand(SQL, conn)) {
@@ -199,6 +201,7 @@ namespace WorkOrders
                  if (!string.IsNullOrWhiteSpace(xsNam)) { SQL += "ITM_NAM LIKE '%'+ @ITM_NAM + '%' OR "; }
                  if (!string.IsNullOrWhiteSpace(xsDsc)) { SQL += "MST_DSC LIKE '%'+ @MST_DSC + '%' "; }
                  if (SQL.EndsWith("OR ")) { SQL = SQL.Substring(0, SQL.Length - 4); }
+                 if (SQL.EndsWith("WHERE ")) { SQL = SQL.Substring(0, SQL.Length - 6); }
                  SQL += "ORDER BY MST_NAM, DTL_NAM, ITM_NAM";
                  using (SqlConnection conn = new SqlConnection(this.msNewConn)) {
                     using (SqlCommand cmd = new SqlCommand(SQL, conn)) {
@@ -438,7 +441,7 @@ namespace WorkOrders
             }
 
             public string PM_OP_ID {
-                get { if (Base_CANNED_WRKGRP_Obj.PM_OP_ID==null) { return "0.00";} else { return Convert.ToString(Base_CANNED_WRKGRP_Obj.PM_OP_ID.Value); } }
+                get { if (Base_CANNED_WRKGRP_Obj.PM_OP_ID==null) { return "0";} else { return Convert.ToString(Base_CANNED_WRKGRP_Obj.PM_OP_ID.Value); } }
                 set { Base_CANNED_WRKGRP_Obj.PM_OP_ID = Convert.ToInt32(value); }
             }
 
