@@ -291,9 +291,9 @@ namespace WorkOrders
             // Update still write all three, so those statements need the columns to exist.
             if (row.Table.Columns.Contains("LitRoyalty")) { obj.LitRoyalty = dbValid<string>(row["LitRoyalty"]); }
             if (row.Table.Columns.Contains("LitOverhead")) { obj.LitOverhead = dbValid<string>(row["LitOverhead"]); }
-            // PrimaryMobile is read as an int here, while the wrapper getter unwraps a nullable
-            // value from Base_Obj.
-            if (row.Table.Columns.Contains("PrimaryMobile")) { obj.PrimaryMobile = dbValid<int>(row["PrimaryMobile"]); }
+            // PrimaryMobile is read as a nullable int here, so a NULL column stays null, while the
+            // wrapper getter unwraps the nullable value from Base_Obj.
+            if (row.Table.Columns.Contains("PrimaryMobile")) { obj.PrimaryMobile = row["PrimaryMobile"] == DBNull.Value ? (int?)null : dbValid<int>(row["PrimaryMobile"]); }
         }
 
         /// <summary>
