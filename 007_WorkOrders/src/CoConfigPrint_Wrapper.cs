@@ -268,7 +268,7 @@ namespace WorkOrders
         /// Unlike the other decimal properties this one has no two-decimal format, and empty input
         /// leaves the stored value unchanged instead of setting 0.
         /// </summary>
-        public string WoPrtEstPos { get { return Base_Obj.WoPrtEstPos.ToString().GetValueOrDefault(); } set { if (!string.IsNullOrEmpty(value)) Base_Obj.WoPrtEstPos = decimal.Parse(value); } }
+        public string WoPrtEstPos { get { return Base_Obj.WoPrtEstPos.GetValueOrDefault().ToString(); } set { if (!string.IsNullOrEmpty(value)) Base_Obj.WoPrtEstPos = decimal.Parse(value); } }
         /// <summary>
         /// Text values pass through unchanged, including null.
         /// </summary>
