@@ -192,8 +192,8 @@ namespace WorkOrders
             // The SELECT must stay ahead of the UPDATE in this batch. The adapter fills from the
             // first result set, so the caller gets the number being issued now, not the one saved
             // for next time.
-            sql = "SELECT SysWoNxtNum FROM CoConfigSys WHERE CoNum=@CONUM;";
-            sql = sql + "UPDATE CoConfigSys SET SysWoNxtNum=SysWoNxtNum+1 WHERE CoNum=@CONUM;";
+            sql = "SET XACT_ABORT ON; BEGIN TRAN; SELECT SysWoNxtNum FROM CoConfigSys WITH (UPDLOCK, HOLDLOCK) WHERE CoNum=@CONUM;";
+            sql = sql + "UPDATE CoConfigSys SET SysWoNxtNum=SysWoNxtNum+1 WHERE CoNum=@CONUM; COMMIT TRAN;";
 
             using (SqlConnection conn = new SqlConnection(msNewConn))
             using (SqlCommand cmd = new SqlCommand(sql, conn))
@@ -757,12 +757,12 @@ namespace WorkOrders
         }
         /// <summary>
         /// A missing date is reported as 12/31/1899 rather than as null, because the COM DateTime
-        /// cannot carry null. The literal is parsed with the current culture, so it depends on a
-        /// month-first date format.
+        /// cannot carry null. The date is built from its parts, so it does not depend on the
+        /// current culture's date format.
         /// </summary>
         public DateTime LastPrcDateCheck
         {
-            get { if (!Base_Obj.LastPrcDateCheck.HasValue) { return DateTime.Parse("12/31/1899"); } else { return Base_Obj.LastPrcDateCheck.Value; } }
+            get { if (!Base_Obj.LastPrcDateCheck.HasValue) { return new DateTime(1899, 12, 31); } else { return Base_Obj.LastPrcDateCheck.Value; } }
             set { Base_Obj.LastPrcDateCheck = value; }
         }
         /// <summary>
