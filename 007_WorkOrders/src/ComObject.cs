@@ -315,6 +315,7 @@ namespace WorkOrders
                 {
                     conn.Open();
                     ParamsLoad(cmd);
+                    cmd.Parameters.AddWithValue("ImgID", Base_TKT_WRKGRP_FORMIMG_Obj.ImgID);
                     cmd.ExecuteNonQuery();
                 }
             }
