@@ -113,6 +113,7 @@ namespace WorkOrders
                                             ve.ErrorMessage);
                 }
             }
+            throw;
         }
 
     }
@@ -199,8 +200,9 @@ namespace WorkOrders
       }
       catch (System.Data.Entity.Infrastructure.DbUpdateException e)
       {
-        // Update errors are traced and swallowed, so the COM caller sees a normal return.
+        // Update errors are traced and then passed on to the COM caller.
         Trace.TraceInformation("Error: {0}", e.Message);
+        throw;
       }
     }
 
@@ -689,9 +691,8 @@ namespace WorkOrders
     // Returns 12/31/1899 when no date is stored, because that is the date Gold uses for a blank date
     public DateTime TKT_BEG_DATETIME
     {
-      // The literal is parsed with the current culture. It reads as 31 December 1899 only where
-      // month/day/year order applies; under a day-first culture the parse throws FormatException.
-      get {  if (Base_TKTHDR_Obj.TKT_BEG_DATETIME == null) return DateTime.Parse("12/31/1899"); else
+      // The blank date is built directly as 31 December 1899, whatever the current culture.
+      get {  if (Base_TKTHDR_Obj.TKT_BEG_DATETIME == null) return new DateTime(1899, 12, 31); else
                                                           return Base_TKTHDR_Obj.TKT_BEG_DATETIME.Value; }
 
         set { Base_TKTHDR_Obj.TKT_BEG_DATETIME =  value; }
@@ -699,8 +700,8 @@ namespace WorkOrders
 
     public DateTime TKT_LAST_UPDATE
     {
-      // Uses the same blank-date rule and culture-dependent parse as TKT_BEG_DATETIME.
-      get {  if (Base_TKTHDR_Obj.TKT_LAST_UPDATE == null) return DateTime.Parse("12/31/1899"); else
+      // Uses the same blank-date rule as TKT_BEG_DATETIME.
+      get {  if (Base_TKTHDR_Obj.TKT_LAST_UPDATE == null) return new DateTime(1899, 12, 31); else
                                                           return Base_TKTHDR_Obj.TKT_LAST_UPDATE.Value; }
       set { Base_TKTHDR_Obj.TKT_LAST_UPDATE = value; }
     }
