@@ -106,9 +106,9 @@ namespace WorkOrders
                 {
                     // Lazy loading is switched off only on this branch, before the second lookup.
                     context.Configuration.LazyLoadingEnabled = false;
-                    // This second lookup matches on WONUM and key only, not on PYMT_ID. It takes
-                    // the first such row, which may differ from the row found above.
-                    var loRow = context.HIS_TKT_PAYMENTS.Where(u => u.WONUM == xsWONUM && u.PYMT_KEYID == xsPymtKey).FirstOrDefault();
+                    // This second lookup matches on WONUM, key and PYMT_ID, so it finds the
+                    // same row as the lookup above.
+                    var loRow = context.HIS_TKT_PAYMENTS.Where(u => u.WONUM == xsWONUM && u.PYMT_ID == xiPymtPKID && u.PYMT_KEYID == xsPymtKey).FirstOrDefault();
 
                     if (loRow != null)
                     {
