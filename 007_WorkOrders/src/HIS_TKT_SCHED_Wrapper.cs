@@ -144,10 +144,10 @@ namespace WorkOrders
             get
             {
                 // A missing time is returned as 12/31/1899 rather than null, because a COM caller
-                // cannot receive a nullable DateTime. The string is parsed with the current
+                // cannot receive a nullable DateTime. The date is built independently of the
                 // culture.
                 if (!Base_TKTSCHED_Obj.ACTUAL_DROPOFF_TIME.HasValue)
-                    return DateTime.Parse("12/31/1899");
+                    return new DateTime(1899, 12, 31);
                 else
                     return Base_TKTSCHED_Obj.ACTUAL_DROPOFF_TIME.Value;
             }
@@ -159,7 +159,7 @@ namespace WorkOrders
             get
             {
                 if (!Base_TKTSCHED_Obj.SCHED_DROPOFF_TIME.HasValue)
-                    return DateTime.Parse("12/31/1899");
+                    return new DateTime(1899, 12, 31);
                 else
                     return Base_TKTSCHED_Obj.SCHED_DROPOFF_TIME.Value;
             }
@@ -171,7 +171,7 @@ namespace WorkOrders
             get
             {
                 if (!Base_TKTSCHED_Obj.SCHED_PICKUP_TIME.HasValue)
-                    return DateTime.Parse("12/31/1899");
+                    return new DateTime(1899, 12, 31);
                 else
                     return Base_TKTSCHED_Obj.SCHED_PICKUP_TIME.Value;
             }
