@@ -148,11 +148,12 @@ namespace WorkOrders
                 }
                 else
                 {
-                    // The row to overwrite is located by the in-memory object's own key. Its
-                    // scalar values are copied onto the tracked entity so that only changed
-                    // columns are written. If the key is not found, nothing is modified before
+                    // The row to overwrite is located by the requested tire ID, which is also set
+                    // on the in-memory object. Its scalar values are copied onto the tracked entity
+                    // so that only changed columns are written. If the key is not found, nothing is modified before
                     // SaveChanges.
-                    var _TKTTIRE_Obj = context.HIS_TKT_TIRE.Find(Base_TKTTIRE_Obj.TIRE_BRAKES_ID);
+                    Base_TKTTIRE_Obj.TIRE_BRAKES_ID = xiTireID;
+                    var _TKTTIRE_Obj = context.HIS_TKT_TIRE.Find(xiTireID);
                     if (_TKTTIRE_Obj != null)
                     {
                         context.Entry(_TKTTIRE_Obj).CurrentValues.SetValues(Base_TKTTIRE_Obj);
