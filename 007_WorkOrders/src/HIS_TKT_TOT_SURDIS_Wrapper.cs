@@ -71,8 +71,8 @@ namespace WorkOrders
 		
 
 		/// <summary>
-		/// Inserts the held object as a new row. Entity validation failures are only traced, and
-		/// the call then returns normally. Other exceptions still reach the caller.
+		/// Inserts the held object as a new row. Entity validation failures are traced, and
+		/// the exception is then rethrown. Other exceptions still reach the caller.
 		/// </summary>
 		public void Save()
 		{
@@ -94,11 +94,12 @@ namespace WorkOrders
 						Trace.TraceInformation("Property: {0} Error: {1}", validationError.PropertyName, validationError.ErrorMessage);
 					}
 				}
+				throw;
 			}
 		}
 		
 		/// <summary>
-		/// Matches on WONUM and REC_TYPE only. Returns the ADJ_ID of the first match, or -1 when
+		/// Matches on WONUM, REC_TYPE and REC_KEY. Returns the ADJ_ID of the first match, or -1 when
 		/// there is none.
 		/// </summary>
 		public int getID(string xsWONUM, int xiRecType, string xsRecKey)
@@ -109,11 +110,11 @@ namespace WorkOrders
 
 		   context = new AlveVexEntities(msConnectionStr);
 
-		   tmp = context.HIS_TKT_TOT_SURDIS.Where(data => data.WONUM == xsWONUM && data.REC_TYPE == xiRecType).FirstOrDefault();
+		   tmp = context.HIS_TKT_TOT_SURDIS.Where(data => data.WONUM == xsWONUM && data.REC_TYPE == xiRecType && data.REC_KEY == xsRecKey).FirstOrDefault();
 
 		   if (tmp != null)
 		   {
-			   liID = context.HIS_TKT_TOT_SURDIS.Where(data => data.WONUM == xsWONUM && data.REC_TYPE == xiRecType).Select(data => data.ADJ_ID).First();
+			   liID = context.HIS_TKT_TOT_SURDIS.Where(data => data.WONUM == xsWONUM && data.REC_TYPE == xiRecType && data.REC_KEY == xsRecKey).Select(data => data.ADJ_ID).First();
 			   return liID;
 
 		   }
