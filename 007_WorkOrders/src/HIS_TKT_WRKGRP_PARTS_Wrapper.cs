@@ -84,7 +84,7 @@ namespace WorkOrders
             }
             catch (DbEntityValidationException ex)
             {
-                // Validation failures are only traced, not rethrown, so a COM caller gets no error
+                // Validation failures are traced and then rethrown, so a COM caller gets an error
                 // when the insert is rejected. Other exceptions still propagate.
                 foreach (var failure in ex.EntityValidationErrors)
                 {
@@ -93,6 +93,7 @@ namespace WorkOrders
                         System.Diagnostics.Trace.TraceInformation("Property: {0} Error: {1}", error.PropertyName, error.ErrorMessage);
                     }
                 }
+                throw;
             }
         }
         public object Load(int xiGRP_ID)
