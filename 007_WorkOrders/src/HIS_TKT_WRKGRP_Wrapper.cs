@@ -243,8 +243,8 @@ namespace WorkOrders
         
         public string PM_OP_ID
         {
-            set { this.Base_HIS_TKT_WRKGRP_Obj.VIRTUAL_VEH_IDS = value; }
-            get { return Base_HIS_TKT_WRKGRP_Obj.VIRTUAL_VEH_IDS; }
+            set { this.Base_HIS_TKT_WRKGRP_Obj.PM_OP_ID = Convert.ToInt32(value); }
+            get { if (Base_HIS_TKT_WRKGRP_Obj.PM_OP_ID == null) return "0"; else return Convert.ToString(Base_HIS_TKT_WRKGRP_Obj.PM_OP_ID); }
         }
         
         public string LOFSpecs
