@@ -250,26 +250,26 @@ namespace WorkOrders
         private void DataLoad(MktPostcard obj, DataRow row)
         {
             obj.Id = dbValid<int>(row["Id"]);
-            obj.MktPostcardTypeId = new Nullable<int>(dbValid<int>(row["MktPostcardTypeId"]));
-            obj.MktGroupTypeId = new Nullable<int>(dbValid<int>(row["MktGroupTypeId"]));
+            obj.MktPostcardTypeId = row.IsNull("MktPostcardTypeId") ? null : new Nullable<int>(dbValid<int>(row["MktPostcardTypeId"]));
+            obj.MktGroupTypeId = row.IsNull("MktGroupTypeId") ? null : new Nullable<int>(dbValid<int>(row["MktGroupTypeId"]));
             obj.Name = dbValid<string>(row["Name"]);
-            obj.DaysBefore = new Nullable<int>(dbValid<int>(row["DaysBefore"]));
-            obj.DaysAfter = new Nullable<int>(dbValid<int>(row["DaysAfter"]));
-            obj.DaysInactive = new Nullable<int>(dbValid<int>(row["DaysInactive"]));
-            obj.StartDateRange = new Nullable<System.DateTime>(dbValid<System.DateTime>(row["StartDateRange"]));
-            obj.EndDateRange = new Nullable<System.DateTime>(dbValid<System.DateTime>(row["EndDateRange"]));
-            obj.StartCriteriaRange = new Nullable<decimal>(dbValid<decimal>(row["StartCriteriaRange"]));
-            obj.EndCriteriaRange = new Nullable<decimal>(dbValid<decimal>(row["EndCriteriaRange"]));
-            obj.SendDateTime = new Nullable<System.DateTime>(dbValid<System.DateTime>(row["SendDateTime"]));
-            obj.DateLastProcessed = new Nullable<System.DateTime>(dbValid<System.DateTime>(row["DateLastProcessed"]));
+            obj.DaysBefore = row.IsNull("DaysBefore") ? null : new Nullable<int>(dbValid<int>(row["DaysBefore"]));
+            obj.DaysAfter = row.IsNull("DaysAfter") ? null : new Nullable<int>(dbValid<int>(row["DaysAfter"]));
+            obj.DaysInactive = row.IsNull("DaysInactive") ? null : new Nullable<int>(dbValid<int>(row["DaysInactive"]));
+            obj.StartDateRange = row.IsNull("StartDateRange") ? null : new Nullable<System.DateTime>(dbValid<System.DateTime>(row["StartDateRange"]));
+            obj.EndDateRange = row.IsNull("EndDateRange") ? null : new Nullable<System.DateTime>(dbValid<System.DateTime>(row["EndDateRange"]));
+            obj.StartCriteriaRange = row.IsNull("StartCriteriaRange") ? null : new Nullable<decimal>(dbValid<decimal>(row["StartCriteriaRange"]));
+            obj.EndCriteriaRange = row.IsNull("EndCriteriaRange") ? null : new Nullable<decimal>(dbValid<decimal>(row["EndCriteriaRange"]));
+            obj.SendDateTime = row.IsNull("SendDateTime") ? null : new Nullable<System.DateTime>(dbValid<System.DateTime>(row["SendDateTime"]));
+            obj.DateLastProcessed = row.IsNull("DateLastProcessed") ? null : new Nullable<System.DateTime>(dbValid<System.DateTime>(row["DateLastProcessed"]));
             // Active and Automatic are read as bool without Nullable, unlike SendImmediately.
             obj.Active = dbValid<bool>(row["Active"]);
             obj.Automatic = dbValid<bool>(row["Automatic"]);
-            obj.SendImmediately = new Nullable<bool>(dbValid<bool>(row["SendImmediately"]));
-            obj.CoNum = new Nullable<int>(dbValid<int>(row["CoNum"]));
-            obj.DateCreated = new Nullable<System.DateTime>(dbValid<System.DateTime>(row["DateCreated"]));
-            obj.DateModified = new Nullable<System.DateTime>(dbValid<System.DateTime>(row["DateModified"]));
-            obj.DateDeleted = new Nullable<System.DateTime>(dbValid<System.DateTime>(row["DateDeleted"]));
+            obj.SendImmediately = row.IsNull("SendImmediately") ? null : new Nullable<bool>(dbValid<bool>(row["SendImmediately"]));
+            obj.CoNum = row.IsNull("CoNum") ? null : new Nullable<int>(dbValid<int>(row["CoNum"]));
+            obj.DateCreated = row.IsNull("DateCreated") ? null : new Nullable<System.DateTime>(dbValid<System.DateTime>(row["DateCreated"]));
+            obj.DateModified = row.IsNull("DateModified") ? null : new Nullable<System.DateTime>(dbValid<System.DateTime>(row["DateModified"]));
+            obj.DateDeleted = row.IsNull("DateDeleted") ? null : new Nullable<System.DateTime>(dbValid<System.DateTime>(row["DateDeleted"]));
         }
     }
 }
