@@ -41,12 +41,19 @@ namespace WorkOrders
         }
 
         /// <summary>
-        /// Upserts by name and type. Update, however, matches on NoteID, so the current object's
-        /// NoteID must already be the stored row's ID or the update hits nothing.
+        /// Upserts by name and type. Update, however, matches on NoteID, so a NoteID of 0 is first
+        /// taken from the stored row with the same name and type.
         /// </summary>
         public void Save()
         {
             if (Exists(Base_Obj.NOTE_NAME,Base_Obj.NOTE_TYP)) {
+                if (Base_Obj.NoteID == 0)
+                {
+                    NOTES_SETUP current = Base_Obj;
+                    LoadByName(current.NOTE_NAME, current.NOTE_TYP);
+                    current.NoteID = Base_Obj.NoteID;
+                    Base_Obj = current;
+                }
                 Update();
             }else{
                AddBase();
