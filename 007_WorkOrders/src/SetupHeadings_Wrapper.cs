@@ -76,6 +76,7 @@ namespace WorkOrders
                                                 validationError.ErrorMessage);
                     }
                 }
+                throw;
             }
         }
 
