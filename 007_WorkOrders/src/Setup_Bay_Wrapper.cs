@@ -27,7 +27,7 @@ namespace WorkOrders
 
 			// Note: if integrated Authentication is used, the User and Password are not needed
 			msConnectionStr = "metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=\"" +
-				"data source=" + xsCompName + "\\" + xsServerInstance + ";initial catalog=" + xsDatabase + ";user id=sa;password=<password>;MultipleActiveResultSets=True;App=EntityFramework\";";
+				"data source=" + xsCompName + "\\" + xsServerInstance + ";initial catalog=" + xsDatabase + ";user id=" + msDBuser + ";password=" + msDBpass + ";MultipleActiveResultSets=True;App=EntityFramework\";";
 			
 			msNewConn = "Data Source=" + xsCompName + "\\" + xsServerInstance + ";" +
 						"Initial Catalog=" + xsDatabase + ";" +
@@ -250,7 +250,7 @@ namespace WorkOrders
 			obj.Descr = dbValid<string>(row["Descr"]);
 			obj.Color = dbValid<string>(row["Color"]);
 			obj.SkillLevel = dbValid<string>(row["SkillLevel"]);
-			obj.LunchStartTime = dbValid<TimeSpan>(row["LunchStartTime"]);
+			obj.LunchStartTime = row["LunchStartTime"] == DBNull.Value ? (TimeSpan?)null : dbValid<TimeSpan>(row["LunchStartTime"]);
 			obj.LunchMinutes = dbValid<int>(row["LunchMinutes"]);
 			obj.AutoScheduleLunch = dbValid<bool>(row["AutoScheduleLunch"]);
 			obj.CoNum = dbValid<int>(row["CoNum"]);
