@@ -282,13 +282,13 @@ namespace WorkOrders
 
             public string MonthView
             {
-                get { return this.Base_Obj.MonthView.GetValueOrDefault(); }
+                get { return this.Base_Obj.MonthView; }
                 set { this.Base_Obj.MonthView = value; }
             }
 
             public string Precision
             {
-                get { return this.Base_Obj.Precision.GetValueOrDefault(); }
+                get { return this.Base_Obj.Precision; }
                 set { this.Base_Obj.Precision = value; }
             }
 
