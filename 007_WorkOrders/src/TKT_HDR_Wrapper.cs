@@ -804,8 +804,8 @@ namespace WorkOrders
             string lsSql;
             TKT_HDR[] laHis;
             TKT_HDR loHis;
-            int limitFrom = (page - 1) * pageSize + page;
-            int limitTo = limitFrom + pageSize;
+            int limitFrom = (page - 1) * pageSize + 1;
+            int limitTo = limitFrom + pageSize - 1;
 
             using (SqlConnection conn = new SqlConnection(msNewConn))
             {
@@ -880,7 +880,7 @@ namespace WorkOrders
                         laHis = new TKT_HDR[pageSize + 2];
                         for (int i = limitFrom - 1; i < dt.Rows.Count; i++)
                         {
-                            if (i > limitTo)
+                            if (i >= limitTo)
                             {
                                 break;
                             }
@@ -1129,7 +1129,6 @@ namespace WorkOrders
                             loHis = new TKT_HDR();
                             DataLoad(loHis, dt.Rows[i]);
                             laHis[i] = loHis;
-                            break;
                         }
                     }
                     return laHis;
