@@ -32,7 +32,7 @@ namespace WorkOrders
             msConnectionStr = "metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;" +
                 "provider=System.Data.SqlClient;provider connection string=" +
                 "\"data source=" + xsCompName + "\\" + xsServerInstance + ";initial catalog=" + xsDatabase +
-                ";user id=sa;password=<DB_PASSWORD>;MultipleActiveResultSets=True;App=EntityFramework\";";
+                ";user id=" + msDBuser + ";password=" + msDBpass + ";MultipleActiveResultSets=True;App=EntityFramework\";";
             // The SqlClient queries in this class use this plain connection string. msDBuser and
             // msDBpass come from clsBaseDB.
             msNewConn = "Data Source=" + xsCompName + "\\" + xsServerInstance + ";Initial Catalog=" + xsDatabase + ";User id=" + msDBuser + ";Password=" + msDBpass + ";";
