@@ -39,12 +39,12 @@ namespace WorkOrders
 		}
 		public int VEH_ID
 		{
-			get { return BaseObj.VEH_ID; }
+			get { return Convert.ToInt32 (BaseObj.VEH_ID); }
 			set { BaseObj.VEH_ID = value;}
 		}
 		public int CUS_ID
 		{
-			get { return BaseObj.CUS_ID; }
+			get { return Convert.ToInt32 (BaseObj.CUS_ID); }
 			set { BaseObj.CUS_ID = value;}
 		}
 		public string NOTE
@@ -59,7 +59,7 @@ namespace WorkOrders
 		}
 		public int TECH_ID
 		{
-			get { return BaseObj.TECH_ID; }
+			get { return Convert.ToInt32 (BaseObj.TECH_ID); }
 			set { BaseObj.TECH_ID = value;}
 		}
 		public string TECH_NAME
@@ -70,7 +70,7 @@ namespace WorkOrders
 
         public int GRP_ID
         {
-			get { return BaseObj.GRP_ID; }
+			get { return Convert.ToInt32 (BaseObj.GRP_ID); }
 			set { BaseObj.GRP_ID = value;}
         }
 
