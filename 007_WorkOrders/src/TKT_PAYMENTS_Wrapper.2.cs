@@ -47,7 +47,7 @@ namespace WorkOrders
 		}
 		public DateTime PYMT_DATE
 		{
-			get { return BaseObj.PYMT_DATE; }
+			get { return BaseObj.PYMT_DATE.GetValueOrDefault(); }
 			set { BaseObj.PYMT_DATE = value;}
 		}
 		public string PYMT_TYPE
