@@ -33,7 +33,7 @@ namespace WorkOrders
             msDataBase = xsDatabase;
             msServerInstance = xsServerInstance;
             msComputerName = xsCompName;
-            this.msConnectionStr = "metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=\"data source=" + xsCompName + "\\"+ xsServerInstance + ";initial catalog=" + xsDatabase + ";user id=sa;password=YOUR_DB_PASSWORD;MultipleActiveResultSets=True;App=EntityFramework\";";
+            this.msConnectionStr = "metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=\"data source=" + xsCompName + "\\"+ xsServerInstance + ";initial catalog=" + xsDatabase + ";user id=" + msDBuser + ";password=" + msDBpass + ";MultipleActiveResultSets=True;App=EntityFramework\";";
             // The server is addressed as computer\instance. msDBuser and msDBpass come from the
             // base class and must be set before this call.
             this.msNewConn = "Data Source=" + xsCompName + "\\" + xsServerInstance + ";Initial Catalog=" + xsDatabase + ";User id=" + msDBuser + ";Password=" + msDBpass + ";";
@@ -310,8 +310,8 @@ namespace WorkOrders
             {
                 if (!Base_TKT_PAYMENTS_Obj.PYMT_DATE.HasValue)
                 {
-                    // The text is parsed with the current culture.
-                    return DateTime.Parse("12/31/1899");
+                    // The date is built from its parts, independent of the current culture.
+                    return new DateTime(1899, 12, 31);
                 }
                 else
                 {
