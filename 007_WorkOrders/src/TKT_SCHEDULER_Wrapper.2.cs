@@ -172,10 +172,11 @@ namespace WorkOrders
 				return (from s in WorkOrderExtra.TKT_SCHEDULER
 								join w in WorkOrderExtra.WRKGRP_SETUP on s.WRKGRPID equals w.WRKGRPID
 								where s.WONUM == xsWONUM
-								select new TKT_SCHEDULER_Wrapper {
-									// Initializer setters run against BaseObj, which is null in a
-									// wrapper built this way, so these assignments depend on how
-									// the query provider materializes them.
+								select s).AsEnumerable ()
+								.Select (s => new TKT_SCHEDULER_Wrapper {
+									// Initializer setters run against BaseObj, so it is created
+									// first, in memory, before the other assignments.
+									BaseObj = new TKT_SCHEDULER (),
 									TaskID = s.TASKID,
 									WONUM = s.WONUM,
 									WrkGrpID = s.WRKGRPID,
