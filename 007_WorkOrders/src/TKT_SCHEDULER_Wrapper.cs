@@ -98,6 +98,8 @@ namespace WorkOrders
 
                         ooAdpt.Fill(ooTable);
 
+                        Base_TKT_SCHEDULER_Obj = new TKT_SCHEDULER();
+
                         for (int i = 0; i < ooTable.Rows.Count; i++)
                         {
                             Base_TKT_SCHEDULER_Obj = new TKT_SCHEDULER();
