@@ -25,7 +25,7 @@ namespace WorkOrders
 		/// </summary>
 		public int NUM_WHEELS
 		{
-			get { return BaseObj.NUM_WHEELS; }
+			get { return BaseObj.NUM_WHEELS.GetValueOrDefault(); }
 			set { BaseObj.NUM_WHEELS = value;}
 		}
 
@@ -69,7 +69,7 @@ namespace WorkOrders
 		}
 		public DateTime DATE_OF_EDIT
 		{
-			get { return BaseObj.DATE_OF_EDIT; }
+			get { return BaseObj.DATE_OF_EDIT.GetValueOrDefault(); }
 			set { BaseObj.DATE_OF_EDIT = value;}
 		}
 		public string TREAD_UNIT
