@@ -36,7 +36,7 @@ namespace WorkOrders
             this.msComputerName = xsCompName;
 
             // EF connectionstring
-            this.msConnectionStr = "metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=\"data source=" + xsCompName + @"\" + xsServerInstance + ";initial catalog=" + xsDatabase + ";user id=sa;password=<db-password>;MultipleActiveResultSets=True;App=EntityFramework\";";
+            this.msConnectionStr = "metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=\"data source=" + xsCompName + @"\" + xsServerInstance + ";initial catalog=" + xsDatabase + ";user id=" + this.msDBuser + ";password=" + this.msDBpass + ";MultipleActiveResultSets=True;App=EntityFramework\";";
 
             // ado.net connectionstring
             this.msNewConn = "Data Source=" + xsCompName + @"\" + xsServerInstance + ";Initial Catalog=" + xsDatabase + ";User id=" + this.msDBuser + ";Password=" + this.msDBpass + ";";
@@ -515,7 +515,7 @@ namespace WorkOrders
                 // A null edit date is returned as 12/31/1899 rather than as a null value.
                 if (Base_TKTTIRE_Obj.DATE_OF_EDIT == null)
                 {
-                    return Convert.ToDateTime("12/31/1899");
+                    return new DateTime(1899, 12, 31);
                 }
                 else
                 {
