@@ -72,7 +72,7 @@ namespace WorkOrders
 		}
 		public int SLS_GRP
 		{
-			get { return BaseObj.SLS_GRP; }
+			get { return BaseObj.SLS_GRP.GetValueOrDefault (); }
 			set { BaseObj.SLS_GRP = value;}
 		}
 		public string IS_PERCENT
@@ -82,53 +82,53 @@ namespace WorkOrders
 		}
 		public int PERCENT_TYPE
 		{
-			get { return BaseObj.PERCENT_TYPE; }
+			get { return BaseObj.PERCENT_TYPE.GetValueOrDefault (); }
 			set { BaseObj.PERCENT_TYPE = value;}
 		}
 		public string PERCENTAGE
 		{
-			get { return BaseObj.PERCENTAGE; }
-			set { BaseObj.PERCENTAGE = value;}
+			get { return Convert.ToString (BaseObj.PERCENTAGE); }
+			set { BaseObj.PERCENTAGE = string.IsNullOrEmpty (value) ? (decimal?) null : Convert.ToDecimal (value);}
 		}
 		public string AMT_MIN
 		{
-			get { return BaseObj.AMT_MIN; }
-			set { BaseObj.AMT_MIN = value;}
+			get { return Convert.ToString (BaseObj.AMT_MIN); }
+			set { BaseObj.AMT_MIN = string.IsNullOrEmpty (value) ? (decimal?) null : Convert.ToDecimal (value);}
 		}
 		public string AMT_MAX
 		{
-			get { return BaseObj.AMT_MAX; }
-			set { BaseObj.AMT_MAX = value;}
+			get { return Convert.ToString (BaseObj.AMT_MAX); }
+			set { BaseObj.AMT_MAX = string.IsNullOrEmpty (value) ? (decimal?) null : Convert.ToDecimal (value);}
 		}
 		public string COST_EACH
 		{
-			get { return BaseObj.COST_EACH; }
-			set { BaseObj.COST_EACH = value;}
+			get { return Convert.ToString (BaseObj.COST_EACH); }
+			set { BaseObj.COST_EACH = string.IsNullOrEmpty (value) ? (decimal?) null : Convert.ToDecimal (value);}
 		}
 		public string SELL_EACH
 		{
-			get { return BaseObj.SELL_EACH; }
-			set { BaseObj.SELL_EACH = value;}
+			get { return Convert.ToString (BaseObj.SELL_EACH); }
+			set { BaseObj.SELL_EACH = string.IsNullOrEmpty (value) ? (decimal?) null : Convert.ToDecimal (value);}
 		}
 		public string QTY_SOLD
 		{
-			get { return BaseObj.QTY_SOLD; }
-			set { BaseObj.QTY_SOLD = value;}
+			get { return Convert.ToString (BaseObj.QTY_SOLD); }
+			set { BaseObj.QTY_SOLD = string.IsNullOrEmpty (value) ? (decimal?) null : Convert.ToDecimal (value);}
 		}
 		public string TOTAL_COST
 		{
-			get { return BaseObj.TOTAL_COST; }
-			set { BaseObj.TOTAL_COST = value;}
+			get { return Convert.ToString (BaseObj.TOTAL_COST); }
+			set { BaseObj.TOTAL_COST = string.IsNullOrEmpty (value) ? (decimal?) null : Convert.ToDecimal (value);}
 		}
 		public string TOTAL_SELL
 		{
-			get { return BaseObj.TOTAL_SELL; }
-			set { BaseObj.TOTAL_SELL = value;}
+			get { return Convert.ToString (BaseObj.TOTAL_SELL); }
+			set { BaseObj.TOTAL_SELL = string.IsNullOrEmpty (value) ? (decimal?) null : Convert.ToDecimal (value);}
 		}
 
 		public int CALC_LEVEL
 		{
-			get { return BaseObj.CALC_LEVEL; }
+			get { return BaseObj.CALC_LEVEL.GetValueOrDefault (); }
 			set { BaseObj.CALC_LEVEL = value;}
 		}
 
@@ -158,17 +158,17 @@ namespace WorkOrders
 		}
 
 		/// <summary>
-		/// Returns new wrappers sorted by DESC, but their setters write to a BaseObj the wrapper
-		/// never created.
+		/// Returns new wrappers sorted by DESC, each with its own BaseObj.
 		/// </summary>
 		public object Load(string xsWONUM)
         {
             using (WorkOrderModelContainer WorkOrderExtra = new WorkOrderModelContainer())
             {
-                return (from surdis in WorkOrderExtra.TKT_TOT_SURDIS
+                return (from surdis in WorkOrderExtra.TKT_TOT_SURDIS.Where (s => s.WONUM == xsWONUM).AsEnumerable ()
                         where surdis.WONUM == xsWONUM
                         orderby surdis.DESC
                         select new TKT_TOT_SURDIS_Wrapper {
+                            BaseObj = new TKT_TOT_SURDIS (),
                             ADJ_ID = surdis.ADJ_ID,
                             WONUM = surdis.WONUM,
                             IS_ACTIVE = surdis.IS_ACTIVE,
@@ -179,18 +179,18 @@ namespace WorkOrders
 							REC_MAP = surdis.REC_MAP,
 							REC_KEY = surdis.REC_KEY,
 							DEPT_CODE = surdis.DEPT_CODE,
-							SLS_GRP = surdis.SLS_GRP,
+							SLS_GRP = surdis.SLS_GRP.GetValueOrDefault (),
 							IS_PERCENT = surdis.IS_PERCENT,
-                            PERCENT_TYPE = surdis.PERCENT_TYPE,
-							PERCENTAGE = surdis.PERCENTAGE,
-							AMT_MIN = surdis.AMT_MIN,
-							AMT_MAX = surdis.AMT_MAX,
-							COST_EACH = surdis.COST_EACH,
-                            SELL_EACH = surdis.SELL_EACH,
-							QTY_SOLD = surdis.QTY_SOLD,
-							TOTAL_COST = surdis.TOTAL_COST,
-							TOTAL_SELL = surdis.TOTAL_SELL,
-                            CALC_LEVEL = surdis.CALC_LEVEL
+                            PERCENT_TYPE = surdis.PERCENT_TYPE.GetValueOrDefault (),
+							PERCENTAGE = Convert.ToString (surdis.PERCENTAGE),
+							AMT_MIN = Convert.ToString (surdis.AMT_MIN),
+							AMT_MAX = Convert.ToString (surdis.AMT_MAX),
+							COST_EACH = Convert.ToString (surdis.COST_EACH),
+                            SELL_EACH = Convert.ToString (surdis.SELL_EACH),
+							QTY_SOLD = Convert.ToString (surdis.QTY_SOLD),
+							TOTAL_COST = Convert.ToString (surdis.TOTAL_COST),
+							TOTAL_SELL = Convert.ToString (surdis.TOTAL_SELL),
+                            CALC_LEVEL = surdis.CALC_LEVEL.GetValueOrDefault ()
                         }).ToArray();
 			}
 		}
@@ -265,7 +265,7 @@ namespace WorkOrders
 
 		/// <summary>
 		/// Negates PERCENTAGE on every adjustment for this ticket and key, so calling twice
-		/// restores the original sign. For example "15" becomes "-15".
+		/// restores the original sign. For example 15 becomes -15.
 		/// </summary>
 		public void shiftAdjustments (string xsWONUM, string xsRecKey)
 		{
@@ -277,10 +277,10 @@ namespace WorkOrders
 					switch (adj.REC_TYPE) {
 						// Type 99 is marked as discounts, but both branches negate the same way.
 						case (99):  //Discounts
-							adj.PERCENTAGE = (0 - Convert.ToDouble (adj.PERCENTAGE)).ToString ();
+							adj.PERCENTAGE = 0 - adj.PERCENTAGE;
 							break;
 						default:
-							adj.PERCENTAGE = (0 - Convert.ToDouble (adj.PERCENTAGE)).ToString ();
+							adj.PERCENTAGE = 0 - adj.PERCENTAGE;
 							break;
 					}
 				// All changes are saved together once the loop finishes.
