@@ -113,7 +113,7 @@ namespace WorkOrders
 			DataTable loTbl = default(DataTable);
 			int i = 0;
 			string lsSql;
-			lsSql = "SELECT * FROM TKT_TOT_SURDIS " + "WHERE WoNum = @WONUM " + "AND REC_TYPE = @REC_TYPE " + "AND REC_KEY LIKE '%' + @REC_KEY + '%'";
+			lsSql = "SELECT * FROM TKT_TOT_SURDIS " + "WHERE WoNum = @WONUM " + "AND REC_TYPE = @REC_TYPE " + "AND REC_KEY = @REC_KEY";
 			TKT_TOT_SURDIS loObj;
 			functionReturnValue = 0;
 			using (var con = new SqlConnection(msNewConn))
