@@ -266,10 +266,10 @@ namespace WorkOrders
             DataTable dt;
             string sql;
             int idx = 0;
-            // The rows are read with no ORDER BY, so the server decides which row gets which new
-            // index; Load sorts by LBR_INDEX and would show the renumbered order. For example,
+            // The rows are read ordered by LBR_INDEX, so each line keeps its place relative to the
+            // others; Load sorts by LBR_INDEX and would show the renumbered order. For example,
             // three rows come back as 0, 1 and 2 whatever their old indexes were.
-            sql = "SELECT * FROM TKT_WRKGRP_LBR WHERE GRP_ID = @GRP_ID";
+            sql = "SELECT * FROM TKT_WRKGRP_LBR WHERE GRP_ID = @GRP_ID ORDER BY LBR_INDEX, LBR_ID";
             using (SqlConnection oConn = new SqlConnection(this.msNewConn))
             {
                 using (SqlCommand oCmd = new SqlCommand(sql, oConn))
