@@ -351,7 +351,7 @@ namespace WorkOrders
 
             // Rows are selected by GRP_ID only, so xsWONUM has no effect on which rows are
             // renumbered.
-            lsSql = "SELECT * FROM TKT_WRKGRP_PARTS WHERE GRP_ID = @GRP_ID";
+            lsSql = "SELECT * FROM TKT_WRKGRP_PARTS WHERE GRP_ID = @GRP_ID ORDER BY PART_INDEX, PART_ID";
             using (System.Data.SqlClient.SqlConnection conn = new SqlConnection(msNewConn))
             {
                 using (SqlCommand cmd = new SqlCommand(lsSql, conn))
@@ -371,9 +371,8 @@ namespace WorkOrders
                             Base_TKT_WRKGRP_PARTS_Obj = new TKT_WRKGRP_PARTS();
                             DataLoad(Base_TKT_WRKGRP_PARTS_Obj, dt.Rows[i]);
                             // Indexes are renumbered from 0 in row order. For example, stored
-                            // indexes 0, 2, 3 become 0, 1, 2. The SELECT has no ORDER BY, so the
-                            // row order, and therefore the new numbering, is whatever order the
-                            // server returns.
+                            // indexes 0, 2, 3 become 0, 1, 2. The SELECT orders rows by their
+                            // current PART_INDEX, so the parts keep their relative order.
                             PART_INDEX = NewIndex;
                             NewIndex = NewIndex + 1;
                             // This call always takes the UPDATE branch because PART_ID comes from
