@@ -172,11 +172,13 @@ namespace WorkOrders
             // or a value of another type throws here.
             if ((int)loParam.Value == 0) // you cannot search by null value with an int32, so, we're deleting it
             {
-              // Only these modes drop a zero integer. The OR modes and every other mode keep it as
+              // Only these modes drop a zero integer. Every other mode keeps it as
               // an ordinary comparison.
               switch (xeSpecialChrHandling)
               {
                 case SpecialSQLComparison.ChrFieldsUseLikeIntIgnoreZero:
+                case SpecialSQLComparison.ORchrFieldsUseLikeIntIgnoreZero:
+                case SpecialSQLComparison.ORchrFieldsUseLEandLikeFirstTwoIntIgnoreZero:
                 case SpecialSQLComparison.ChrFieldsUseLEandLikeFirstTwoIntIgnoreZero:
                 case SpecialSQLComparison.IntFieldsIgnoreZero:
                 case SpecialSQLComparison.FieldContains:
@@ -231,10 +233,10 @@ namespace WorkOrders
       msDataBase = xsDatabase;
       msServerInstance = xsServerInstance;
       msComputerName = xsCompName;
-      // The server is written as computer\instance. The Entity Framework string uses fixed
-      // credentials, while msNewConn uses msDBuser and msDBpass.
+      // The server is written as computer\instance. Both the Entity Framework string and
+      // msNewConn use msDBuser and msDBpass.
       msConnectionStr = "metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=\"data source="
-        + xsCompName + @"\" + xsServerInstance + ";initial catalog=" + xsDatabase + ";user id=sa;password=<db-password>;MultipleActiveResultSets=True;App=EntityFramework\";";
+        + xsCompName + @"\" + xsServerInstance + ";initial catalog=" + xsDatabase + ";user id=" + msDBuser + ";password=" + msDBpass + ";MultipleActiveResultSets=True;App=EntityFramework\";";
       msNewConn = "Data Source=" + xsCompName + @"\" + xsServerInstance + ";Initial Catalog=" + xsDatabase + ";User id=" + msDBuser + ";Password=" + msDBpass + ";";
     }
     /// <summary>
@@ -291,33 +293,41 @@ namespace WorkOrders
 
     /// <summary>
     /// Each table named in the file is emptied and then bulk loaded from the file. The tables are
-    /// handled one after another with no transaction, so a failure part way leaves the earlier
-    /// tables replaced and the current one possibly empty.
+    /// handled one after another in a single transaction, so a failure part way leaves every
+    /// table as it was.
     /// </summary>
     public void RestoreTablesFromFile(string fullPathFilename)
     {
       DataSet ds = new DataSet();
       ds.ReadXml(fullPathFilename);
 
-      // The bulk copy opens its own connection, separate from the one that runs the DELETE.
-      using (var bulkCopy = new SqlBulkCopy(msNewConn))
+      // The bulk copy shares the connection and transaction of the DELETE.
+      using (var conn = new SqlConnection(msNewConn))
       {
-        using (var conn = new SqlConnection(msNewConn))
+        conn.Open();
+        var lsTables = new List<string>();
+        foreach (System.Data.DataTable dt in ds.Tables)
+          lsTables.Add(QuotedTableName(conn, dt.TableName));
+        using (var tx = conn.BeginTransaction())
         {
-          using (var cmd = new SqlCommand())
+          using (var bulkCopy = new SqlBulkCopy(conn, SqlBulkCopyOptions.Default, tx))
           {
-            cmd.Connection = conn;
-            conn.Open();
-            foreach (System.Data.DataTable dt in ds.Tables)
+            using (var cmd = new SqlCommand())
             {
-              string lsTable = QuotedTableName(conn, dt.TableName);
-              cmd.CommandText = "DELETE FROM " + lsTable;
-              cmd.ExecuteNonQuery();
-              bulkCopy.DestinationTableName = lsTable;
+              cmd.Connection = conn;
+              cmd.Transaction = tx;
+              for (int i = 0; i < ds.Tables.Count; i++)
+              {
+                string lsTable = lsTables[i];
+                cmd.CommandText = "DELETE FROM " + lsTable;
+                cmd.ExecuteNonQuery();
+                bulkCopy.DestinationTableName = lsTable;
 
-              bulkCopy.WriteToServer(dt);
+                bulkCopy.WriteToServer(ds.Tables[i]);
+              }
             }
           }
+          tx.Commit();
         }
       }
     }

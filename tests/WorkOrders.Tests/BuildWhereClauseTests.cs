@@ -29,11 +29,11 @@ namespace WorkOrders.Tests
         [InlineData(SpecialSQLComparison.ChrFieldsUseLikeIntIgnoreZero,
             "WHERE VEH_ID = @VEH_ID AND CUS_NAME LIKE @CUS_NAME + '%'", "CUS_NAME,VEH_ID")]
         [InlineData(SpecialSQLComparison.ORchrFieldsUseLikeIntIgnoreZero,
-            "WHERE VEH_ID = @VEH_ID AND CO_NUM = @CO_NUM AND CUS_NAME LIKE @CUS_NAME + '%'", "CUS_NAME,CO_NUM,VEH_ID")]
+            "WHERE VEH_ID = @VEH_ID AND CUS_NAME LIKE @CUS_NAME + '%'", "CUS_NAME,VEH_ID")]
         [InlineData(SpecialSQLComparison.ChrFieldsUseLEandLikeFirstTwoIntIgnoreZero,
             "WHERE VEH_ID = @VEH_ID AND CUS_NAME <= 'Smith' AND CUS_NAME LIKE 'Sm%'", "VEH_ID")]
         [InlineData(SpecialSQLComparison.ORchrFieldsUseLEandLikeFirstTwoIntIgnoreZero,
-            "WHERE VEH_ID = @VEH_ID AND CO_NUM = @CO_NUM AND CUS_NAME <= 'Smith' OR CUS_NAME LIKE 'Sm%'", "CO_NUM,VEH_ID")]
+            "WHERE VEH_ID = @VEH_ID AND CUS_NAME <= 'Smith' OR CUS_NAME LIKE 'Sm%'", "VEH_ID")]
         [InlineData(SpecialSQLComparison.FieldContains,
             "WHERE VEH_ID = @VEH_ID AND CUS_NAME LIKE '%' + @CUS_NAME + '%'", "CUS_NAME,VEH_ID")]
         [InlineData(SpecialSQLComparison.ORfieldContains,
