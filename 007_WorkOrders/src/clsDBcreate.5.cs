@@ -26,10 +26,10 @@ namespace WorkOrders
         qryCmd.CommandText = "Select TOP 1 * from [CoInfo]";
         DataTable otblCols = new DataTable();
         otblCols.Load(qryCmd.ExecuteReader());
-        if(!otblCols.Columns.Contains("CoNum"))
+        if(!otblCols.Columns.Contains("CoCustomID"))
         {
           qryCmd.CommandText =
-            "Alter TABLE CoInfo ADD CoNum INT NOT NULL;" +
+            (otblCols.Columns.Contains("CoNum") ? "" : "Alter TABLE CoInfo ADD CoNum INT NOT NULL;") +
             "Alter TABLE CoInfo ADD [AltSlsID] NVARCHAR(50) NULL;" +
             "Alter TABLE CoInfo ADD [CarFaxLicAgreementShown] BIT NULL;" +
             "Alter TABLE CoInfo ADD [CarFaxServiceLinkShown] BIT NULL;" +
