@@ -288,6 +288,7 @@ namespace WorkOrders
                 if (dt.Rows.Count == 0)
                 {
                     cmd.CommandText = "DELETE FROM CANNED_CHECKLIST;" +
+                             "IF EXISTS (SELECT * FROM sys.identity_columns WHERE object_id = OBJECT_ID('CANNED_CHECKLIST') AND last_value IS NOT NULL) " +
                              "DBCC CHECKIDENT ('CANNED_CHECKLIST',RESEED, 0);";
                     // Errors are swallowed, so a failed reset or seed does not stop startup; the
                     // table simply stays empty and the seed is tried again next time.
