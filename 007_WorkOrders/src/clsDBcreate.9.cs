@@ -555,11 +555,13 @@ namespace WorkOrders
                     // The old primary key is dropped before HdrID. A column that a key constraint
                     // still references cannot be dropped.
                     DropPK("TECH_WoGrp", sqlConn);
-                    sqlCmd.CommandText = @"ALTER TABLE TECH_WoGrp DROP COLUMN HdrID;";
+                    sqlCmd.CommandText = @"EXEC sp_rename 'TECH_WoGrp.HdrID', 'HdrIDOld', 'COLUMN';";
                     sqlCmd.ExecuteNonQuery();
-                    // Both columns are added in one batch, so HdrID comes before GrpItmID in the
-                    // column order, as it does in the CREATE statement above.
-                    sqlCmd.CommandText = @"ALTER TABLE TECH_WoGrp ADD HdrID INT NOT NULL;ALTER TABLE TECH_WoGrp ADD GrpItmID INT NOT NULL IDENTITY(1,1);";
+                    // HdrID is added before GrpItmID, so it comes first in the column order, as it
+                    // does in the CREATE statement above. Existing header links are copied across.
+                    sqlCmd.CommandText = @"ALTER TABLE TECH_WoGrp ADD HdrID INT NULL;";
+                    sqlCmd.ExecuteNonQuery();
+                    sqlCmd.CommandText = @"UPDATE TECH_WoGrp SET HdrID = HdrIDOld;ALTER TABLE TECH_WoGrp DROP COLUMN HdrIDOld;ALTER TABLE TECH_WoGrp ALTER COLUMN HdrID INT NOT NULL;ALTER TABLE TECH_WoGrp ADD GrpItmID INT NOT NULL IDENTITY(1,1);";
                     sqlCmd.ExecuteNonQuery();
                     sqlCmd.CommandText = @"ALTER TABLE [dbo].[TECH_WoGrp] ADD CONSTRAINT [PK_TECH_WoGrp2] PRIMARY KEY CLUSTERED ([GrpItmID] ASC);";
                     sqlCmd.ExecuteNonQuery();
