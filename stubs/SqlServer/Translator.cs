@@ -84,6 +84,16 @@ namespace SqlServerStandIn
       if (node.WhenClauses.All(w => Bit(w.ThenExpression)) && Bit(node.ElseExpression))
       { Edit(node.FirstTokenIndex, node.FirstTokenIndex, R("sqlstandin.tobit"), new Tok('P', "("), new Tok('W', "CASE")); Edit(node.LastTokenIndex, node.LastTokenIndex, new Tok('W', "END"), new Tok('P', ")")); }
     }
+    public override void ExplicitVisit(NamedTableReference node)
+    {
+      base.ExplicitVisit(node); // table hints such as WITH (UPDLOCK, HOLDLOCK) are dropped: MariaDB locks rows in a transaction itself
+      if (node.TableHints.Count == 0) return;
+      int first = node.TableHints[0].FirstTokenIndex - 1, last = node.TableHints[node.TableHints.Count - 1].LastTokenIndex + 1;
+      while (scriptText[first] != "(") first--;
+      for (int i = first - 1; i > node.SchemaObject.LastTokenIndex; i--) if (scriptText[i].Equals("WITH", StringComparison.OrdinalIgnoreCase)) first = i;
+      while (scriptText[last] != ")") last++;
+      Edit(first, last);
+    }
     public override void ExplicitVisit(UserDataTypeReference node) { Edit(node.FirstTokenIndex, node.LastTokenIndex, R(castTypes.Contains(node.FirstTokenIndex) ? "CHAR(128)" : "VARCHAR(128)")); }
     public override void ExplicitVisit(SqlDataTypeReference node)
     {
