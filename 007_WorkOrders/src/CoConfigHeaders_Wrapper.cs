@@ -32,7 +32,7 @@ namespace WorkOrders
             msComputerName = xsCompName;
             // msConnectionStr is the Entity Framework form: model metadata resources plus an
             // embedded provider string. The plain ADO.NET methods in this class do not use it.
-            msConnectionStr = "metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=\"" + "data source=" + xsCompName + @"\" + xsServerInstance + ";initial catalog=" + xsDatabase + ";user id=sa;password=<DB_PASSWORD>;MultipleActiveResultSets=True;App=EntityFramework\";";
+            msConnectionStr = "metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=\"" + "data source=" + xsCompName + @"\" + xsServerInstance + ";initial catalog=" + xsDatabase + ";user id=" + msDBuser + ";password=" + msDBpass + ";MultipleActiveResultSets=True;App=EntityFramework\";";
             // The data source is built as computer\instance, so xsCompName and xsServerInstance
             // must name a named SQL Server instance. The credentials come from msDBuser and
             // msDBpass on the base class.

@@ -294,7 +294,7 @@ namespace WorkOrders {
             //NOTE: the provider string needs a \\ for escape characters
             msConnectionStr = @"metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=""data source=" + xsCompName + "\\" + xsServerInstance +
                 ";initial catalog=" + xsDatabase +
-                @";user id=sa;password=DB_PASSWORD_PLACEHOLDER;MultipleActiveResultSets=True;App=EntityFramework"";";
+                @";user id=" + msDBuser + @";password=" + msDBpass + @";MultipleActiveResultSets=True;App=EntityFramework"";";
            
             // Must be built before any load, save, delete, Exists or batch call. All of those open
             // their own connection from this string.

@@ -35,7 +35,7 @@ namespace WorkOrders
             msConnectionStr = "metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=\"data source="
                             + xsCompName + "\\" + xsServerInstance + ";"
                             + "initial catalog=" + xsDatabase + ";"
-                            + "user id=sa;password=YOUR_DB_PASSWORD;MultipleActiveResultSets=True;App=EntityFramework\";";
+                            + "user id=" + msDBuser + ";password=" + msDBpass + ";MultipleActiveResultSets=True;App=EntityFramework\";";
 
             // The data source is computer name, a backslash, then instance name. For example,
             // "PC1" and "SQLEXPRESS" give "PC1\SQLEXPRESS". Credentials come from msDBuser and

@@ -39,7 +39,7 @@ namespace WorkOrders
             // reads it; the ADO.NET methods here use msNewConn instead.
             this.msConnectionStr = "metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=\"data source="
                                     + xsCompName + @"\" + xsServerInstance + ";initial catalog=" + xsDatabase +
-                                    ";user id=sa;password=YOUR_DB_PASSWORD;MultipleActiveResultSets=True;App=EntityFramework\";";
+                                    ";user id=" + msDBuser + ";password=" + msDBpass + ";MultipleActiveResultSets=True;App=EntityFramework\";";
 
             // The credentials come from msDBuser and msDBpass on the base class, so they must
             // already hold values when this runs.

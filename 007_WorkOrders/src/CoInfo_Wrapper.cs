@@ -36,7 +36,7 @@ namespace WorkOrders {
             msDataBase = xsDatabase;
             msServerInstance = xsServerInstance;
             msComputerName = xsCompName;
-            msConnectionStr = @"metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=""data source=" + xsCompName + @"\" + xsServerInstance + ";initial catalog=" + xsDatabase + @";user id=sa;password=<password>;MultipleActiveResultSets=True;App=EntityFramework"";";
+            msConnectionStr = @"metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=""data source=" + xsCompName + @"\" + xsServerInstance + ";initial catalog=" + xsDatabase + @";user id=" + msDBuser + @";password=" + msDBpass + @";MultipleActiveResultSets=True;App=EntityFramework"";";
             // This is the plain SqlClient connection string that every method in this class uses.
             // The server is named as computer\instance, and the user and password come from the
             // base class fields.

@@ -39,7 +39,7 @@ namespace WorkOrders
             msComputerName = xsCompName;
             msDefaultPath = xsDefaultPath;
             msImgPath = string.Empty;
-            msConnectionStr = @"metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=""data source=" + xsCompName + @"\" + xsServerInstance + @";initial catalog=" + xsDatabase + @";user id=sa;password=YOUR_PASSWORD;MultipleActiveResultSets=True;App=EntityFramework"";";
+            msConnectionStr = @"metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=""data source=" + xsCompName + @"\" + xsServerInstance + @";initial catalog=" + xsDatabase + @";user id=" + msDBuser + @";password=" + msDBpass + @";MultipleActiveResultSets=True;App=EntityFramework"";";
             // msDBuser and msDBpass come from the base class and must be set before this line
             // runs, or they are baked into the string as they stand.
             msNewConn = @"Data Source=" + xsCompName + @"\" + xsServerInstance + @";Initial Catalog=" + xsDatabase + @";User id=" + msDBuser + @";Password=" + msDBpass + @";";
@@ -366,7 +366,7 @@ namespace WorkOrders
             msDataBase = xsDatabase;
             msServerInstance = xsServerInstance;
             msComputerName = xsCompName;
-            msConnectionStr = @"metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=""data source=" + xsCompName + @"\" + xsServerInstance + @";initial catalog=" + xsDatabase + @";user id=sa;password=YOUR_PASSWORD;MultipleActiveResultSets=True;App=EntityFramework"";";
+            msConnectionStr = @"metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=""data source=" + xsCompName + @"\" + xsServerInstance + @";initial catalog=" + xsDatabase + @";user id=" + msDBuser + @";password=" + msDBpass + @";MultipleActiveResultSets=True;App=EntityFramework"";";
             msNewConn = @"Data Source=" + xsCompName + @"\" + xsServerInstance + @";Initial Catalog=" + xsDatabase + @";User id=" + msDBuser + @";Password=" + msDBpass + @";";
         }
 

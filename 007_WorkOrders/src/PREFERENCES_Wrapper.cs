@@ -54,7 +54,7 @@ namespace WorkOrders
             // msNewConn instead.
             msConnectionStr = "metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=\"data source="
         + xsCompName + @"\" + xsServerInstance + ";initial catalog=" + xsDatabase
-         + ";user id=sa;password=YOUR_SQL_PASSWORD;MultipleActiveResultSets=True;App=EntityFramework\";";
+         + ";user id=" + msDBuser + ";password=" + msDBpass + ";MultipleActiveResultSets=True;App=EntityFramework\";";
 
             // This is the plain SqlClient string used by every query here. The server is
             // "computer\instance", so the example "PC1" with "SQLEXPRESS" gives "PC1\SQLEXPRESS".

@@ -26,7 +26,7 @@ namespace WorkOrders
 
             // Note: if integrated Authentication is used, the User and Password are not needed
             msConnectionStr = "metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=\"" +
-                "data source=" + xsCompName + "\\" + xsServerInstance + ";initial catalog=" + xsDatabase + ";user id=sa;password=<password>;MultipleActiveResultSets=True;App=EntityFramework\";";
+                "data source=" + xsCompName + "\\" + xsServerInstance + ";initial catalog=" + xsDatabase + ";user id=" + msDBuser + ";password=" + msDBpass + ";MultipleActiveResultSets=True;App=EntityFramework\";";
 
             msNewConn = "Data Source=" + xsCompName + "\\" + xsServerInstance + ";" +
                         "Initial Catalog=" + xsDatabase + ";" +

@@ -22,7 +22,7 @@ namespace WorkOrders
                 msServerInstance = xsServerInstance;
                 msComputerName = xsCompName;
 
-                msConnectionStr = @"metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=""data source=" + xsCompName + @"\" + xsServerInstance + ";initial catalog=" + xsDatabase + @";user id=sa;password=YOUR_DB_PASSWORD;MultipleActiveResultSets=True;App=EntityFramework"";";
+                msConnectionStr = @"metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=""data source=" + xsCompName + @"\" + xsServerInstance + ";initial catalog=" + xsDatabase + @";user id=" + msDBuser + @";password=" + msDBpass + @";MultipleActiveResultSets=True;App=EntityFramework"";";
                 msNewConn = @"Data Source=" + xsCompName + @"\" + xsServerInstance + @";Initial Catalog=" + xsDatabase + @";User id=" + msDBuser + @";Password=" + msDBpass + @";";
             }
 

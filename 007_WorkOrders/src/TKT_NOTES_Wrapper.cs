@@ -27,7 +27,7 @@ namespace WorkOrders
             msDataBase = xsDatabase;
             msServerInstance = xsServerInstance;
             msComputerName = xsCompName;
-            msConnectionStr = "metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=\"data source=" + xsCompName + "\\" + xsServerInstance + ";initial catalog=" + xsDatabase + ";user id=sa;password=YOUR_PASSWORD;MultipleActiveResultSets=True;App=EntityFramework\";";
+            msConnectionStr = "metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=\"data source=" + xsCompName + "\\" + xsServerInstance + ";initial catalog=" + xsDatabase + ";user id=" + msDBuser + ";password=" + msDBpass + ";MultipleActiveResultSets=True;App=EntityFramework\";";
             // The server is written as computer\instance, so "PC1" with instance "SQLEXPRESS"
             // gives "Data Source=PC1\SQLEXPRESS". Credentials come from msDBuser and msDBpass on
             // the base class.

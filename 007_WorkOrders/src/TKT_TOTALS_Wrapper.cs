@@ -32,7 +32,7 @@ namespace WorkOrders
 			msDataBase = xsDatabase;
 			msServerInstance = xsServerInstance;
 			msComputerName = xsCompName;
-			msConnectionStr = "metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=\"data source=" + xsCompName + "\\" + xsServerInstance + ";initial catalog=" + xsDatabase + ";user id=sa;password=YOUR_DB_PASSWORD;MultipleActiveResultSets=True;App=EntityFramework\";";
+			msConnectionStr = "metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=\"data source=" + xsCompName + "\\" + xsServerInstance + ";initial catalog=" + xsDatabase + ";user id=" + msDBuser + ";password=" + msDBpass + ";MultipleActiveResultSets=True;App=EntityFramework\";";
 			// The data source is "computer\instance". For example, "PC1" and "SQLEXPRESS" give
 			// PC1\SQLEXPRESS.
 			msNewConn = "Data Source=" + xsCompName + "\\" + xsServerInstance + ";Initial Catalog=" + xsDatabase + ";User id=" + msDBuser + ";Password=" + msDBpass + ";";

@@ -35,7 +35,7 @@ namespace WorkOrders
                 "metadata=res://*/WorkOrdersModel.csdl|res://*/WorkOrdersModel.ssdl|res://*/WorkOrdersModel.msl;provider=System.Data.SqlClient;provider connection string=\"data source="
                 + xsCompName + "\\" + xsServerInstance + ";initial catalog=" + xsDatabase
                 +
-                ";user id=sa;password=YOUR_DB_PASSWORD;MultipleActiveResultSets=True;App=EntityFramework\";";
+                ";user id=" + msDBuser + ";password=" + msDBpass + ";MultipleActiveResultSets=True;App=EntityFramework\";";
 
             // msDBuser and msDBpass are never set in this method, so they must already hold values
             // on clsBaseDB when Initialize runs.
