@@ -486,7 +486,7 @@ namespace WorkOrders
             {
                 if (Base_TKT_WRKGRP_Obj.PM_OP_ID == null)
                 {
-                    return "0.00";
+                    return "0";
                 }
                 else
                 {
