@@ -49,6 +49,7 @@ namespace ElvoZa
         /// All three values are stored unchanged, with no trimming or validation, and stay null
         /// until set.
         /// </summary>
+        [XmlElement("LineAbbrev")]
         public string LineCode
         {
             get

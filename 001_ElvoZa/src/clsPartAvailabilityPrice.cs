@@ -27,6 +27,7 @@ namespace ElvoZa
 		}
 
 		// Properties
+		[XmlElement("YourCost")]
 		public int Cost
 		{
 			get
