@@ -458,6 +458,9 @@ namespace WorkOrders.Tests
             TKT_HDR[] page = (TKT_HDR[])hdr.LoadHistoryPage(1, stem, 1, 10, ref count);
             Assert.Equal(3, count);
             Assert.Equal(3, page.Count(t => t != null));
+            TKT_HDR[] first = (TKT_HDR[])hdr.LoadHistoryPage(1, stem, 1, 2, ref count), second = (TKT_HDR[])hdr.LoadHistoryPage(1, stem, 2, 2, ref count);
+            Assert.Equal(2, first.Count(t => t != null));
+            Assert.Equal(wos.OrderBy(w => w), first.Concat(second).Where(t => t != null).Select(t => t.WONUM).OrderBy(w => w));
             Assert.Empty((TKT_HDR[])hdr.LoadHistoryPage(99, stem, 1, 10, ref count));
             foreach (string wo in wos) hdr.Delete(wo);
         }
@@ -519,6 +522,71 @@ namespace WorkOrders.Tests
             TKT_WRKGRP fixedGroup = ((TKT_WRKGRP[])grp.Load(wo)).Single();
             Assert.Equal(15.5m, fixedGroup.CST_P);
             Assert.Equal("FIX", fixedGroup.MST_NAM);
+        }
+
+        [Fact]
+        public void QuoteHistoryReturnsEveryQuotedTicketOfThePlate()
+        {
+            string plate = "QH" + StandInDatabase.NewWo().Substring(4);
+            var wos = new[] { StandInDatabase.NewWo(), StandInDatabase.NewWo() };
+            TKT_WRKGRP_Wrapper grp = Open(new TKT_WRKGRP_Wrapper(), w => w.TKT_WRKGRP_Wrapper_Initialize(db.Instance, db.Database, db.Computer));
+            foreach (string wo in wos) { TKT_HDR_Wrapper hdr = NewTicket(wo, 1, "QUOTE " + wo, plate); hdr.STATUS_TEXT = "QUOTE"; hdr.Update(wo); grp.New(); grp.WONUM = wo; grp.STATUS = "Quote"; grp.Save(); }
+
+            TKT_HDR[] quotes = (TKT_HDR[])Hdr().LoadHisQuotes(plate, DateTime.Today, DateTime.Today);
+            Assert.Equal(wos.OrderBy(w => w), quotes.Select(t => t.WONUM).OrderBy(w => w));
+        }
+
+        [Fact]
+        public void FormImageUpdateRewritesItsStoredRow()
+        {
+            TKT_WRKGRP_FORMIMG_Wrapper form = Open(new TKT_WRKGRP_FORMIMG_Wrapper(), w => w.TKT_WRKGRP_FORMIMG_Wrapper_Initialize(db.Instance, db.Database, db.Computer, Path.GetTempPath()));
+            int grp = 800000 + DateTime.Now.Millisecond;
+            form.New(); form.GrpID = grp; form.WoNum = StandInDatabase.NewWo(); form.Name = "Intake"; form.Save();
+
+            form.Name = "Intake 2";
+            form.Update();
+            form.LoadByGrpID(grp);
+            Assert.Equal("Intake 2", form.Name);
+            form.delete(form.ImgID);
+        }
+
+        [Fact]
+        public void NoteTemplateSavedAgainByNameUpdatesTheStoredOne()
+        {
+            string typ = "T" + DateTime.Now.ToString("ssfff");
+            NOTES_SETUP_Wrapper notes = Open(new NOTES_SETUP_Wrapper(), w => w.DB_Initialize(db.Instance, db.Database, db.Computer));
+            notes.Clear(); notes.NOTE_NAME = "OIL"; notes.NOTE_TYP = typ; notes.NOTE_TEXT = "first"; notes.Save();
+
+            NOTES_SETUP_Wrapper again = Open(new NOTES_SETUP_Wrapper(), w => w.DB_Initialize(db.Instance, db.Database, db.Computer));
+            again.Clear(); again.NOTE_NAME = "OIL"; again.NOTE_TYP = typ; again.NOTE_TEXT = "second"; again.Save();
+            notes.LoadByName("OIL", typ);
+            Assert.Equal("second", notes.NOTE_TEXT);
+            Assert.Equal(1, notes.CountFromTable("SELECT COUNT(*) FROM NOTES_SETUP WHERE NOTE_TYP='" + typ + "'"));
+        }
+
+        [Fact]
+        public void AdjustmentIdIsThatOfTheExactRecordKey()
+        {
+            string wo = StandInDatabase.NewWo();
+            NewTicket(wo, 1, "ADJUSTMENTS", "AJ");
+            TKT_TOT_SURDIS_Wrapper adj = Open(new TKT_TOT_SURDIS_Wrapper(), w => w.TKT_TOT_SURDIS_Wrapper_Initialize(db.Instance, db.Database, db.Computer));
+            foreach (string key in new[] { "K1", "K10" }) { adj.New(); adj.WONUM = wo; adj.REC_TYPE = 99; adj.REC_KEY = key; adj.Save(); }
+            int k10 = adj.ADJ_ID;
+
+            Assert.NotEqual(k10, adj.getID(wo, 99, "K1"));
+            Assert.Equal(k10, adj.getID(wo, 99, "K10"));
+        }
+
+        [Fact]
+        public void PostcardWithBlankDatesSavesAgainWithThemBlank()
+        {
+            MktPostcard_Wrapper cards = Open(new MktPostcard_Wrapper(), w => w.DB_Initialize(db.Instance, db.Database, db.Computer));
+            MktPostcard card = new MktPostcard { Name = "POSTCARD " + StandInDatabase.NewWo(), Active = true };
+            cards.Save(card);
+
+            cards.Save(cards.LoadbyCardID(card.Id));
+            Assert.Null(cards.LoadbyCardID(card.Id).DateDeleted);
+            cards.deleteByID(card.Id);
         }
     }
 }
