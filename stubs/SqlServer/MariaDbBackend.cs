@@ -696,6 +696,10 @@ CREATE OR REPLACE VIEW sqlstandin.sys_columns AS
   SELECT CRC32(LOWER(TABLE_NAME)) >> 1 AS object_id, COLUMN_NAME AS name, ORDINAL_POSITION AS column_id, IS_NULLABLE = 'YES' AS is_nullable,
     EXTRA LIKE '%auto_increment%' AS is_identity, CHARACTER_MAXIMUM_LENGTH AS max_length, NUMERIC_PRECISION AS `precision`, NUMERIC_SCALE AS scale
   FROM information_schema.COLUMNS WHERE TABLE_SCHEMA = DATABASE();
+CREATE OR REPLACE VIEW sqlstandin.sys_identity_columns AS
+  SELECT CRC32(LOWER(c.TABLE_NAME)) >> 1 AS object_id, c.COLUMN_NAME AS name, IF(t.AUTO_INCREMENT > 1, t.AUTO_INCREMENT - 1, NULL) AS last_value
+  FROM information_schema.COLUMNS c JOIN information_schema.TABLES t ON t.TABLE_SCHEMA = c.TABLE_SCHEMA AND t.TABLE_NAME = c.TABLE_NAME
+  WHERE c.TABLE_SCHEMA = DATABASE() AND c.EXTRA LIKE '%auto_increment%';
 CREATE OR REPLACE VIEW sqlstandin.sys_databases AS
   SELECT SCHEMA_NAME AS name, IF(SCHEMA_NAME = 'master', 1, CRC32(SCHEMA_NAME) % 30000 + 5) AS database_id, 'ONLINE' AS state_desc
   FROM information_schema.SCHEMATA WHERE SCHEMA_NAME NOT IN ('mysql', 'information_schema', 'performance_schema', 'sys', 'sqlstandin');
