@@ -6,8 +6,8 @@ set -u
 cd "$(dirname "$0")"
 name=${1:?usage: ./start.sh SignalrRestart|SignalrClient}
 case "$name" in
-  SignalrRestart) proj=004_SignalrClient/SignalrClient.csproj ;; # the build lays the helper beside the client
-  SignalrClient) proj=004_SignalrClient/SignalrClient.csproj ;;
+  SignalrRestart) proj=SignalrClient/SignalrClient.csproj ;; # the build lays the helper beside the client
+  SignalrClient) proj=SignalrClient/SignalrClient.csproj ;;
   *) echo "unknown program: $name" >&2; exit 2 ;;
 esac
 exe=$(dirname "$proj")/bin/Debug/net48/$name.exe

@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Gives SignalrClient (004) a real printer: Debian's CUPS with a PDF queue named "PDF" (the default
+# Gives SignalrClient a real printer: Debian's CUPS with a PDF queue named "PDF" (the default
 # printer). Each page printed to it lands as a PDF file (job-<id>-...pdf) in
 # ~/PDF of the user who printed.
 # Called by test.sh before the tests; safe to run again.

@@ -142,7 +142,7 @@ namespace WorkOrdersHost
                     Console.WriteLine("restored " + Db);
                     break;
                 case "restore-move":
-                    // As 004's restore tab calls it: a remote login, then the backup file and the folder for the data files.
+                    // As SignalrClient's restore tab calls it: a remote login, then the backup file and the folder for the data files.
                     dynamic remote = Interaction.CreateObject("WorkOrders.clsDBcreate");
                     remote.RemoteConn_Initialize(Server + "\\" + Instance, Db, user ?? db.msDBuser, password ?? db.msDBpass);
                     remote.RestoreWithMove(Arg(a, 0, Path.Combine(work, Db + ".bak")), Arg(a, 1, work));

@@ -691,7 +691,7 @@ namespace WorkOrdersHost
             Say("CountFromTable after RestoreTablesFromFile", db.CountFromTable(where));
             Say("TableDictionaryLoad(NOTES_SETUP)", db.TableDictionaryLoad("NOTES_SETUP"));
             Say("TableExistsSQL(NOTES_SETUP)", db.TableExistsSQL("NOTES_SETUP"));
-            // As 004 does it: the server as given (computer\instance, or host,port) and a login.
+            // As SignalrClient does it: the server as given (computer\instance, or host,port) and a login.
             dynamic remote = Interaction.CreateObject("WorkOrders.TKT_WRKGRP_Wrapper");
             remote.RemoteConn_Initialize(Comp + "\\" + Inst, Db, remote.msDBuser, remote.msDBpass);
             remote.ExecuteSQL("DELETE FROM NOTES_SETUP WHERE NOTE_TYP='T'");

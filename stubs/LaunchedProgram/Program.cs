@@ -1,4 +1,4 @@
-// Plain stand-in for the desktop programs SignalrClient (004) starts: the Soldemex parts catalog (SoldemexCatalog.exe,
+// Plain stand-in for the desktop programs SignalrClient starts: the Soldemex parts catalog (SoldemexCatalog.exe,
 // handed the catalog request XML as a file) and the Crystal report viewer (CrystalReportViewer.exe). Neither is
 // rebuilt: each start is recorded in <program>.log beside it (time, arguments, and the text of a file argument), then
 // it exits.

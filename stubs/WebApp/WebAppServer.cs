@@ -1,4 +1,4 @@
-// Stand-in for the shop's web application as SignalrClient (004) calls it, on 127.0.0.1:
+// Stand-in for the shop's web application as SignalrClient calls it, on 127.0.0.1:
 //  - its SignalR 2 hub under /signalr (negotiate, connect/reconnect over server-sent events or long polling, start,
 //    poll, send, ping, abort), speaking the protocol of the Microsoft.AspNet.SignalR.Client 2.4.2 client: hub
 //    invocations (TestConn answers with "OK" and keeps the client's version) and the push of the client method onMsg;

@@ -1,6 +1,6 @@
 // Stand-in for the outside COM component draroRia (the shop's price matrix). Under Mono there is no
 // COM, and Interaction.CreateObject makes the managed class whose ProgId fits, so these classes
-// carry the component's ProgIds and implement the interop interfaces of 002_draroRia. DataLoad
+// carry the component's ProgIds and implement the interop interfaces of draroRia. DataLoad
 // reads the cost/margin bands from PriceMatrix.xml beside this assembly; GetRetail prices a cost
 // by the band it falls in. Activate (the component's licence activation) always refuses.
 namespace draroRiaMatrix

@@ -203,7 +203,7 @@ namespace WorkOrders.Tests
             clsDBcreate loDb = Db();
             string lsMissing = Path.Combine(Work("missing"), "none.bak");
             Assert.Throws<SqlException>(() => loDb.RestoreHistoryDB(lsMissing));
-            // RestoreWithMove swallows the failure (004 reports success) and leaves the database usable.
+            // RestoreWithMove swallows the failure (SignalrClient reports success) and leaves the database usable.
             clsDBcreate loRemote = (clsDBcreate)Interaction.CreateObject("WorkOrders.clsDBcreate");
             loRemote.RemoteConn_Initialize(DatabaseJobFixture.Computer + "\\" + DatabaseJobFixture.Instance, His, loDb.msDBuser, loDb.msDBpass);
             loRemote.RestoreWithMove(lsMissing, Work("missing2"));

@@ -391,7 +391,7 @@ namespace WorkOrders.Tests
             string file = Path.Combine(Path.GetTempPath(), "RecordJobTests_" + typ + ".xml");
             string[] names = { "NOTES_SETUP" };
             tables.BackupTables(ref names, file);
-            // As 004 runs it: a wrapper pointed at the server by RemoteConn_Initialize, then ExecuteSQL.
+            // As SignalrClient runs it: a wrapper pointed at the server by RemoteConn_Initialize, then ExecuteSQL.
             TKT_WRKGRP_Wrapper remote = new TKT_WRKGRP_Wrapper();
             remote.RemoteConn_Initialize(db.Computer + "\\" + db.Instance, db.Database, remote.msDBuser, remote.msDBpass);
             remote.ExecuteSQL("DELETE FROM NOTES_SETUP WHERE NOTE_TYP='" + typ + "'");

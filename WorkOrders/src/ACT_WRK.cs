@@ -3,7 +3,7 @@ using System;
 namespace WorkOrders
 {
     /// <summary>
-    /// Technician time entry (table ACT_WRK, as clsDBcreate.10.cs creates it).
+    /// Technician time entry (table ACT_WRK, as clsDBcreate.Schema.TechsAndMarketing.cs creates it).
     /// </summary>
     public class ACT_WRK
     {

@@ -3,7 +3,7 @@ using System;
 namespace WorkOrders
 {
     /// <summary>
-    /// Supplier comparison setting per part group (table SecComparisonSettings, as clsDBcreate.10.cs creates it).
+    /// Supplier comparison setting per part group (table SecComparisonSettings, as clsDBcreate.Schema.TechsAndMarketing.cs creates it).
     /// </summary>
     public class SecComparisonSettings
     {

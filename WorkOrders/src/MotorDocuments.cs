@@ -3,7 +3,7 @@ using System;
 namespace WorkOrders
 {
     /// <summary>
-    /// Document linked to a work-order group (table MotorDocuments, as clsDBcreate.10.cs creates it).
+    /// Document linked to a work-order group (table MotorDocuments, as clsDBcreate.Schema.TechsAndMarketing.cs creates it).
     /// </summary>
     public class MotorDocuments
     {

@@ -3,7 +3,7 @@ using System;
 namespace WorkOrders
 {
     /// <summary>
-    /// Security log line of a tracked work order (table WoTrkSec, as clsDBcreate.4.cs creates it).
+    /// Security log line of a tracked work order (table WoTrkSec, as clsDBcreate.Schema.ItemsAndTracking.cs creates it).
     /// </summary>
     public class WoTrkSec
     {

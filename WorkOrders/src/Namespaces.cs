@@ -14,6 +14,6 @@ namespace AcesUtil { }
 namespace DataUtils { }
 namespace WorkOrders
 {
-    // Named by `using static WorkOrders.frmWO;` (clsDBcreate.8.cs); no member is used.
+    // Named by `using static WorkOrders.frmWO;` (clsDBcreate.Schema.DepartmentsVendorsAndCustomers.cs); no member is used.
     static class frmWO { }
 }

@@ -3,7 +3,7 @@ using System;
 namespace WorkOrders
 {
     /// <summary>
-    /// Checklist template (table CANNED_CHECKLIST, as clsDBcreate.7.cs extends and seeds it).
+    /// Checklist template (table CANNED_CHECKLIST, as clsDBcreate.Schema.PrintSecurityAndChecklists.cs extends and seeds it).
     /// </summary>
     public class CANNED_CHECKLIST
     {

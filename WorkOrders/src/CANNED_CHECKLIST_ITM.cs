@@ -3,7 +3,7 @@ using System;
 namespace WorkOrders
 {
     /// <summary>
-    /// One line of a checklist template (table CANNED_CHECKLIST_ITM, as clsDBcreate.7.cs extends and seeds it).
+    /// One line of a checklist template (table CANNED_CHECKLIST_ITM, as clsDBcreate.Schema.PrintSecurityAndChecklists.cs extends and seeds it).
     /// </summary>
     public class CANNED_CHECKLIST_ITM
     {
