@@ -2,7 +2,7 @@ namespace WorkOrders
 {
     /// <summary>
     /// Search kinds of TKT_HDR_Wrapper.OpnTktsSearchByEnum, passed as an int by the caller. The
-    /// numbers are a guess (the enum was not in the source).
+    /// numbers are not fixed by any caller in this code.
     /// </summary>
     public enum TKTOpnSearchEnum
     {

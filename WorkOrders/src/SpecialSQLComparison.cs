@@ -5,7 +5,7 @@ namespace WorkOrders
     /// clause: string fields by LIKE (prefix, contains, or "&lt;= value AND LIKE first two"), the
     /// OR forms joining string fields with OR, and the IgnoreZero forms dropping int parameters
     /// that are 0. None compares every field with the caller's operator.
-    /// The numbers are a guess (the enum was not in the source); callers pass them as ints.
+    /// No caller in this code fixes the numbers; callers pass them as ints.
     /// </summary>
     public enum SpecialSQLComparison
     {

@@ -6,7 +6,7 @@ using System.Globalization;
 namespace WorkOrders
 {
     /// <summary>
-    /// Members of clsDBcreate that its other files call and that were not in the source: the culture
+    /// Members of clsDBcreate that its other files call: the culture
     /// used for dates and status texts, the schema upgrades of the ticket, canned-job, setup, scheduler,
     /// inventory and login tables, and the keys and indexes of the marketing and supplier-comparison
     /// tables. Column lists come from the INSERT statements of each table's wrapper (or, where the

@@ -47,7 +47,7 @@ namespace WorkOrders.Tests
 
         private static void Remove(dynamic w, object xoRecord, object xoKey) { w.SetBaseObj((dynamic)xoRecord); w.Delete((dynamic)xoKey); }
 
-        // ---- customers (#15) -----------------------------------------------------------------------------------
+        // ---- customers ----------------------------------------------------------------------------------------
 
         [Fact]
         public void CustomerWrappersJob()
@@ -149,7 +149,7 @@ namespace WorkOrders.Tests
             types.ExecuteSQL("DELETE FROM PHONE_TYPES WHERE PHONE_TYPE_ID = " + types.PHONE_TYPE_ID);
         }
 
-        // ---- inventory (#16) -----------------------------------------------------------------------------------
+        // ---- inventory ----------------------------------------------------------------------------------------
 
         [Fact]
         public void InventoryWrappersJob()
@@ -296,7 +296,7 @@ namespace WorkOrders.Tests
             Assert.False(sec.Exists(id));
         }
 
-        // ---- techs (#17) ---------------------------------------------------------------------------------------
+        // ---- techs --------------------------------------------------------------------------------------------
 
         [Fact]
         public void TechWrappersJob()
@@ -414,7 +414,7 @@ namespace WorkOrders.Tests
             Assert.Equal("CoNum", root.Element("Shop").Elements().Single().Name.LocalName);
         }
 
-        // ---- tracking (#18) ------------------------------------------------------------------------------------
+        // ---- tracking -----------------------------------------------------------------------------------------
 
         [Fact]
         public void TrackingWrappersJob()
