@@ -771,22 +771,22 @@ namespace WorkOrders
         /// </summary>
         public DateTime ProxyLastContact
         {
-            get { if (!Base_Obj.ProxyLastContact.HasValue) { return DateTime.Parse("12/31/1899"); } else { return Base_Obj.ProxyLastContact.Value; } }
+            get { if (!Base_Obj.ProxyLastContact.HasValue) { return new DateTime(1899, 12, 31); } else { return Base_Obj.ProxyLastContact.Value; } }
             set { Base_Obj.ProxyLastContact = value; }
         }
         public DateTime ProxyShutdownDate
         {
-            get { if (!Base_Obj.ProxyShutdownDate.HasValue) { return DateTime.Parse("12/31/1899"); } else { return Base_Obj.ProxyShutdownDate.Value; } }
+            get { if (!Base_Obj.ProxyShutdownDate.HasValue) { return new DateTime(1899, 12, 31); } else { return Base_Obj.ProxyShutdownDate.Value; } }
             set { Base_Obj.ProxyShutdownDate = value; }
         }
         public DateTime QBTmpShutdownDate
         {
-            get { if (!Base_Obj.QBTmpShutdownDate.HasValue) { return DateTime.Parse("12/31/1899"); } else { return Base_Obj.QBTmpShutdownDate.Value; } }
+            get { if (!Base_Obj.QBTmpShutdownDate.HasValue) { return new DateTime(1899, 12, 31); } else { return Base_Obj.QBTmpShutdownDate.Value; } }
             set { Base_Obj.QBTmpShutdownDate = value; }
         }
         public DateTime CarfaxLastSent
         {
-            get { if (!Base_Obj.CarfaxLastSent.HasValue) { return DateTime.Parse("12/31/1899"); } else { return Base_Obj.CarfaxLastSent.Value; } }
+            get { if (!Base_Obj.CarfaxLastSent.HasValue) { return new DateTime(1899, 12, 31); } else { return Base_Obj.CarfaxLastSent.Value; } }
             set { Base_Obj.CarfaxLastSent = value; }
         }
 

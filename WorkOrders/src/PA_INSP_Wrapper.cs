@@ -318,7 +318,7 @@ namespace WorkOrders
         {
             // A null date is returned as 12/31/1899 so COM callers get a plain date value. Setting
             // that date stores it as a real value, not null.
-            get { if (Base_PA_INSP_Obj.INSP_DATE == null) { return DateTime.Parse("12/31/1899"); } else { return Base_PA_INSP_Obj.INSP_DATE.Value; } }
+            get { if (Base_PA_INSP_Obj.INSP_DATE == null) { return new DateTime(1899, 12, 31); } else { return Base_PA_INSP_Obj.INSP_DATE.Value; } }
             set { Base_PA_INSP_Obj.INSP_DATE = value; }
         }
         public Boolean INSP_SUBMITTED

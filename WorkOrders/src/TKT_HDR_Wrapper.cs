@@ -2340,7 +2340,7 @@ namespace WorkOrders
             {
                 if (Base_TKTHDR_Obj.TKT_BEG_DATETIME == null)
                 {
-                    return DateTime.Parse("12/31/1899");
+                    return new DateTime(1899, 12, 31);
                 }
                 else
                 {
@@ -2356,7 +2356,7 @@ namespace WorkOrders
             {
                 if (Base_TKTHDR_Obj.TKT_LAST_UPDATE == null)
                 {
-                    return DateTime.Parse("12/31/1899");
+                    return new DateTime(1899, 12, 31);
                 }
                 else
                 {
