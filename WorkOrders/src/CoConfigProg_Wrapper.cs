@@ -126,7 +126,7 @@ namespace WorkOrders
                 conn.Open();
                 // CoNum is added here rather than in ParamsLoad because the UPDATE uses it only in
                 // its WHERE clause. Named parameters make the order of adding them irrelevant.
-                cmd.Parameters.AddWithValue("CONUM", (int)Base_Obj.CoNum);
+                cmd.Parameters.AddWithValue("CONUM", Base_Obj.CoNum);
                 ParamsLoad(cmd);
                 cmd.ExecuteNonQuery();
 
@@ -153,7 +153,7 @@ namespace WorkOrders
                 using (SqlCommand cmd = new System.Data.SqlClient.SqlCommand(query, conn))
                 {
                     conn.Open();
-                    cmd.Parameters.AddWithValue("CONUM", (int)Base_Obj.CoNum);
+                    cmd.Parameters.AddWithValue("CONUM", Base_Obj.CoNum);
                     ParamsLoad(cmd);
                     cmd.ExecuteNonQuery();
                 }

@@ -688,217 +688,217 @@ namespace WorkOrders
         public System.Int32 CoNewCusPaid
         {
             get { return Base_Obj.CoNewCusPaid ?? 0; }
-            set { Base_Obj.CoNewCusPaid = (int)value; }
+            set { Base_Obj.CoNewCusPaid = value; }
         }
 
         public System.Int32 CoNewCusPaidLM
         {
             get { return Base_Obj.CoNewCusPaidLM ?? 0; }
-            set { Base_Obj.CoNewCusPaidLM = (int)value; }
+            set { Base_Obj.CoNewCusPaidLM = value; }
         }
 
         public System.Int32 CoNewCusPaidLYR
         {
             get { return Base_Obj.CoNewCusPaidLYR ?? 0; }
-            set { Base_Obj.CoNewCusPaidLYR = (int)value; }
+            set { Base_Obj.CoNewCusPaidLYR = value; }
         }
 
         public System.Int32 CoNewCusPaidMTD
         {
             get { return Base_Obj.CoNewCusPaidMTD ?? 0; }
-            set { Base_Obj.CoNewCusPaidMTD = (int)value; }
+            set { Base_Obj.CoNewCusPaidMTD = value; }
         }
 
         public System.Int32 CoNewCusPaidYsdy
         {
             get { return Base_Obj.CoNewCusPaidYsdy ?? 0; }
-            set { Base_Obj.CoNewCusPaidYsdy = (int)value; }
+            set { Base_Obj.CoNewCusPaidYsdy = value; }
         }
 
         public System.Int32 CoNewCusPaidYTD
         {
             get { return Base_Obj.CoNewCusPaidYTD ?? 0; }
-            set { Base_Obj.CoNewCusPaidYTD = (int)value; }
+            set { Base_Obj.CoNewCusPaidYTD = value; }
         }
 
         public System.Int32 CoNumNewCusTkts
         {
             get { return Base_Obj.CoNumNewCusTkts ?? 0; }
-            set { Base_Obj.CoNumNewCusTkts = (int)value; }
+            set { Base_Obj.CoNumNewCusTkts = value; }
         }
 
         public System.Int32 CoNumNewCusTktsLM
         {
             get { return Base_Obj.CoNumNewCusTktsLM ?? 0; }
-            set { Base_Obj.CoNumNewCusTktsLM = (int)value; }
+            set { Base_Obj.CoNumNewCusTktsLM = value; }
         }
 
         public System.Int32 CoNumNewCusTktsLYR
         {
             get { return Base_Obj.CoNumNewCusTktsLYR ?? 0; }
-            set { Base_Obj.CoNumNewCusTktsLYR = (int)value; }
+            set { Base_Obj.CoNumNewCusTktsLYR = value; }
         }
 
         public System.Int32 CoNumNewCusTktsMTD
         {
             get { return Base_Obj.CoNumNewCusTktsMTD ?? 0; }
-            set { Base_Obj.CoNumNewCusTktsMTD = (int)value; }
+            set { Base_Obj.CoNumNewCusTktsMTD = value; }
         }
 
         public System.Int32 CoNumNewCusTktsYsdy
         {
             get { return Base_Obj.CoNumNewCusTktsYsdy ?? 0; }
-            set { Base_Obj.CoNumNewCusTktsYsdy = (int)value; }
+            set { Base_Obj.CoNumNewCusTktsYsdy = value; }
         }
 
         public System.Int32 CoNumNewCusTktsYTD
         {
             get { return Base_Obj.CoNumNewCusTktsYTD ?? 0; }
-            set { Base_Obj.CoNumNewCusTktsYTD = (int)value; }
+            set { Base_Obj.CoNumNewCusTktsYTD = value; }
         }
 
         public System.Int32 CoNumRptCusTkts
         {
             get { return Base_Obj.CoNumRptCusTkts ?? 0; }
-            set { Base_Obj.CoNumRptCusTkts = (int)value; }
+            set { Base_Obj.CoNumRptCusTkts = value; }
         }
 
         public System.Int32 CoNumRptCusTktsLM
         {
             get { return Base_Obj.CoNumRptCusTktsLM ?? 0; }
-            set { Base_Obj.CoNumRptCusTktsLM = (int)value; }
+            set { Base_Obj.CoNumRptCusTktsLM = value; }
         }
 
         public System.Int32 CoNumRptCusTktsLYR
         {
             get { return Base_Obj.CoNumRptCusTktsLYR ?? 0; }
-            set { Base_Obj.CoNumRptCusTktsLYR = (int)value; }
+            set { Base_Obj.CoNumRptCusTktsLYR = value; }
         }
 
         public System.Int32 CoNumRptCusTktsMTD
         {
             get { return Base_Obj.CoNumRptCusTktsMTD ?? 0; }
-            set { Base_Obj.CoNumRptCusTktsMTD = (int)value; }
+            set { Base_Obj.CoNumRptCusTktsMTD = value; }
         }
 
         public System.Int32 CoNumRptCusTktsYsdy
         {
             get { return Base_Obj.CoNumRptCusTktsYsdy ?? 0; }
-            set { Base_Obj.CoNumRptCusTktsYsdy = (int)value; }
+            set { Base_Obj.CoNumRptCusTktsYsdy = value; }
         }
 
         public System.Int32 CoNumRptCusTktsYTD
         {
             get { return Base_Obj.CoNumRptCusTktsYTD ?? 0; }
-            set { Base_Obj.CoNumRptCusTktsYTD = (int)value; }
+            set { Base_Obj.CoNumRptCusTktsYTD = value; }
         }
 
         public System.Int32 CoNumTktsMade
         {
             get { return Base_Obj.CoNumTktsMade ?? 0; }
-            set { Base_Obj.CoNumTktsMade = (int)value; }
+            set { Base_Obj.CoNumTktsMade = value; }
         }
 
         public System.Int32 CoNumTktsMadeLM
         {
             get { return Base_Obj.CoNumTktsMadeLM ?? 0; }
-            set { Base_Obj.CoNumTktsMadeLM = (int)value; }
+            set { Base_Obj.CoNumTktsMadeLM = value; }
         }
 
         public System.Int32 CoNumTktsMadeLYR
         {
             get { return Base_Obj.CoNumTktsMadeLYR ?? 0; }
-            set { Base_Obj.CoNumTktsMadeLYR = (int)value; }
+            set { Base_Obj.CoNumTktsMadeLYR = value; }
         }
 
         public System.Int32 CoNumTktsMadeMTD
         {
             get { return Base_Obj.CoNumTktsMadeMTD ?? 0; }
-            set { Base_Obj.CoNumTktsMadeMTD = (int)value; }
+            set { Base_Obj.CoNumTktsMadeMTD = value; }
         }
 
         public System.Int32 CoNumTktsMadeYsdy
         {
             get { return Base_Obj.CoNumTktsMadeYsdy ?? 0; }
-            set { Base_Obj.CoNumTktsMadeYsdy = (int)value; }
+            set { Base_Obj.CoNumTktsMadeYsdy = value; }
         }
 
         public System.Int32 CoNumTktsMadeYTD
         {
             get { return Base_Obj.CoNumTktsMadeYTD ?? 0; }
-            set { Base_Obj.CoNumTktsMadeYTD = (int)value; }
+            set { Base_Obj.CoNumTktsMadeYTD = value; }
         }
 
         public System.Int32 CoNumTktsPaid
         {
             get { return Base_Obj.CoNumTktsPaid ?? 0; }
-            set { Base_Obj.CoNumTktsPaid = (int)value; }
+            set { Base_Obj.CoNumTktsPaid = value; }
         }
 
         public System.Int32 CoNumTktsPaidLM
         {
             get { return Base_Obj.CoNumTktsPaidLM ?? 0; }
-            set { Base_Obj.CoNumTktsPaidLM = (int)value; }
+            set { Base_Obj.CoNumTktsPaidLM = value; }
         }
 
         public System.Int32 CoNumTktsPaidLYR
         {
             get { return Base_Obj.CoNumTktsPaidLYR ?? 0; }
-            set { Base_Obj.CoNumTktsPaidLYR = (int)value; }
+            set { Base_Obj.CoNumTktsPaidLYR = value; }
         }
 
         public System.Int32 CoNumTktsPaidMTD
         {
             get { return Base_Obj.CoNumTktsPaidMTD ?? 0; }
-            set { Base_Obj.CoNumTktsPaidMTD = (int)value; }
+            set { Base_Obj.CoNumTktsPaidMTD = value; }
         }
 
         public System.Int32 CoNumTktsPaidYsdy
         {
             get { return Base_Obj.CoNumTktsPaidYsdy ?? 0; }
-            set { Base_Obj.CoNumTktsPaidYsdy = (int)value; }
+            set { Base_Obj.CoNumTktsPaidYsdy = value; }
         }
 
         public System.Int32 CoNumTktsPaidYTD
         {
             get { return Base_Obj.CoNumTktsPaidYTD ?? 0; }
-            set { Base_Obj.CoNumTktsPaidYTD = (int)value; }
+            set { Base_Obj.CoNumTktsPaidYTD = value; }
         }
 
         public System.Int32 CoRetCusPaid
         {
             get { return Base_Obj.CoRetCusPaid ?? 0; }
-            set { Base_Obj.CoRetCusPaid = (int)value; }
+            set { Base_Obj.CoRetCusPaid = value; }
         }
 
         public System.Int32 CoRetCusPaidLM
         {
             get { return Base_Obj.CoRetCusPaidLM ?? 0; }
-            set { Base_Obj.CoRetCusPaidLM = (int)value; }
+            set { Base_Obj.CoRetCusPaidLM = value; }
         }
 
         public System.Int32 CoRetCusPaidLYR
         {
             get { return Base_Obj.CoRetCusPaidLYR ?? 0; }
-            set { Base_Obj.CoRetCusPaidLYR = (int)value; }
+            set { Base_Obj.CoRetCusPaidLYR = value; }
         }
 
         public System.Int32 CoRetCusPaidMTD
         {
             get { return Base_Obj.CoRetCusPaidMTD ?? 0; }
-            set { Base_Obj.CoRetCusPaidMTD = (int)value; }
+            set { Base_Obj.CoRetCusPaidMTD = value; }
         }
 
         public System.Int32 CoRetCusPaidYsdy
         {
             get { return Base_Obj.CoRetCusPaidYsdy ?? 0; }
-            set { Base_Obj.CoRetCusPaidYsdy = (int)value; }
+            set { Base_Obj.CoRetCusPaidYsdy = value; }
         }
 
         public System.Int32 CoRetCusPaidYTD
         {
             get { return Base_Obj.CoRetCusPaidYTD ?? 0; }
-            set { Base_Obj.CoRetCusPaidYTD = (int)value; }
+            set { Base_Obj.CoRetCusPaidYTD = value; }
         }
 
         public System.String CoSales
@@ -950,7 +950,7 @@ namespace WorkOrders
         public System.DateTime CoSalesGoalProcessedDate
         {
             get { return Base_Obj.CoSalesGoalProcessedDate.GetValueOrDefault(); }
-            set { Base_Obj.CoSalesGoalProcessedDate = (DateTime)value; }
+            set { Base_Obj.CoSalesGoalProcessedDate = value; }
         }
 
         /// <summary>
@@ -959,7 +959,7 @@ namespace WorkOrders
         public System.DateTime CoSalesGoalShiftDate
         {
             get { return Base_Obj.CoSalesGoalShiftDate.GetValueOrDefault(); }
-            set { Base_Obj.CoSalesGoalShiftDate = (DateTime)value; }
+            set { Base_Obj.CoSalesGoalShiftDate = value; }
         }
 
         /// <summary>
@@ -969,37 +969,37 @@ namespace WorkOrders
         public System.Int32 CoRptCusGoal
         {
             get { return Base_Obj.CoRptCusGoal ?? 0; }
-            set { Base_Obj.CoRptCusGoal = (int)value; }
+            set { Base_Obj.CoRptCusGoal = value; }
         }
 
         public System.Int32 CoRptCusPcntLM
         {
             get { return Base_Obj.CoRptCusPcntLM ?? 0; }
-            set { Base_Obj.CoRptCusPcntLM = (int)value; }
+            set { Base_Obj.CoRptCusPcntLM = value; }
         }
 
         public System.Int32 CoRptCusPcntLYR
         {
             get { return Base_Obj.CoRptCusPcntLYR ?? 0; }
-            set { Base_Obj.CoRptCusPcntLYR = (int)value; }
+            set { Base_Obj.CoRptCusPcntLYR = value; }
         }
 
         public System.Int32 CoRptCusPcntMTD
         {
             get { return Base_Obj.CoRptCusPcntMTD ?? 0; }
-            set { Base_Obj.CoRptCusPcntMTD = (int)value; }
+            set { Base_Obj.CoRptCusPcntMTD = value; }
         }
 
         public System.Int32 CoRptCusPcntYsdy
         {
             get { return Base_Obj.CoRptCusPcntYsdy ?? 0; }
-            set { Base_Obj.CoRptCusPcntYsdy = (int)value; }
+            set { Base_Obj.CoRptCusPcntYsdy = value; }
         }
 
         public System.Int32 CoRptCusPcntYTD
         {
             get { return Base_Obj.CoRptCusPcntYTD ?? 0; }
-            set { Base_Obj.CoRptCusPcntYTD = (int)value; }
+            set { Base_Obj.CoRptCusPcntYTD = value; }
         }
 
         /// <summary>

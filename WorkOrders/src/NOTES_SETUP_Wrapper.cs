@@ -380,9 +380,8 @@ namespace WorkOrders
         
         public int NoteID
         {
-            // The cast assumes the entity holds a value. It is 0 for a template that was never
-            // loaded or saved.
-            get { return (int)Base_Obj.NoteID; }
+            // The value is 0 for a template that was never loaded or saved.
+            get { return Base_Obj.NoteID; }
             set { Base_Obj.NoteID = value; }
         }
         #endregion

@@ -467,9 +467,8 @@ namespace WorkOrders
 
         public int NOTE_ID
         {
-            // The cast assumes the entity holds a value. This getter is also read by UpdateByID
-            // before it decides whether to insert or update.
-            get { return (int)Base_TKTNOTES_Obj.NOTE_ID; }
+            // This getter is also read by UpdateByID before it decides whether to insert or update.
+            get { return Base_TKTNOTES_Obj.NOTE_ID; }
             set { Base_TKTNOTES_Obj.NOTE_ID = value; }
         }
 
