@@ -178,9 +178,7 @@ namespace SMSTransferV4
         }
       }
 
-      loRet = (SMSTransferV4.SMSLabor)moCol3[sKey];
-
-      return loRet;
+      return moCol3[sKey];
     }
 
     public bool Exists(string IndexKey)
@@ -540,9 +538,7 @@ namespace SMSTransferV4
         }
       }
 
-      loRet = (SMSTransferV4.SMSPart)moCol3[sKey];
-
-      return loRet;
+      return moCol3[sKey];
     }
 
     public bool Exists(string IndexKey)
@@ -787,9 +783,7 @@ namespace SMSTransferV4
         }
       }
 
-      loRet = (SMSTransferV4.SMSRequest)moCol3[sKey];
-
-      return loRet;
+      return moCol3[sKey];
     }
 
     public bool Exists(string IndexKey)
