@@ -155,7 +155,7 @@ namespace ElvoZa
         {
             get
             {
-                int Index = checked((int)Math.Round(Conversion.Val(xoIndex)));
+                int Index = xoIndex;
                 // An index out of range throws from BaseGet.
                 clsMclStoreXref clsMclStoreXref_OBJ = (clsMclStoreXref)BaseGet(Index);
                 return clsMclStoreXref_OBJ;

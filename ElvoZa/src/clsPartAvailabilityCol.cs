@@ -65,7 +65,7 @@ namespace ElvoZa
 		{
 			get
 			{
-				int index = checked((int)Math.Round(Conversion.Val(xoIndex)));
+				int index = xoIndex;
 				return (clsPartAvailability)base.BaseGet(index);
 			}
 		}

@@ -63,7 +63,7 @@ namespace ElvoZa
 		{
 			get
 			{
-				int index = checked((int)Math.Round(Conversion.Val(xoIndex)));
+				int index = xoIndex;
 				return (clsPartAvailabilityIn)base.BaseGet(index);
 			}
 		}

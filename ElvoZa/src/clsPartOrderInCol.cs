@@ -108,7 +108,7 @@ namespace ElvoZa
         {
             get
             {
-            int index = Convert.ToInt32(Math.Round(Conversion.Val(xoIndex)));
+            int index = xoIndex;
             return (clsPartOrderIn)(this.BaseGet(index));
             }
         }

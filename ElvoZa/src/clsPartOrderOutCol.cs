@@ -110,7 +110,7 @@ namespace ElvoZa
         {
             get
             {
-            int index = Convert.ToInt32(Math.Round(Conversion.Val(xoIndex)));
+            int index = xoIndex;
             return (clsPartOrderOut)(this.BaseGet(index));
             }
         }
