@@ -167,10 +167,7 @@ namespace ElvoZa
 			}
 
 
-			sString = sListString;
-
-
-			return sString;
+			return sListString;
 		}
 
 

@@ -157,8 +157,7 @@ namespace ElvoZa
             {
                 int Index = xoIndex;
                 // An index out of range throws from BaseGet.
-                clsMclStoreXref clsMclStoreXref_OBJ = (clsMclStoreXref)BaseGet(Index);
-                return clsMclStoreXref_OBJ;
+                return (clsMclStoreXref)BaseGet(Index);
             }
         }
 
