@@ -71,14 +71,12 @@ namespace WorkOrders
         /// </summary>
         public int getID(string xsWONUM, string xsRecType)
         {
-            int id;
             using (var context = new AlveVexEntities(msConnectionStr))
             {
                 var data = context.HIS_TKT_TIRE.Where(c => c.WONUM == xsWONUM && c.REC_HISTYPE == xsRecType).FirstOrDefault();
                 if (data != null)
                 {
-                    id = context.HIS_TKT_TIRE.Where(c => c.WONUM == xsWONUM && c.REC_HISTYPE == xsRecType).Select(c => c.TIRE_BRAKES_ID).First();
-                    return id;
+                    return context.HIS_TKT_TIRE.Where(c => c.WONUM == xsWONUM && c.REC_HISTYPE == xsRecType).Select(c => c.TIRE_BRAKES_ID).First();
                 }
                 else
                 {

@@ -180,11 +180,10 @@ namespace WorkOrders
                 // A missing amount reads as "0.00", so the client cannot tell a null column from a
                 // stored zero. Every amount property below follows this same pattern.
                 if (Base_HIS_TKT_TOTALS_Obj.TOT_LABOR == null) { return "0.00"; }
-                decimal fPrice = Base_HIS_TKT_TOTALS_Obj.TOT_LABOR.Value;
                 // Convert.ToString keeps the decimal's scale and uses the current culture. A
                 // stored 12.5 with scale 2 reads "12.50", or "12,50" under a comma-decimal
                 // culture, and a stored zero with scale 0 reads "0", not "0.00".
-                return Convert.ToString(fPrice);
+                return Convert.ToString(Base_HIS_TKT_TOTALS_Obj.TOT_LABOR.Value);
             }
             set
             {
@@ -201,8 +200,7 @@ namespace WorkOrders
             get
             {
                 if (Base_HIS_TKT_TOTALS_Obj.TOT_PARTS == null) { return "0.00"; }
-                decimal fPrice = Base_HIS_TKT_TOTALS_Obj.TOT_PARTS.Value;
-                return Convert.ToString(fPrice);
+                return Convert.ToString(Base_HIS_TKT_TOTALS_Obj.TOT_PARTS.Value);
             }
             set
             {
@@ -215,8 +213,7 @@ namespace WorkOrders
             get
             {
                 if (Base_HIS_TKT_TOTALS_Obj.TOT_AMT_DUE == null) { return "0.00"; }
-                decimal fPrice = Base_HIS_TKT_TOTALS_Obj.TOT_AMT_DUE.Value;
-                return Convert.ToString(fPrice);
+                return Convert.ToString(Base_HIS_TKT_TOTALS_Obj.TOT_AMT_DUE.Value);
             }
             set
             {
@@ -229,8 +226,7 @@ namespace WorkOrders
             get
             {
                 if (Base_HIS_TKT_TOTALS_Obj.TOT_EXEMPT == null) { return "0.00"; }
-                decimal fPrice = Base_HIS_TKT_TOTALS_Obj.TOT_EXEMPT.Value;
-                return Convert.ToString(fPrice);
+                return Convert.ToString(Base_HIS_TKT_TOTALS_Obj.TOT_EXEMPT.Value);
             }
             set
             {
@@ -243,8 +239,7 @@ namespace WorkOrders
             get
             {
                 if (Base_HIS_TKT_TOTALS_Obj.TOT_OTH_ADJ_ADD == null) { return "0.00"; }
-                decimal fPrice = Base_HIS_TKT_TOTALS_Obj.TOT_OTH_ADJ_ADD.Value;
-                return Convert.ToString(fPrice);
+                return Convert.ToString(Base_HIS_TKT_TOTALS_Obj.TOT_OTH_ADJ_ADD.Value);
             }
             set
             {
@@ -257,8 +252,7 @@ namespace WorkOrders
             get
             {
                 if (Base_HIS_TKT_TOTALS_Obj.TOT_OTH_ADJ_SUB == null) { return "0.00"; }
-                decimal fPrice = Base_HIS_TKT_TOTALS_Obj.TOT_OTH_ADJ_SUB.Value;
-                return Convert.ToString(fPrice);
+                return Convert.ToString(Base_HIS_TKT_TOTALS_Obj.TOT_OTH_ADJ_SUB.Value);
             }
             set
             {
@@ -271,8 +265,7 @@ namespace WorkOrders
             get
             {
                 if (Base_HIS_TKT_TOTALS_Obj.TAX_MUN_AMT == null) { return "0.00"; }
-                decimal fPrice = Base_HIS_TKT_TOTALS_Obj.TAX_MUN_AMT.Value;
-                return Convert.ToString(fPrice);
+                return Convert.ToString(Base_HIS_TKT_TOTALS_Obj.TAX_MUN_AMT.Value);
             }
             set
             {
@@ -285,8 +278,7 @@ namespace WorkOrders
             get
             {
                 if (Base_HIS_TKT_TOTALS_Obj.TAX_CTY_AMT == null) { return "0.00"; }
-                decimal fPrice = Base_HIS_TKT_TOTALS_Obj.TAX_CTY_AMT.Value;
-                return Convert.ToString(fPrice);
+                return Convert.ToString(Base_HIS_TKT_TOTALS_Obj.TAX_CTY_AMT.Value);
             }
             set
             {
@@ -299,8 +291,7 @@ namespace WorkOrders
             get
             {
                 if (Base_HIS_TKT_TOTALS_Obj.TOT_TAX_DUE == null) { return "0.00"; }
-                decimal fPrice = Base_HIS_TKT_TOTALS_Obj.TOT_TAX_DUE.Value;
-                return Convert.ToString(fPrice);
+                return Convert.ToString(Base_HIS_TKT_TOTALS_Obj.TOT_TAX_DUE.Value);
             }
             set
             {
@@ -313,8 +304,7 @@ namespace WorkOrders
             get
             {
                 if (Base_HIS_TKT_TOTALS_Obj.MCH_CST_L == null) { return "0.00"; }
-                decimal fPrice = Base_HIS_TKT_TOTALS_Obj.MCH_CST_L.Value;
-                return Convert.ToString(fPrice);
+                return Convert.ToString(Base_HIS_TKT_TOTALS_Obj.MCH_CST_L.Value);
             }
             set
             {
@@ -327,8 +317,7 @@ namespace WorkOrders
             get
             {
                 if (Base_HIS_TKT_TOTALS_Obj.MCH_CST_P == null) { return "0.00"; }
-                decimal fPrice = Base_HIS_TKT_TOTALS_Obj.MCH_CST_P.Value;
-                return Convert.ToString(fPrice);
+                return Convert.ToString(Base_HIS_TKT_TOTALS_Obj.MCH_CST_P.Value);
             }
             set
             {
@@ -341,8 +330,7 @@ namespace WorkOrders
             get
             {
                 if (Base_HIS_TKT_TOTALS_Obj.MCH_TOT_L == null) { return "0.00"; }
-                decimal fPrice = Base_HIS_TKT_TOTALS_Obj.MCH_TOT_L.Value;
-                return Convert.ToString(fPrice);
+                return Convert.ToString(Base_HIS_TKT_TOTALS_Obj.MCH_TOT_L.Value);
             }
             set
             {
@@ -355,8 +343,7 @@ namespace WorkOrders
             get
             {
                 if (Base_HIS_TKT_TOTALS_Obj.MCH_TOT_P == null) { return "0.00"; }
-                decimal fPrice = Base_HIS_TKT_TOTALS_Obj.MCH_TOT_P.Value;
-                return Convert.ToString(fPrice);
+                return Convert.ToString(Base_HIS_TKT_TOTALS_Obj.MCH_TOT_P.Value);
             }
             set
             {
@@ -370,8 +357,7 @@ namespace WorkOrders
             get
             {
                 if (Base_HIS_TKT_TOTALS_Obj.MCH_TAX == null) { return "0.00"; }
-                decimal fPrice = Base_HIS_TKT_TOTALS_Obj.MCH_TAX.Value;
-                return Convert.ToString(fPrice);
+                return Convert.ToString(Base_HIS_TKT_TOTALS_Obj.MCH_TAX.Value);
             }
             set
             {
@@ -384,8 +370,7 @@ namespace WorkOrders
             get
             {
                 if (Base_HIS_TKT_TOTALS_Obj.MCH_TOT_EXM == null) { return "0.00"; }
-                decimal fPrice = Base_HIS_TKT_TOTALS_Obj.MCH_TOT_EXM.Value;
-                return Convert.ToString(fPrice);
+                return Convert.ToString(Base_HIS_TKT_TOTALS_Obj.MCH_TOT_EXM.Value);
             }
             set
             {
@@ -398,8 +383,7 @@ namespace WorkOrders
             get
             {
                 if (Base_HIS_TKT_TOTALS_Obj.MCH_TOT_PNL == null) { return "0.00"; }
-                decimal fPrice = Base_HIS_TKT_TOTALS_Obj.MCH_TOT_PNL.Value;
-                return Convert.ToString(fPrice);
+                return Convert.ToString(Base_HIS_TKT_TOTALS_Obj.MCH_TOT_PNL.Value);
             }
             set
             {
@@ -416,8 +400,7 @@ namespace WorkOrders
             get
             {
                 if (Base_HIS_TKT_TOTALS_Obj.PYMT_TOT0 == null) { return "0.00"; }
-                decimal fPrice = Base_HIS_TKT_TOTALS_Obj.PYMT_TOT0.Value;
-                return Convert.ToString(fPrice);
+                return Convert.ToString(Base_HIS_TKT_TOTALS_Obj.PYMT_TOT0.Value);
             }
             set
             {
@@ -430,8 +413,7 @@ namespace WorkOrders
             get
             {
                 if (Base_HIS_TKT_TOTALS_Obj.PYMT_TOT1 == null) { return "0.00"; }
-                decimal fPrice = Base_HIS_TKT_TOTALS_Obj.PYMT_TOT1.Value;
-                return Convert.ToString(fPrice);
+                return Convert.ToString(Base_HIS_TKT_TOTALS_Obj.PYMT_TOT1.Value);
             }
             set
             {
@@ -444,8 +426,7 @@ namespace WorkOrders
             get
             {
                 if (Base_HIS_TKT_TOTALS_Obj.PYMT_TOT2 == null) { return "0.00"; }
-                decimal fPrice = Base_HIS_TKT_TOTALS_Obj.PYMT_TOT2.Value;
-                return Convert.ToString(fPrice);
+                return Convert.ToString(Base_HIS_TKT_TOTALS_Obj.PYMT_TOT2.Value);
             }
             set
             {
@@ -459,8 +440,7 @@ namespace WorkOrders
             get
             {
                 if (Base_HIS_TKT_TOTALS_Obj.PYMT_TOT3 == null) { return "0.00"; }
-                decimal fPrice = Base_HIS_TKT_TOTALS_Obj.PYMT_TOT3.Value;
-                return Convert.ToString(fPrice);
+                return Convert.ToString(Base_HIS_TKT_TOTALS_Obj.PYMT_TOT3.Value);
             }
             set
             {
@@ -473,8 +453,7 @@ namespace WorkOrders
             get
             {
                 if (Base_HIS_TKT_TOTALS_Obj.PYMT_TOT4 == null) { return "0.00"; }
-                decimal fPrice = Base_HIS_TKT_TOTALS_Obj.PYMT_TOT4.Value;
-                return Convert.ToString(fPrice);
+                return Convert.ToString(Base_HIS_TKT_TOTALS_Obj.PYMT_TOT4.Value);
             }
             set
             {
@@ -487,8 +466,7 @@ namespace WorkOrders
             get
             {
                 if (Base_HIS_TKT_TOTALS_Obj.PYMT_TOT5 == null) { return "0.00"; }
-                decimal fPrice = Base_HIS_TKT_TOTALS_Obj.PYMT_TOT5.Value;
-                return Convert.ToString(fPrice);
+                return Convert.ToString(Base_HIS_TKT_TOTALS_Obj.PYMT_TOT5.Value);
             }
             set
             {
@@ -501,8 +479,7 @@ namespace WorkOrders
             get
             {
                 if (Base_HIS_TKT_TOTALS_Obj.PYMT_TOT6 == null) { return "0.00"; }
-                decimal fPrice = Base_HIS_TKT_TOTALS_Obj.PYMT_TOT6.Value;
-                return Convert.ToString(fPrice);
+                return Convert.ToString(Base_HIS_TKT_TOTALS_Obj.PYMT_TOT6.Value);
             }
             set
             {
@@ -515,8 +492,7 @@ namespace WorkOrders
             get
             {
                 if (Base_HIS_TKT_TOTALS_Obj.PYMT_TOT7 == null) { return "0.00"; }
-                decimal fPrice = Base_HIS_TKT_TOTALS_Obj.PYMT_TOT7.Value;
-                return Convert.ToString(fPrice);
+                return Convert.ToString(Base_HIS_TKT_TOTALS_Obj.PYMT_TOT7.Value);
             }
             set
             {
@@ -529,8 +505,7 @@ namespace WorkOrders
             get
             {
                 if (Base_HIS_TKT_TOTALS_Obj.PYMT_TOT8 == null) { return "0.00"; }
-                decimal fPrice = Base_HIS_TKT_TOTALS_Obj.PYMT_TOT8.Value;
-                return Convert.ToString(fPrice);
+                return Convert.ToString(Base_HIS_TKT_TOTALS_Obj.PYMT_TOT8.Value);
             }
             set
             {
@@ -543,8 +518,7 @@ namespace WorkOrders
             get
             {
                 if (Base_HIS_TKT_TOTALS_Obj.PYMT_TOT9 == null) { return "0.00"; }
-                decimal fPrice = Base_HIS_TKT_TOTALS_Obj.PYMT_TOT9.Value;
-                return Convert.ToString(fPrice);
+                return Convert.ToString(Base_HIS_TKT_TOTALS_Obj.PYMT_TOT9.Value);
             }
             set
             {
@@ -557,8 +531,7 @@ namespace WorkOrders
             get
             {
                 if (Base_HIS_TKT_TOTALS_Obj.PYMT_TOT10 == null) { return "0.00"; }
-                decimal fPrice = Base_HIS_TKT_TOTALS_Obj.PYMT_TOT10.Value;
-                return Convert.ToString(fPrice);
+                return Convert.ToString(Base_HIS_TKT_TOTALS_Obj.PYMT_TOT10.Value);
             }
             set
             {

@@ -104,7 +104,6 @@ namespace WorkOrders
 		/// </summary>
 		public int getID(string xsWONUM, int xiRecType, string xsRecKey)
 		{
-		   int liID;
 		   AlveVexEntities context;
 		   HIS_TKT_TOT_SURDIS tmp;
 
@@ -114,8 +113,7 @@ namespace WorkOrders
 
 		   if (tmp != null)
 		   {
-			   liID = context.HIS_TKT_TOT_SURDIS.Where(data => data.WONUM == xsWONUM && data.REC_TYPE == xiRecType && data.REC_KEY == xsRecKey).Select(data => data.ADJ_ID).First();
-			   return liID;
+			   return context.HIS_TKT_TOT_SURDIS.Where(data => data.WONUM == xsWONUM && data.REC_TYPE == xiRecType && data.REC_KEY == xsRecKey).Select(data => data.ADJ_ID).First();
 
 		   }
 		   else

@@ -181,16 +181,13 @@ namespace WorkOrders
         /// </summary>
         public int getID(string xsWONUM, int xiWrkGrpID)
         {
-            int liRetval = 0;
-
             using (AlveVexEntities entities = new AlveVexEntities(msConnectionStr))
             {
                 HIS_TKT_WRKGRP check_existing_object = entities.HIS_TKT_WRKGRP.Where(data => data.WONUM == xsWONUM && data.TICKET_WRKGRP_ID == xiWrkGrpID).FirstOrDefault();
 
                 if (check_existing_object != null)
                 {
-                    liRetval = entities.HIS_TKT_WRKGRP.Where(data => data.WONUM == xsWONUM && data.TICKET_WRKGRP_ID == xiWrkGrpID).Select(data => data.GRP_ID).FirstOrDefault();
-                    return liRetval;
+                    return entities.HIS_TKT_WRKGRP.Where(data => data.WONUM == xsWONUM && data.TICKET_WRKGRP_ID == xiWrkGrpID).Select(data => data.GRP_ID).FirstOrDefault();
                 }
                 else
                     return -1;

@@ -200,34 +200,25 @@ namespace WorkOrders
         {
             VEH_Wrapper loVeh = new VEH_Wrapper();
             loVeh.DB_Initialize(this.msServerInstance, this.msDataBase, this.msComputerName);
-            VEH[] loDRs;
-            DataTable ldt = new DataTable();
             // Years are passed to LoadByYr as strings. A null model or engine passes no value for
             // that criterion, so the narrower overloads differ only in which of these are null.
-            loDRs = (VEH[])loVeh.LoadByYr(xiFrom.ToString(), xiYrTo.ToString(), xsMake, xsModel, xsEngine);
-            return loDRs;
+            return (VEH[])loVeh.LoadByYr(xiFrom.ToString(), xiYrTo.ToString(), xsMake, xsModel, xsEngine);
         }
 
         public object searchVehModelByYear(string xsMake, string xsModel, int xiFrom, int xiYrTo)
         {
             VEH_Wrapper loVeh = new VEH_Wrapper();
             loVeh.DB_Initialize(this.msServerInstance, this.msDataBase, this.msComputerName);
-            VEH[] loDRs;
-            DataTable ldt = new DataTable();
             // A null engine passes no engine criterion to LoadByYr.
-            loDRs = (VEH[])loVeh.LoadByYr(xiFrom.ToString(), xiYrTo.ToString(), xsMake, xsModel, null);
-            return loDRs;
+            return (VEH[])loVeh.LoadByYr(xiFrom.ToString(), xiYrTo.ToString(), xsMake, xsModel, null);
         }
 
         public object searchVehByYear(string xsMake, int xiFrom, int xiYrTo)
         {
             VEH_Wrapper loVeh = new VEH_Wrapper();
             loVeh.DB_Initialize(this.msServerInstance, this.msDataBase, this.msComputerName);
-            VEH[] loDRs;
-            DataTable ldt = new DataTable();
             // A null model and engine leave only make and year range as criteria.
-            loDRs = (VEH[])loVeh.LoadByYr(xiFrom.ToString(), xiYrTo.ToString(), xsMake, null, null);
-            return loDRs;
+            return (VEH[])loVeh.LoadByYr(xiFrom.ToString(), xiYrTo.ToString(), xsMake, null, null);
         }
 
         public object LoadByVehID(int xiVehID)
