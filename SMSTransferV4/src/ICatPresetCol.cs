@@ -63,9 +63,8 @@ namespace SMSTransferV4
         /// </summary>
         public ICatPreset Item(string IndexKey)
         {
-            ICatPreset catPreset = null;
             if (this.moCol3 == null || this.moCol3.Count == 0)
-                return catPreset;
+                return null;
             int result;
             string index;
             // Dictionary does not guarantee enumeration order, so a position may not match
@@ -75,9 +74,8 @@ namespace SMSTransferV4
             else if (this.moCol3.ContainsKey(IndexKey))
                 index = IndexKey;
             else
-                return catPreset;
-            catPreset = this.moCol3[index];
-            return catPreset;
+                return null;
+            return this.moCol3[index];
         }
 
         /// <summary>

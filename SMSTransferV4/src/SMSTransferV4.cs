@@ -530,16 +530,15 @@ namespace SMSTransferV4
         /// </summary>
         public SMSbaggage Item(string IndexKey)
         {
-            SMSbaggage k = null;
             int i_IK;
             string sKey;
             if (moCol3 == null)
             {
-                return k;
+                return null;
             }
             if (moCol3.Count == 0)
             {
-                return k;
+                return null;
             }
             // A numeric IndexKey is always taken as a zero-based position in key order, even if a
             // key with that exact text exists; ElementAt throws for a position outside 0..Count-1.
@@ -553,10 +552,9 @@ namespace SMSTransferV4
             }
             else
             {
-                return k;
+                return null;
             }
-            k = moCol3[sKey];
-            return k;
+            return moCol3[sKey];
         }
         public bool Exists(string IndexKey)
         {
@@ -788,16 +786,15 @@ namespace SMSTransferV4
 
         public SMSField Item(string IndexKey)
         {
-            SMSField o = null;
             int i_IK;
             string sKey;
             if (moCol3 == null)
             {
-                return o;
+                return null;
             }
             if (moCol3.Count == 0)
             {
-                return o;
+                return null;
             }
             if (int.TryParse(IndexKey, out i_IK))
             {
@@ -809,10 +806,9 @@ namespace SMSTransferV4
             }
             else
             {
-                return o;
+                return null;
             }
-            o = moCol3[sKey];
-            return o;
+            return moCol3[sKey];
         }
         public bool Exists(string IndexKey)
         {
@@ -1019,16 +1015,15 @@ namespace SMSTransferV4
         }
         public SMSGroup Item(string IndexKey)
         {
-            SMSGroup k = null;
             int i_IK;
             string sKey;
             if (moCol3 == null)
             {
-                return k;
+                return null;
             }
             if (moCol3.Count == 0)
             {
-                return k;
+                return null;
             }
             if (int.TryParse(IndexKey, out i_IK))
             {
@@ -1040,10 +1035,9 @@ namespace SMSTransferV4
             }
             else
             {
-                return k;
+                return null;
             }
-            k = moCol3[sKey];
-            return k;
+            return moCol3[sKey];
         }
         public bool Exists(string IndexKey)
         {
