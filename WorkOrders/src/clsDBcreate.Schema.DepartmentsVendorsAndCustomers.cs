@@ -18,7 +18,7 @@ namespace WorkOrders
                 // TableExistsSQL is expected to return an int 1 when the table exists. Any other
                 // value, including 0, leads to the CREATE below. A non-int result throws on the
                 // cast.
-                bool TableMod = ((int)cmd.ExecuteScalar() == 1) ? false : true;
+                bool TableMod = (int)cmd.ExecuteScalar() != 1;
 
                 if (TableMod)
                 {
@@ -69,7 +69,7 @@ namespace WorkOrders
 
                 cmd.CommandText = TableExistsSQL("DEPT_ITM_LINK");
 
-                bool TableMod = ((int)cmd.ExecuteScalar() == 1) ? false : true;
+                bool TableMod = (int)cmd.ExecuteScalar() != 1;
 
                 if (TableMod)
                 {
@@ -115,7 +115,7 @@ namespace WorkOrders
 
                 cmd.CommandText = TableExistsSQL("DEPT_LIST");
 
-                bool TableMod = ((int)cmd.ExecuteScalar() == 1) ? false : true;
+                bool TableMod = (int)cmd.ExecuteScalar() != 1;
                 if (TableMod)
                 {
                     cmd.CommandText = " CREATE TABLE [dbo].[DEPT_LIST] ([DEPT] nvarchar(50)  NOT NULL);" +
@@ -161,7 +161,7 @@ namespace WorkOrders
 
                 cmd.CommandText = TableExistsSQL("PoHdr");
 
-                bool TableMod = ((int)cmd.ExecuteScalar() == 1) ? false : true;
+                bool TableMod = (int)cmd.ExecuteScalar() != 1;
 
                 if (TableMod)
                 {
@@ -245,7 +245,7 @@ namespace WorkOrders
 
                 cmd.CommandText = TableExistsSQL("PoItm");
 
-                bool TableMod = ((int)cmd.ExecuteScalar() == 1) ? false : true;
+                bool TableMod = (int)cmd.ExecuteScalar() != 1;
 
                 if (TableMod)
                 {
@@ -308,7 +308,7 @@ namespace WorkOrders
 
                 cmd.CommandText = TableExistsSQL("VDR");
 
-                bool TableMod = ((int)cmd.ExecuteScalar() == 1) ? false : true;
+                bool TableMod = (int)cmd.ExecuteScalar() != 1;
 
                 if (TableMod)
                 {

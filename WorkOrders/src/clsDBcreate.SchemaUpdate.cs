@@ -118,7 +118,7 @@ namespace WorkOrders
                 {
                     // Creation is gated on the exists query returning exactly 1, so running this
                     // again on an upgraded database does not create the table twice.
-                    exists = (int)cmd.ExecuteScalar() == 1 ? true : false;
+                    exists = (int)cmd.ExecuteScalar() == 1;
                     if (!exists)
                     {
                         // The CREATE and the primary key ALTER go in one batch. If the ALTER
@@ -146,7 +146,7 @@ ALTER TABLE [dbo].[Tkt_Scheduler] ADD CONSTRAINT [PK_Tkt_Scheduler]
                 sql = TableExistsSQL("TKT_WRKGRP_FORMIMG");
                 using (SqlCommand cmd = new SqlCommand(sql, sqlConn))
                 {
-                    exists = (int)cmd.ExecuteScalar() == 1 ? true : false;
+                    exists = (int)cmd.ExecuteScalar() == 1;
                     if (!exists)
                     {
                         cmd.CommandText = @"CREATE TABLE [dbo].[TKT_WRKGRP_FORMIMG] (
@@ -165,7 +165,7 @@ ALTER TABLE [dbo].[TKT_WRKGRP_FORMIMG] ADD CONSTRAINT [PK_TKT_WRKGRP_FORMIMG]
                 sql = TableExistsSQL("USERS");
                 using (SqlCommand cmd = new SqlCommand(sql, sqlConn))
                 {
-                    exists = (int)cmd.ExecuteScalar() == 1 ? true : false;
+                    exists = (int)cmd.ExecuteScalar() == 1;
                     if (!exists)
                     {
                         // Unlike the other tables created here, USERS gets no primary key
@@ -193,7 +193,7 @@ ALTER TABLE [dbo].[TKT_WRKGRP_FORMIMG] ADD CONSTRAINT [PK_TKT_WRKGRP_FORMIMG]
                 sql = TableExistsSQL("CANNED_WRKGRP");
                 using (SqlCommand cmd = new SqlCommand(sql, sqlConn))
                 {
-                    exists = (int)cmd.ExecuteScalar() == 1 ? true : false;
+                    exists = (int)cmd.ExecuteScalar() == 1;
                     if (!exists)
                     {
                         // Created without a primary key. GRP_ID is an identity column and is the
@@ -257,7 +257,7 @@ ALTER TABLE [dbo].[TKT_WRKGRP_FORMIMG] ADD CONSTRAINT [PK_TKT_WRKGRP_FORMIMG]
                 sql = TableExistsSQL("CANNED_WRKGRP_LBR");
                 using (SqlCommand cmd = new SqlCommand(sql, sqlConn))
                 {
-                    exists = (int)cmd.ExecuteScalar() == 1 ? true : false;
+                    exists = (int)cmd.ExecuteScalar() == 1;
                     if (!exists)
                     {
                         // LBR_INDEX is NOT NULL, so every inserted labor row has to supply an
@@ -292,7 +292,7 @@ ALTER TABLE [dbo].[TKT_WRKGRP_FORMIMG] ADD CONSTRAINT [PK_TKT_WRKGRP_FORMIMG]
                 sql = TableExistsSQL("CANNED_WRKGRP_PARTS");
                 using (SqlCommand cmd = new SqlCommand(sql, sqlConn))
                 {
-                    exists = (int)cmd.ExecuteScalar() == 1 ? true : false;
+                    exists = (int)cmd.ExecuteScalar() == 1;
                     if (!exists)
                     {
                         // PART_INDEX is NOT NULL, so every inserted part row has to supply an
@@ -333,7 +333,7 @@ ALTER TABLE [dbo].[TKT_WRKGRP_FORMIMG] ADD CONSTRAINT [PK_TKT_WRKGRP_FORMIMG]
                 sql = TableExistsSQL("SECsuppliers");
                 using (SqlCommand cmd = new SqlCommand(sql, sqlConn))
                 {
-                    exists = (int)cmd.ExecuteScalar() == 1 ? true : false;
+                    exists = (int)cmd.ExecuteScalar() == 1;
                     if (!exists)
                     {
                         cmd.CommandText = @"CREATE TABLE [dbo].[SECsuppliers] ([SupplierID] int IDENTITY(1,1) NOT NULL, 
@@ -348,7 +348,7 @@ SetupInfo varchar(max) NULL)";
                 sql = TableExistsSQL("EODCoInfo");
                 using (SqlCommand cmd = new SqlCommand(sql, sqlConn))
                 {
-                    exists = (int)cmd.ExecuteScalar() == 1 ? true : false;
+                    exists = (int)cmd.ExecuteScalar() == 1;
                     if (!exists)
                     {
                         cmd.CommandText = @"CREATE TABLE [dbo].[EODCoInfo] (CoNum int NOT NULL, Nam nvarchar(72) NULL, Addr1 nvarchar(32) NULL, Addr2 nvarchar(32) NULL, Addr3 nvarchar(32) NULL, PhnBus nvarchar(24) NULL, PhnFax nvarchar(24) NULL, Contact nvarchar(32) NULL, FranchiseID nvarchar(16) NULL, DailyGoal decimal(18,4) NULL); ALTER TABLE [EODCoInfo] ADD CONSTRAINT [PK_EODCoInfo] PRIMARY KEY CLUSTERED ([CoNum] ASC);";
@@ -361,7 +361,7 @@ SetupInfo varchar(max) NULL)";
                 sql = TableExistsSQL("SlsGrpHis");
                 using (SqlCommand cmd = new SqlCommand(sql, sqlConn))
                 {
-                    exists = (int)cmd.ExecuteScalar() == 1 ? true : false;
+                    exists = (int)cmd.ExecuteScalar() == 1;
                     if (!exists)
                     {
                         // The composite key allows one row per company, salesperson and accounting
@@ -376,7 +376,7 @@ SetupInfo varchar(max) NULL)";
                 sql = TableExistsSQL("WoCntDtl");
                 using (SqlCommand cmd = new SqlCommand(sql, sqlConn))
                 {
-                    exists = (int)cmd.ExecuteScalar() == 1 ? true : false;
+                    exists = (int)cmd.ExecuteScalar() == 1;
                     if (!exists)
                     {
                         // One row per company per transaction date, from the key on CoNum and
@@ -391,7 +391,7 @@ SetupInfo varchar(max) NULL)";
                 sql = TableExistsSQL("WoCntHis");
                 using (SqlCommand cmd = new SqlCommand(sql, sqlConn))
                 {
-                    exists = (int)cmd.ExecuteScalar() == 1 ? true : false;
+                    exists = (int)cmd.ExecuteScalar() == 1;
                     if (!exists)
                     {
                         // One row per company per accounting month. This is the monthly
@@ -406,7 +406,7 @@ SetupInfo varchar(max) NULL)";
                 sql = TableExistsSQL("GrpTrkHdr");
                 using (SqlCommand cmd = new SqlCommand(sql, sqlConn))
                 {
-                    exists = (int)cmd.ExecuteScalar() == 1 ? true : false;
+                    exists = (int)cmd.ExecuteScalar() == 1;
                     if (!exists)
                     {
                         // TrkID is an identity column, so it is unique on its own. It is still
@@ -421,7 +421,7 @@ SetupInfo varchar(max) NULL)";
                 sql = TableExistsSQL("GrpTrkLst");
                 using (SqlCommand cmd = new SqlCommand(sql, sqlConn))
                 {
-                    exists = (int)cmd.ExecuteScalar() == 1 ? true : false;
+                    exists = (int)cmd.ExecuteScalar() == 1;
                     if (!exists)
                     {
                         // One row per tracked group per accounting month, keyed on CoNum, TrkID
@@ -436,7 +436,7 @@ SetupInfo varchar(max) NULL)";
                 sql = TableExistsSQL("TicketImages");
                 using (SqlCommand cmd = new SqlCommand(sql, sqlConn))
                 {
-                    exists = (int)cmd.ExecuteScalar() == 1 ? true : false;
+                    exists = (int)cmd.ExecuteScalar() == 1;
                     if (!exists)
                     {
                         // Created without a primary key. WoNum, ImageType, FileName and UploadDate
@@ -592,7 +592,7 @@ SetupInfo varchar(max) NULL)";
                 cmd.CommandText = TableExistsSQL("ItmDlv");
                 // Only a scalar equal to 1 counts as existing. Any other integer means the table
                 // is created. Unboxing a null or non-int result to int throws.
-                bool exists = (int)cmd.ExecuteScalar() == 1 ? true : false;
+                bool exists = (int)cmd.ExecuteScalar() == 1;
                 if (!exists)
                 {
                     // The primary key is declared inline on DlvID here, unlike the tables in
@@ -621,7 +621,7 @@ SetupInfo varchar(max) NULL)";
                 // on an empty table as well. MaxLength is compared with exactly 20, so any other
                 // width, narrower or wider, gets altered to nvarchar(20). On a table created just
                 // above, Dpt starts at nvarchar(8) and is widened straight away.
-                bool columnExists = tableSchema.Columns["Dpt"].MaxLength == 20 ? true : false;
+                bool columnExists = tableSchema.Columns["Dpt"].MaxLength == 20;
                 if (!columnExists)
                 {
                     // ALTER COLUMN keeps NULL so existing rows are accepted. Going from 8 to 20
