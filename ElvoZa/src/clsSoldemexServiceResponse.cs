@@ -83,27 +83,27 @@ namespace ElvoZa
                 miCode = value;
                 switch (miCode)
                 {
-                    case 0:
+                    case (int)clsSoldemexAccountSettings.SoldemexErrCode.necNone:
                         {
                             Description = "None";
                             break;
                         }
-                    case 1:
+                    case (int)clsSoldemexAccountSettings.SoldemexErrCode.necUnknown:
                         {
                             Description = "Unknown Error";
                             break;
                         }
-                    case 2:
+                    case (int)clsSoldemexAccountSettings.SoldemexErrCode.necInvalidUID:
                         {
                             Description = "Invalid IxleRia UID";
                             break;
                         }
-                    case 3:
+                    case (int)clsSoldemexAccountSettings.SoldemexErrCode.necInvalidStoreId:
                         {
                             Description = "Invalid TAMS Store ID";
                             break;
                         }
-                    case 4:
+                    case (int)clsSoldemexAccountSettings.SoldemexErrCode.necStoreLoginError:
                         {
                             Description = "Error Logging Into Store";
                             break;
