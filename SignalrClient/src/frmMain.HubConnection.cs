@@ -203,9 +203,9 @@ namespace SignalrClient
                     rtLog.AppendText(text + "\r\n");
                     if (rtLog.Lines.Length > 100)
                     {
-                        var xyz = new string[100];
-                        Array.Copy(rtLog.Lines, rtLog.Lines.Length - 100, xyz, 0, 100);
-                        rtLog.Lines = xyz;
+                        var lastLines = new string[100];
+                        Array.Copy(rtLog.Lines, rtLog.Lines.Length - 100, lastLines, 0, 100);
+                        rtLog.Lines = lastLines;
                     }
                 }
                 if (state.Length > 0)

@@ -107,15 +107,15 @@ namespace SignalrClient
                     System.Net.WebResponse resp = req.GetResponse();
                     System.IO.Stream stream = resp.GetResponseStream();
                     System.IO.StreamReader sr = new System.IO.StreamReader(stream);
-                    string json1 = sr.ReadToEnd();
+                    string json = sr.ReadToEnd();
                     resp.Close();
                     System.Web.Script.Serialization.JavaScriptSerializer jser = new System.Web.Script.Serialization.JavaScriptSerializer();
-                    clsClientEvent response1;
-                    response1 = jser.Deserialize<clsClientEvent>(json1);
+                    clsClientEvent checkResult;
+                    checkResult = jser.Deserialize<clsClientEvent>(json);
                     // Any EventData other than "OK" is treated as a conflict and the reported
                     // UserName is returned.
-                    if (response1.EventData == "OK") return "";
-                    return response1.UserName;
+                    if (checkResult.EventData == "OK") return "";
+                    return checkResult.UserName;
                 }
             }
             catch (Exception)
@@ -161,15 +161,15 @@ namespace SignalrClient
                     System.Net.WebResponse resp = req.GetResponse();
                     System.IO.Stream stream = resp.GetResponseStream();
                     System.IO.StreamReader sr = new System.IO.StreamReader(stream);
-                    string json1 = sr.ReadToEnd();
+                    string json = sr.ReadToEnd();
                     resp.Close();
-                    LogTracing("Event check: " + json1 );
+                    LogTracing("Event check: " + json );
                     System.Web.Script.Serialization.JavaScriptSerializer jser = new System.Web.Script.Serialization.JavaScriptSerializer();
-                    List<clsClientEvent> response1;
+                    List<clsClientEvent> events;
                     // Deserialize returns null for a "null" body; the foreach then throws and the
                     // outer catch logs the error.
-                    response1 = jser.Deserialize<List<clsClientEvent>>(json1);
-                    foreach( clsClientEvent ev in response1)
+                    events = jser.Deserialize<List<clsClientEvent>>(json);
+                    foreach( clsClientEvent ev in events)
                     {
                         try
                         {

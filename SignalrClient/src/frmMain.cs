@@ -502,7 +502,7 @@ namespace SignalrClient {
 
         var response = (HttpWebResponse)httpWReq.GetResponse();
         using (response) {
-          var hmmm = response.Cookies[".AspNet.ApplicationCookie"];
+          var authCookie = response.Cookies[".AspNet.ApplicationCookie"];
         }
       } catch (Exception e1) {
         LogError(e1.Message + "\r\n" + e1.StackTrace);
