@@ -30,31 +30,31 @@ namespace SMSTransferV4
                 // Lock-free add: retries until CompareExchange swaps in the combined delegate
                 // without another thread having changed the field meanwhile, so concurrent
                 // subscriptions aren't lost.
-                TicketStartedEventHandler ssTicket = TicketStartedEvent;
-                TicketStartedEventHandler ssPrev;
+                TicketStartedEventHandler current = TicketStartedEvent;
+                TicketStartedEventHandler expected;
                 do
                 {
-                    ssPrev = ssTicket;
-                    TicketStartedEventHandler ssVal = (TicketStartedEventHandler)
-                        Delegate.Combine(ssPrev, value);
-                    ssTicket = System.Threading.Interlocked.CompareExchange(
-                        ref TicketStartedEvent, ssVal, ssPrev);
-                } while (!ReferenceEquals(ssTicket, ssPrev));
+                    expected = current;
+                    TicketStartedEventHandler updated = (TicketStartedEventHandler)
+                        Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref TicketStartedEvent, updated, expected);
+                } while (!ReferenceEquals(current, expected));
             }
             remove
             {
                 // Same compare-and-swap loop as add, using Delegate.Remove; removing a handler
                 // that isn't subscribed leaves the list unchanged.
-                TicketStartedEventHandler ssFile = TicketStartedEvent;
-                TicketStartedEventHandler ssPrev;
+                TicketStartedEventHandler current = TicketStartedEvent;
+                TicketStartedEventHandler expected;
                 do
                 {
-                    ssPrev = ssFile;
-                    TicketStartedEventHandler ssVal = (TicketStartedEventHandler)
-                        Delegate.Remove(ssPrev, value);
-                    ssFile = System.Threading.Interlocked.CompareExchange(
-                        ref TicketStartedEvent, ssVal, ssPrev);
-                } while (!ReferenceEquals(ssFile, ssPrev));
+                    expected = current;
+                    TicketStartedEventHandler updated = (TicketStartedEventHandler)
+                        Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref TicketStartedEvent, updated, expected);
+                } while (!ReferenceEquals(current, expected));
             }
         }
         /// <summary>
@@ -70,29 +70,29 @@ namespace SMSTransferV4
         {
             add
             {
-                TicketSaveEventHandler ssTicket = TicketSaveEvent;
-                TicketSaveEventHandler ssPrev;
+                TicketSaveEventHandler current = TicketSaveEvent;
+                TicketSaveEventHandler expected;
                 do
                 {
-                    ssPrev = ssTicket;
-                    TicketSaveEventHandler ssVal = (TicketSaveEventHandler)
-                        Delegate.Combine(ssPrev, value);
-                    ssTicket = System.Threading.Interlocked.CompareExchange(
-                        ref TicketSaveEvent, ssVal, ssPrev);
-                } while (!ReferenceEquals(ssTicket, ssPrev));
+                    expected = current;
+                    TicketSaveEventHandler updated = (TicketSaveEventHandler)
+                        Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref TicketSaveEvent, updated, expected);
+                } while (!ReferenceEquals(current, expected));
             }
             remove
             {
-                TicketSaveEventHandler ssFile = TicketSaveEvent;
-                TicketSaveEventHandler ssPrev;
+                TicketSaveEventHandler current = TicketSaveEvent;
+                TicketSaveEventHandler expected;
                 do
                 {
-                    ssPrev = ssFile;
-                    TicketSaveEventHandler ssVal = (TicketSaveEventHandler)
-                        Delegate.Remove(ssPrev, value);
-                    ssFile = System.Threading.Interlocked.CompareExchange(
-                        ref TicketSaveEvent, ssVal, ssPrev);
-                } while (!ReferenceEquals(ssFile, ssPrev));
+                    expected = current;
+                    TicketSaveEventHandler updated = (TicketSaveEventHandler)
+                        Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref TicketSaveEvent, updated, expected);
+                } while (!ReferenceEquals(current, expected));
             }
         }
         /// <summary>
@@ -107,29 +107,29 @@ namespace SMSTransferV4
         {
             add
             {
-                TicketCancelEventHandler ssTicket = TicketCancelEvent;
-                TicketCancelEventHandler ssPrev;
+                TicketCancelEventHandler current = TicketCancelEvent;
+                TicketCancelEventHandler expected;
                 do
                 {
-                    ssPrev = ssTicket;
-                    TicketCancelEventHandler ssVal = (TicketCancelEventHandler)
-                        Delegate.Combine(ssPrev, value);
-                    ssTicket = System.Threading.Interlocked.CompareExchange(
-                        ref TicketCancelEvent, ssVal, ssPrev);
-                } while (!ReferenceEquals(ssTicket, ssPrev));
+                    expected = current;
+                    TicketCancelEventHandler updated = (TicketCancelEventHandler)
+                        Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref TicketCancelEvent, updated, expected);
+                } while (!ReferenceEquals(current, expected));
             }
             remove
             {
-                TicketCancelEventHandler ssFile = TicketCancelEvent;
-                TicketCancelEventHandler ssPrev;
+                TicketCancelEventHandler current = TicketCancelEvent;
+                TicketCancelEventHandler expected;
                 do
                 {
-                    ssPrev = ssFile;
-                    TicketCancelEventHandler ssVal = (TicketCancelEventHandler)
-                        Delegate.Remove(ssPrev, value);
-                    ssFile = System.Threading.Interlocked.CompareExchange(
-                        ref TicketCancelEvent, ssVal, ssPrev);
-                } while (!ReferenceEquals(ssFile, ssPrev));
+                    expected = current;
+                    TicketCancelEventHandler updated = (TicketCancelEventHandler)
+                        Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref TicketCancelEvent, updated, expected);
+                } while (!ReferenceEquals(current, expected));
             }
         }
         /// <summary>
@@ -530,7 +530,7 @@ namespace SMSTransferV4
         /// </summary>
         public SMSbaggage Item(string IndexKey)
         {
-            int i_IK;
+            int position;
             string sKey;
             if (moCol3 == null)
             {
@@ -542,9 +542,9 @@ namespace SMSTransferV4
             }
             // A numeric IndexKey is always taken as a zero-based position in key order, even if a
             // key with that exact text exists; ElementAt throws for a position outside 0..Count-1.
-            if (int.TryParse(IndexKey, out i_IK))
+            if (int.TryParse(IndexKey, out position))
             {
-                sKey = moCol3.Keys.ElementAt<string>(i_IK);
+                sKey = moCol3.Keys.ElementAt<string>(position);
             }
             else if (moCol3.ContainsKey(IndexKey))
             {
@@ -786,7 +786,7 @@ namespace SMSTransferV4
 
         public SMSField Item(string IndexKey)
         {
-            int i_IK;
+            int position;
             string sKey;
             if (moCol3 == null)
             {
@@ -796,9 +796,9 @@ namespace SMSTransferV4
             {
                 return null;
             }
-            if (int.TryParse(IndexKey, out i_IK))
+            if (int.TryParse(IndexKey, out position))
             {
-                sKey = moCol3.Keys.ElementAt<string>(i_IK);
+                sKey = moCol3.Keys.ElementAt<string>(position);
             }
             else if (moCol3.ContainsKey(IndexKey))
             {
@@ -1015,7 +1015,7 @@ namespace SMSTransferV4
         }
         public SMSGroup Item(string IndexKey)
         {
-            int i_IK;
+            int position;
             string sKey;
             if (moCol3 == null)
             {
@@ -1025,9 +1025,9 @@ namespace SMSTransferV4
             {
                 return null;
             }
-            if (int.TryParse(IndexKey, out i_IK))
+            if (int.TryParse(IndexKey, out position))
             {
-                sKey = moCol3.Keys.ElementAt<string>(i_IK);
+                sKey = moCol3.Keys.ElementAt<string>(position);
             }
             else if (moCol3.ContainsKey(IndexKey))
             {
