@@ -30,63 +30,63 @@ namespace ElvoZa
 		/// </summary>
 		public void PlaceOrderFromSMS(SMSticket xoSMSticket)
 		{
-			string str2 = (MethodBase.GetCurrentMethod().DeclaringType.Name + "  | " + MethodBase.GetCurrentMethod().Name);
+			string csFunction = (MethodBase.GetCurrentMethod().DeclaringType.Name + "  | " + MethodBase.GetCurrentMethod().Name);
 			// Directories in first-seen order, upper-cased and trimmed, so spellings of one directory
 			// that differ in case or spacing give one order.
-			List<string> list = new List<string>();
+			List<string> mclDirs = new List<string>();
 			clsMclStoreWrapper wrapper = new clsMclStoreWrapper(true);
 			try
 			{
-				basMain.TraceForm.TraceMessage(str2, "MESSAGE", "PlaceOrderStarted");
+				basMain.TraceForm.TraceMessage(csFunction, "MESSAGE", "PlaceOrderStarted");
 				foreach (SMSgroup group in xoSMSticket.Groups)
 				{
 					foreach (SMSpart current in group.Parts)
 					{
 						if (current.Status == "ORDER")
 						{
-							if (!list.Contains(Strings.UCase(Strings.Trim(current.JobberMCLdir))))
+							if (!mclDirs.Contains(Strings.UCase(Strings.Trim(current.JobberMCLdir))))
 							{
-								basMain.TraceForm.TraceMessage(str2, "MESSAGE", "Adding " + current.JobberMCLdir);
-								list.Add(Strings.UCase(Strings.Trim(current.JobberMCLdir)));
+								basMain.TraceForm.TraceMessage(csFunction, "MESSAGE", "Adding " + current.JobberMCLdir);
+								mclDirs.Add(Strings.UCase(Strings.Trim(current.JobberMCLdir)));
 							}
 						}
 					}
 				}
 				try
 				{
-					List<string>.Enumerator enumerator = list.GetEnumerator();
+					List<string>.Enumerator enumerator = mclDirs.GetEnumerator();
 					try
 					{
 						while (enumerator.MoveNext())
 						{
-							string item = enumerator.Current;
-							basMain.TraceForm.TraceMessage(str2, "MESSAGE", "Each dir in arr: " + item);
+							string mclDir = enumerator.Current;
+							basMain.TraceForm.TraceMessage(csFunction, "MESSAGE", "Each dir in arr: " + mclDir);
 							bool send = false;
 							// Upper-cased and trimmed before the store lookup and the part match.
-							item = Strings.UCase(Strings.Trim(item));
-							clsMclStoreXref xrefInfoByMclDir = wrapper.GetXrefInfoByMclDir(item);
+							mclDir = Strings.UCase(Strings.Trim(mclDir));
+							clsMclStoreXref xrefInfoByMclDir = wrapper.GetXrefInfoByMclDir(mclDir);
 							clsPartOrderRequest request = new clsPartOrderRequest();
 							request.TAMSAccountID = xrefInfoByMclDir.TAMSAccountID;
 							request.TAMSStoreID = xrefInfoByMclDir.TAMSStoreID;
 							request.PONumber = xoSMSticket.OrderPoNum;
-							foreach (SMSgroup group2 in xoSMSticket.Groups)
+							foreach (SMSgroup group in xoSMSticket.Groups)
 							{
-								basMain.TraceForm.TraceMessage(str2, "MESSAGE", "each group");
-								foreach (SMSpart part2 in group2.Parts)
+								basMain.TraceForm.TraceMessage(csFunction, "MESSAGE", "each group");
+								foreach (SMSpart part in group.Parts)
 								{
-									basMain.TraceForm.TraceMessage(str2, "MESSAGE", "each part");
-									if (part2.Status == "ORDER")
+									basMain.TraceForm.TraceMessage(csFunction, "MESSAGE", "each part");
+									if (part.Status == "ORDER")
 									{
-										basMain.TraceForm.TraceMessage(str2, "MESSAGE", "status is order ");
+										basMain.TraceForm.TraceMessage(csFunction, "MESSAGE", "status is order ");
 										// This match ignores case and surrounding spaces.
-										if (Strings.UCase(Strings.Trim(part2.JobberMCLdir)) == Strings.UCase(Strings.Trim(item)))
+										if (Strings.UCase(Strings.Trim(part.JobberMCLdir)) == Strings.UCase(Strings.Trim(mclDir)))
 										{
-											basMain.TraceForm.TraceMessage(str2, "MESSAGE", "mcl dir match");
+											basMain.TraceForm.TraceMessage(csFunction, "MESSAGE", "mcl dir match");
 											send = true;
 											clsPartOrderIn order = new clsPartOrderIn();
-											order.LineCode = part2.LineCode;
-											order.OrderQuantity = Convert.ToInt32(part2.OrderQty);
-											order.PartNumber = part2.ItmNumMfr;
+											order.LineCode = part.LineCode;
+											order.OrderQuantity = Convert.ToInt32(part.OrderQty);
+											order.PartNumber = part.ItmNumMfr;
 											// A part that fails to add is reported and left out.
 											// The rest of the order still goes out.
 											try
@@ -97,43 +97,43 @@ namespace ElvoZa
 											{
 												ProjectData.SetProjectError(exception);
 												Exception ex = exception;
-												basMain.DebugErrorTrace(str2, ex);
-												acrSTDlib.ErrorTraceToFile(str2, ref ex);
-												basMain.DisplayErrorMessage(str2, ref ex);
+												basMain.DebugErrorTrace(csFunction, ex);
+												acrSTDlib.ErrorTraceToFile(csFunction, ref ex);
+												basMain.DisplayErrorMessage(csFunction, ref ex);
 												ProjectData.ClearProjectError();
 											}
 										}
 									}
 								}
 							}
-							basMain.TraceForm.TraceMessage(str2, "MESSAGE", "send order = " + Conversions.ToString(send));
+							basMain.TraceForm.TraceMessage(csFunction, "MESSAGE", "send order = " + Conversions.ToString(send));
 							if (send)
 							{
-								basMain.TraceForm.TraceMessage(str2, "MESSAGE", "");
-								basMain.TraceForm.TraceMessage(str2, "XML OUT", basMain.SerializeObjectToXML(request));
+								basMain.TraceForm.TraceMessage(csFunction, "MESSAGE", "");
+								basMain.TraceForm.TraceMessage(csFunction, "XML OUT", basMain.SerializeObjectToXML(request));
 								// Taken before sending: "OrdOn" plus month/day and 24-hour time.
 								// It carries no year.
-								string str4 = "OrdOn" + Strings.Format(DateTime.Now, "MM/dd HH:mm");
-								string str3 = this.SendRequest(basMain.SerializeObjectToXML(request));
-								basMain.TraceForm.TraceMessage(str2, "XML In", str3);
+								string confirmation = "OrdOn" + Strings.Format(DateTime.Now, "MM/dd HH:mm");
+								string responseXml = this.SendRequest(basMain.SerializeObjectToXML(request));
+								basMain.TraceForm.TraceMessage(csFunction, "XML In", responseXml);
 								clsPartOrderResponse response = new clsPartOrderResponse();
-								response = (clsPartOrderResponse)basMain.DeSerializeXMLtoObject(str3, response.GetType());
-								foreach (SMSgroup group3 in xoSMSticket.Groups)
+								response = (clsPartOrderResponse)basMain.DeSerializeXMLtoObject(responseXml, response.GetType());
+								foreach (SMSgroup group in xoSMSticket.Groups)
 								{
-									foreach (SMSpart part3 in group3.Parts)
+									foreach (SMSpart part in group.Parts)
 									{
-										if (part3.Status == "ORDER")
+										if (part.Status == "ORDER")
 										{
-											if (Strings.UCase(Strings.Trim(part3.JobberMCLdir)) == item)
+											if (Strings.UCase(Strings.Trim(part.JobberMCLdir)) == mclDir)
 											{
-												part3.Confirmation = str4;
+												part.Confirmation = confirmation;
 											}
 										}
 									}
 								}
 								// The message text is the directory, then ", :", then the
 								// confirmation.
-								xoSMSticket.SendMessage("UPDT", item + ", :" + str4);
+								xoSMSticket.SendMessage("UPDT", mclDir + ", :" + confirmation);
 							}
 						}
 					}
@@ -142,23 +142,23 @@ namespace ElvoZa
 						enumerator.Dispose();
 					}
 				}
-				catch (Exception exception3)
+				catch (Exception exception)
 				{
-					ProjectData.SetProjectError(exception3);
-					Exception exception2 = exception3;
-					basMain.DebugErrorTrace(str2, exception2);
-					acrSTDlib.ErrorTraceToFile(str2, ref exception2);
-					basMain.DisplayErrorMessage(str2, ref exception2);
+					ProjectData.SetProjectError(exception);
+					Exception ex = exception;
+					basMain.DebugErrorTrace(csFunction, ex);
+					acrSTDlib.ErrorTraceToFile(csFunction, ref ex);
+					basMain.DisplayErrorMessage(csFunction, ref ex);
 					ProjectData.ClearProjectError();
 				}
 			}
-			catch (Exception exception5)
+			catch (Exception exception)
 			{
-				ProjectData.SetProjectError(exception5);
-				Exception ex = exception5;
-				basMain.DebugErrorTrace(str2, ex);
-				acrSTDlib.ErrorTraceToFile(str2, ref ex);
-				basMain.DisplayErrorMessage(str2, ref ex);
+				ProjectData.SetProjectError(exception);
+				Exception ex = exception;
+				basMain.DebugErrorTrace(csFunction, ex);
+				acrSTDlib.ErrorTraceToFile(csFunction, ref ex);
+				basMain.DisplayErrorMessage(csFunction, ref ex);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -169,8 +169,8 @@ namespace ElvoZa
 		/// </summary>
 		public string SendRequest(string xsXmlRequest)
 		{
-			string str = (MethodBase.GetCurrentMethod().DeclaringType.Name + "  | " + MethodBase.GetCurrentMethod().Name);
-			string str2 = "";
+			string csFunction = (MethodBase.GetCurrentMethod().DeclaringType.Name + "  | " + MethodBase.GetCurrentMethod().Name);
+			string responseXml = "";
 			clsMclStoreWrapper wrapper = new clsMclStoreWrapper(true);
 			try
 			{
@@ -187,19 +187,19 @@ namespace ElvoZa
 				writer.Close();
 				WebResponse response = request.GetResponse();
 				StreamReader reader = new StreamReader(response.GetResponseStream());
-				str2 = reader.ReadToEnd();
+				responseXml = reader.ReadToEnd();
 				reader.Close();
 			}
 			catch (Exception exception)
 			{
 				ProjectData.SetProjectError(exception);
 				Exception ex = exception;
-				basMain.DebugErrorTrace(str, ex);
-				acrSTDlib.ErrorTraceToFile(str, ref ex);
-				basMain.DisplayErrorMessage(str, ref ex);
+				basMain.DebugErrorTrace(csFunction, ex);
+				acrSTDlib.ErrorTraceToFile(csFunction, ref ex);
+				basMain.DisplayErrorMessage(csFunction, ref ex);
 				ProjectData.ClearProjectError();
 			}
-			return str2;
+			return responseXml;
 		}
 
 		// Properties
