@@ -120,7 +120,6 @@ namespace SqlServerStandIn
       tw = w; inProc = rpc;
       CheckOnline(database);
       var script = Translator.Parse(sql);
-      VariableCheck.Run(script, ps);
       bool savedLax = lax, savedNoCount = noCount;
       try
       {
@@ -130,6 +129,7 @@ namespace SqlServerStandIn
           Exec("SET " + string.Join(", ", ps.Select((p, i) => p.Name + " = @__ssp" + i)), ps.Select((p, i) => ("@__ssp" + i, p.Value)).ToArray());
         }
         var tr = new Translator(script, stringVars);
+        tr.CheckVariables(ps);
         foreach (var batch in script.Batches) foreach (var st in batch.Statements) Run(st, tr);
         var outs = ps?.Where(p => (p.Status & 1) != 0).ToList();
         if (outs != null && outs.Count > 0)
@@ -731,30 +731,5 @@ CREATE OR REPLACE VIEW sqlstandin.isc_key_column_usage AS
     IF(k.CONSTRAINT_NAME = 'PRIMARY', COALESCE(m.pk, CONCAT('PK__', COALESCE(m.orig, k.TABLE_NAME))), k.CONSTRAINT_NAME) AS CONSTRAINT_NAME,
     k.TABLE_SCHEMA AS TABLE_CATALOG, 'dbo' AS TABLE_SCHEMA, COALESCE(m.orig, k.TABLE_NAME) AS TABLE_NAME, k.COLUMN_NAME, k.ORDINAL_POSITION
   FROM information_schema.KEY_COLUMN_USAGE k LEFT JOIN sqlstandin.meta m ON m.db = k.TABLE_SCHEMA AND m.tbl = k.TABLE_NAME WHERE k.TABLE_SCHEMA = DATABASE()";
-  }
-
-  /// <summary>As SQL Server compiles a batch: a variable it reads must be declared in it or passed as a parameter,
-  /// else error 137. (MariaDB user variables outlive the request, so a missing one would read a stale value.)</summary>
-  class VariableCheck : TSqlFragmentVisitor
-  {
-    readonly HashSet<string> declared = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
-    readonly List<string> used = new List<string>();
-    bool module;
-    public override void ExplicitVisit(DeclareVariableElement node) { declared.Add(node.VariableName.Value); base.ExplicitVisit(node); }
-    public override void ExplicitVisit(DeclareTableVariableBody node) { declared.Add(node.VariableName.Value); base.ExplicitVisit(node); }
-    public override void ExplicitVisit(ProcedureParameter node) { module = true; }
-    public override void ExplicitVisit(ProcedureStatementBody node) { module = true; }
-    public override void ExplicitVisit(FunctionStatementBody node) { module = true; }
-    public override void ExplicitVisit(VariableReference node) { used.Add(node.Name); }
-
-    public static void Run(TSqlScript script, List<Param> ps)
-    {
-      var check = new VariableCheck();
-      script.Accept(check);
-      if (check.module) return;
-      if (ps != null) foreach (var p in ps) check.declared.Add(p.Name);
-      string missing = check.used.FirstOrDefault(v => !check.declared.Contains(v));
-      if (missing != null) throw new SqlError(137, "Must declare the scalar variable \"" + missing + "\".", 15);
-    }
   }
 }

@@ -84,6 +84,24 @@ namespace SqlServerStandIn
       if (node.WhenClauses.All(w => Bit(w.ThenExpression)) && Bit(node.ElseExpression))
       { Edit(node.FirstTokenIndex, node.FirstTokenIndex, R("sqlstandin.tobit"), new Tok('P', "("), new Tok('W', "CASE")); Edit(node.LastTokenIndex, node.LastTokenIndex, new Tok('W', "END"), new Tok('P', ")")); }
     }
+    // Variables the batch declares and reads, for CheckVariables; a procedure or function body is checked when it runs.
+    readonly HashSet<string> declaredVars = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+    readonly List<string> usedVars = new List<string>();
+    bool module;
+    public override void ExplicitVisit(DeclareVariableElement node) { declaredVars.Add(node.VariableName.Value); base.ExplicitVisit(node); }
+    public override void ExplicitVisit(DeclareTableVariableBody node) { declaredVars.Add(node.VariableName.Value); base.ExplicitVisit(node); }
+    public override void Visit(ProcedureStatementBody node) { module = true; base.Visit(node); }
+    public override void Visit(FunctionStatementBody node) { module = true; base.Visit(node); }
+    public override void ExplicitVisit(VariableReference node) { usedVars.Add(node.Name); base.ExplicitVisit(node); }
+
+    /// <summary>As SQL Server compiles a batch: a variable it reads must be declared in it or passed as a parameter,
+    /// else error 137. (MariaDB user variables outlive the request, so a missing one would read a stale value.)</summary>
+    public void CheckVariables(List<Param> ps)
+    {
+      if (module) return;
+      string missing = usedVars.FirstOrDefault(v => !declaredVars.Contains(v) && (ps == null || !ps.Any(p => string.Equals(p.Name, v, StringComparison.OrdinalIgnoreCase))));
+      if (missing != null) throw new SqlError(137, "Must declare the scalar variable \"" + missing + "\".", 15);
+    }
     public override void ExplicitVisit(NamedTableReference node)
     {
       base.ExplicitVisit(node); // table hints such as WITH (UPDLOCK, HOLDLOCK) are dropped: MariaDB locks rows in a transaction itself
