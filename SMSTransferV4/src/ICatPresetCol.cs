@@ -57,9 +57,9 @@ namespace SMSTransferV4
 
         /// <summary>
         /// Returns null when the collection is empty or the key is not found. A string that parses
-        /// as an integer is always treated as a zero-based position, so an entry stored under a
-        /// numeric key cannot be fetched by that key. A position outside the range throws from
-        /// ElementAt.
+        /// as an integer is always treated as a one-based position, as in Remove and Exists, so an
+        /// entry stored under a numeric key cannot be fetched by that key. A position outside the
+        /// range throws from ElementAt.
         /// </summary>
         public ICatPreset Item(string IndexKey)
         {
@@ -70,7 +70,7 @@ namespace SMSTransferV4
             // Dictionary does not guarantee enumeration order, so a position may not match
             // insertion order once entries have been removed.
             if (int.TryParse(IndexKey, out result))
-                index = this.moCol3.Keys.ElementAt<string>(result);
+                index = this.moCol3.Keys.ElementAt<string>(result - 1);
             else if (this.moCol3.ContainsKey(IndexKey))
                 index = IndexKey;
             else
@@ -79,8 +79,7 @@ namespace SMSTransferV4
         }
 
         /// <summary>
-        /// A real key is checked first. After that, any integer up to Count counts as present, even
-        /// a negative one.
+        /// A real key is checked first. After that, an integer from 1 to Count counts as present.
         /// </summary>
         public bool Exists(string IndexKey)
         {
@@ -89,7 +88,7 @@ namespace SMSTransferV4
                 return false;
             if (this.moCol3.ContainsKey(IndexKey))
                 return true;
-            if (int.TryParse(IndexKey, out result) && this.moCol3.Count >= result)
+            if (int.TryParse(IndexKey, out result) && result >= 1 && this.moCol3.Count >= result)
                 return true;
             return false;
         }

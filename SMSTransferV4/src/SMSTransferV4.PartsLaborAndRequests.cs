@@ -158,13 +158,13 @@ namespace SMSTransferV4
 
       string sKey;
       // A key that parses as an integer is always treated as a position, never as a key, so an
-      // explicit key like "5" can only be reached by its position. The position is zero-based
-      // here, while Remove and Exists treat it as one-based.
+      // explicit key like "5" can only be reached by its position. The position is one-based,
+      // as in Remove and Exists.
       if (int.TryParse(IndexKey, out index))
       {
         // ElementAt walks the keys in dictionary enumeration order and throws
-        // ArgumentOutOfRangeException when the index is negative or not below Count.
-        sKey = moCol3.Keys.ElementAt<string>(index);
+        // ArgumentOutOfRangeException when the index is below 1 or above Count.
+        sKey = moCol3.Keys.ElementAt<string>(index - 1);
       }
       else
       {
@@ -204,12 +204,10 @@ namespace SMSTransferV4
       }
 
 
-      // The numeric test only checks that the number is not above Count, so "0" and any negative
-      // number report true on a non-empty collection. With 3 items, "3" is true here, yet
-      // Item("3") throws because Item counts from zero.
+      // A number counts as present when it is a one-based position, from 1 to Count.
       if (int.TryParse(IndexKey, out i))
       {
-        if (moCol3.Count >= i)
+        if (i >= 1 && moCol3.Count >= i)
         {
           return true;
         }
@@ -524,7 +522,7 @@ namespace SMSTransferV4
       string sKey;
       if (int.TryParse(IndexKey, out index))
       {
-        sKey = moCol3.Keys.ElementAt<string>(index);
+        sKey = moCol3.Keys.ElementAt<string>(index - 1);
       }
       else
       {
@@ -564,7 +562,7 @@ namespace SMSTransferV4
 
       if (int.TryParse(IndexKey, out i))
       {
-        if (moCol3.Count >= i)
+        if (i >= 1 && moCol3.Count >= i)
         {
           return true;
         }
@@ -765,11 +763,11 @@ namespace SMSTransferV4
       }
 
       string sKey;
-      // Numeric text is a zero-based position; stored keys that look numeric can't be looked up by
+      // Numeric text is a one-based position; stored keys that look numeric can't be looked up by
       // name here.
       if (int.TryParse(IndexKey, out index))
       {
-        sKey = moCol3.Keys.ElementAt<string>(index);
+        sKey = moCol3.Keys.ElementAt<string>(index - 1);
       }
       else
       {
@@ -809,7 +807,7 @@ namespace SMSTransferV4
 
       if (int.TryParse(IndexKey, out i))
       {
-        if (moCol3.Count >= i)
+        if (i >= 1 && moCol3.Count >= i)
         {
           return true;
         }
@@ -831,7 +829,7 @@ namespace SMSTransferV4
       string sKey;
 
       int i;
-      // One-based, unlike Item: "1" removes what Item("0") returns.
+      // One-based, as in Item: "1" removes what Item("1") returns.
       if (int.TryParse(IndexKey, out i))
       {
         sKey = moCol3.Keys.ElementAt<string>(i - 1);

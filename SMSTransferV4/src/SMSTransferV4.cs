@@ -540,11 +540,11 @@ namespace SMSTransferV4
             {
                 return null;
             }
-            // A numeric IndexKey is always taken as a zero-based position in key order, even if a
-            // key with that exact text exists; ElementAt throws for a position outside 0..Count-1.
+            // A numeric IndexKey is always taken as a one-based position in key order, even if a
+            // key with that exact text exists; ElementAt throws for a position outside 1..Count.
             if (int.TryParse(IndexKey, out position))
             {
-                sKey = moCol3.Keys.ElementAt<string>(position);
+                sKey = moCol3.Keys.ElementAt<string>(position - 1);
             }
             else if (moCol3.ContainsKey(IndexKey))
             {
@@ -574,7 +574,7 @@ namespace SMSTransferV4
             if (int.TryParse(IndexKey, out idx))
             {
                 // in vb6 we had to keep the element we were looking for and kick the first string value out of the list from index 0 so we'd have a valid index value for .Count or .Item(0 above)
-                if (moCol3.Count >= idx)
+                if (idx >= 1 && moCol3.Count >= idx)
                 {
                     return true;
                 }
@@ -594,8 +594,8 @@ namespace SMSTransferV4
             string iter;
             if (int.TryParse(IndexKey, out idx))
             {
-                // Here a numeric IndexKey is one-based: "1" removes the first entry, while
-                // Item("1") returns the second. "0" or a value above Count throws from ElementAt.
+                // Here a numeric IndexKey is one-based, as in Item: "1" removes the first entry.
+                // "0" or a value above Count throws from ElementAt.
                 iter = moCol3.Keys.ElementAt<string>(idx - 1);
             }
             else if (moCol3.ContainsKey(IndexKey))
@@ -798,7 +798,7 @@ namespace SMSTransferV4
             }
             if (int.TryParse(IndexKey, out position))
             {
-                sKey = moCol3.Keys.ElementAt<string>(position);
+                sKey = moCol3.Keys.ElementAt<string>(position - 1);
             }
             else if (moCol3.ContainsKey(IndexKey))
             {
@@ -828,7 +828,7 @@ namespace SMSTransferV4
             if (int.TryParse(IndexKey, out idx))
             {
                 // in vb6 we had to keep the element we were looking for and kick the first string value out of the list from index 0 so we'd have a valid index value for .Count or .Item(0 above)
-                if (moCol3.Count >= idx)
+                if (idx >= 1 && moCol3.Count >= idx)
                 {
                     return true;
                 }
@@ -1027,7 +1027,7 @@ namespace SMSTransferV4
             }
             if (int.TryParse(IndexKey, out position))
             {
-                sKey = moCol3.Keys.ElementAt<string>(position);
+                sKey = moCol3.Keys.ElementAt<string>(position - 1);
             }
             else if (moCol3.ContainsKey(IndexKey))
             {
@@ -1057,7 +1057,7 @@ namespace SMSTransferV4
             if (int.TryParse(IndexKey, out idx))
             {
                 // in vb6 we had to keep the element we were looking for and kick the first string value out of the list from index 0 so we'd have a valid index value for .Count or .Item(0 above)
-                if (moCol3.Count >= idx)
+                if (idx >= 1 && moCol3.Count >= idx)
                 {
                     return true;
                 }

@@ -39,12 +39,48 @@ namespace SMSTransferV4.Tests
             Assert.Equal("Oil change", ticket.GroupsCol.Item("K1").GrpDsc);
             Assert.Equal(49.95m, brakes.Parts.Item("PAD").Rtl);
             Assert.Equal("ROT-1", brakes.Parts.Item("K1").ItmNumSys);
-            Assert.Equal(1.5m, brakes.Labor.Item("0").Hours);
+            Assert.Equal(1.5m, brakes.Labor.Item("1").Hours);
             Assert.Equal("PAD-1", ticket.RequestCol.Item("REQ").InputData);
             Assert.Equal("call first", ticket.Baggage.Item("NOTE").InfoText);
             Assert.True(brakes.Parts.Exists("PAD"));
             Assert.False(brakes.Parts.Exists("NONE"));
             Assert.Null(brakes.Parts.Item("NONE"));
+        }
+
+        // A number is a one-based position in key order in Item, Exists and Remove alike.
+        [Fact]
+        public void PositionsCountFromOneInItemExistsAndRemove()
+        {
+            SMSTicket ticket = Ticket();
+            SMSPartCol parts = ticket.GroupsCol.Item("BRK").Parts;
+            Assert.Equal("PAD-1", parts.Item("1").ItmNumSys);
+            Assert.Equal("ROT-1", parts.Item("2").ItmNumSys);
+            Assert.True(parts.Exists("2"));
+            Assert.False(parts.Exists("0"));
+            Assert.False(parts.Exists("-1"));
+            Assert.False(parts.Exists("3"));
+            parts.Remove("1");
+            Assert.Equal("ROT-1", parts.Item("1").ItmNumSys);
+
+            Assert.Equal("Brakes", ticket.GroupsCol.Item("1").GrpDsc);
+            Assert.Equal("Oil change", ticket.GroupsCol.Item("2").GrpDsc);
+            Assert.False(ticket.GroupsCol.Exists("0"));
+            Assert.Equal("PAD-1", ticket.RequestCol.Item("1").InputData);
+            Assert.False(ticket.RequestCol.Exists("0"));
+            Assert.Equal("call first", ticket.Baggage.Item("1").InfoText);
+            Assert.False(ticket.Baggage.Exists("0"));
+            Assert.False(ticket.GroupsCol.Item("BRK").Labor.Exists("0"));
+
+            SMSFieldsCol fields = new SMSFieldsCol();
+            fields.Add("A", "1"); fields.Add("B", "2");
+            Assert.Equal("B", fields.Item("2").Name);
+            Assert.False(fields.Exists("0"));
+
+            ICatPresetCol presets = new ICatPresetCol();
+            presets.Add("Brakes", "Front", "Pads"); presets.Add("Oil", "Engine", "Filter");
+            Assert.Equal("Oil", presets.Item("2").Category);
+            Assert.True(presets.Exists("2"));
+            Assert.False(presets.Exists("0"));
         }
 
         // An unkeyed Add after a Remove gets a key of its own instead of one still held.
@@ -105,7 +141,7 @@ namespace SMSTransferV4.Tests
             SMSPart pad = back.GroupsCol.Item("BRK").Parts.Item("PAD");
             Assert.Equal(49.95m, pad.Rtl);
             Assert.Equal("STORE1", pad.JobberMCLdir);
-            Assert.Equal("R&R", back.GroupsCol.Item("BRK").Labor.Item("0").Operation);
+            Assert.Equal("R&R", back.GroupsCol.Item("BRK").Labor.Item("1").Operation);
             Assert.Equal("call first", back.Baggage.Item("NOTE").InfoText);
         }
 
