@@ -406,7 +406,7 @@ namespace ElvoZa
 			if (xoListView.Items.Count == 0) {
 				return;
 			}
-			xoListView.Items[0].Checked = false;
+			xoListView.Items[0].Checked = xbCheckedValue;
 
 			if (xoListView.Items.Count == 1) {
 				return;

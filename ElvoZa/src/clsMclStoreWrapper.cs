@@ -280,7 +280,7 @@ public class clsMclStoreWrapper : clsMclStoreWrapper._clsMclStoreWrapper
             }
             catch (Exception ex)
             {
-                Interaction.MsgBox(ex.Message + "\r\n" + Interaction.IIf(!(ex.InnerException == null), ex.InnerException.Message, ""), MsgBoxStyle.OkOnly);
+                Interaction.MsgBox(ex.Message + "\r\n" + (ex.InnerException != null ? ex.InnerException.Message : ""), MsgBoxStyle.OkOnly);
             }
             finally
             {

@@ -240,17 +240,18 @@ namespace ElvoZa.Tests
         }
 
         [Fact]
-        public void PlaceOrder_DirectoryNotInConfig_ReportsErrorAndOrdersNothing()
+        public void PlaceOrder_DirectoryNotInConfig_ReportsErrorAndOrdersTheOthers()
         {
             SignedUpWithTwoStores();
             var messages = new List<string>();
             SMSTicket ticket = Ticket(new List<string>(), messages);
             SMSPart bat = Part(ticket.GroupsCol.Add(1, "Battery", 1, 1), "BAT", "8565", 1, "ORDER", "00009-SOLDEMEX");
+            SMSPart brk = Part(ticket.GroupsCol.Add(2, "Brakes", 1, 1), "BRK", "7902", 1, "ORDER", "00001-SOLDEMEX");
 
             ((clsSOLDEMEXOrdering)Interaction.CreateObject("ElvoZa.clsSOLDEMEXOrdering")).PlaceOrderFromSMS(ticket);
 
-            Assert.Empty(F.Server.OrderRequests);
-            Assert.Empty(messages);
+            Assert.Equal("700001963", (string)XElement.Parse(Assert.Single(F.Server.OrderRequests)).Element("StoreID"));
+            Assert.Equal(new[] { "UPDT|00001-SOLDEMEX, :" + brk.Confirmation }, messages);
             Assert.True(string.IsNullOrEmpty(bat.Confirmation));
             Assert.Contains(F.User.Messages, m => m.Contains("PlaceOrderFromSMS") && m.Contains("NullReferenceException"));
         }
@@ -303,6 +304,21 @@ namespace ElvoZa.Tests
             Assert.False(loaded.MclCol.Exists(2));
             Assert.False(loaded.MclCol.Exists("x"));
             Assert.Empty(F.User.Messages);
+
+            // A file that can't be opened shows the reason.
+            using (new FileStream("IxleRiaConfig.xml", FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+                Config();
+            Assert.Contains(F.User.Messages, m => m.Contains("Sharing violation"));
+            Assert.DoesNotContain(F.User.Messages, m => m.Contains("NullReferenceException"));
+        }
+
+        [Fact]
+        public void ListViewHelper_SetAllCheckboxes_SetsEveryItem()
+        {
+            var list = new System.Windows.Forms.ListView { CheckBoxes = true };
+            list.Items.Add("first"); list.Items.Add("second");
+            typeof(clsMclStoreWrapper).Assembly.GetType("ElvoZa.acrSTDlib").GetMethod("lvwSetAllCheckboxes").Invoke(null, new object[] { list, true });
+            Assert.All(list.Items.Cast<System.Windows.Forms.ListViewItem>(), i => Assert.True(i.Checked));
         }
     }
 }
