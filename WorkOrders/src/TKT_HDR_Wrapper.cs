@@ -180,6 +180,9 @@ namespace WorkOrders
                             for (int i = 0; i < dt.Rows.Count; i++)
                             {
                                 DataLoad(Base_TKTHDR_Obj, dt.Rows[i]);
+                                // Only tickets whose second digit is 2 to 9 become 92 to 99 tickets;
+                                // the others keep their numbers.
+                                if (WONUM.Length < 2 || WONUM[1] < '2' || WONUM[1] > '9') continue;
 
                                 Replace = "9" + WONUM.Substring(1);
 

@@ -266,6 +266,24 @@ namespace WorkOrders.Tests
         }
 
         [Fact]
+        public void HistoryTicketFixRenumbersOnlyThe92To99Tickets()
+        {
+            DatabaseJobFixture.AddTicket(Live, "0000000601", "OPEN");
+            DatabaseJobFixture.AddTicket(Live, "0200000602", "OPEN");
+            DatabaseJobFixture.Exec(Live, "INSERT INTO TKT_NOTES (WONUM, NOTE) VALUES ('0200000602', 'history')");
+            DatabaseJobFixture.Exec(Live, "ALTER TABLE [TKT_PAYMENTS] ADD CONSTRAINT [FK_TKT_PAYMENTS_TKT_TOTALS] FOREIGN KEY ([WONUM]) REFERENCES [TKT_TOTALS] ([WONUM])");
+            TKT_HDR_Wrapper loHdr = (TKT_HDR_Wrapper)Interaction.CreateObject("WorkOrders.TKT_HDR_Wrapper");
+            loHdr.TKT_HDR_Wrapper_Initialize(DatabaseJobFixture.Instance, Live, DatabaseJobFixture.Computer);
+
+            loHdr.FixSuperiorHis();
+
+            DatabaseJobFixture.Exec(Live, "ALTER TABLE [TKT_PAYMENTS] DROP CONSTRAINT [FK_TKT_PAYMENTS_TKT_TOTALS]");
+            Assert.Equal(1, DatabaseJobFixture.Count(Live, "SELECT COUNT(*) FROM TKT_HDR WHERE WONUM = '0000000601'"));
+            Assert.Equal("history", DatabaseJobFixture.Scalar(Live, "SELECT NOTE FROM TKT_NOTES WHERE WONUM = '9200000602'"));
+            DatabaseJobFixture.Exec(Live, "DELETE FROM TKT_HDR WHERE WONUM IN ('0000000601', '9200000602')");
+        }
+
+        [Fact]
         public void CleanupRemovesOldAndOrphanTicketFiles()
         {
             clsDBcreate loDb = Db();
