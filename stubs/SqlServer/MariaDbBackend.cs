@@ -572,6 +572,9 @@ namespace SqlServerStandIn
     {
       if (ac.DataType == null) return; // ROWGUIDCOL, PERSISTED and similar options have no MariaDB counterpart
       string table = ac.SchemaObjectName.BaseIdentifier.Value, col = ac.ColumnIdentifier.Value;
+      // As on SQL Server, a column of the primary key can't be altered while the key stands.
+      if (Convert.ToInt32(Scalar("SELECT COUNT(*) FROM information_schema.KEY_COLUMN_USAGE WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = @t AND COLUMN_NAME = @c AND CONSTRAINT_NAME = 'PRIMARY'", ("@t", table), ("@c", col))) > 0)
+        throw new SqlError(4922, "ALTER TABLE ALTER COLUMN " + col + " failed because one or more objects access this column.");
       string extra = "";
       using (var cmd = Command("SELECT EXTRA, COLUMN_DEFAULT FROM information_schema.COLUMNS WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = @t AND COLUMN_NAME = @c", new[] { ("@t", (object)table), ("@c", (object)col) }))
       using (var rd = cmd.ExecuteReader())
