@@ -144,6 +144,7 @@ namespace WorkOrders
             // overwriting files with those names through REPLACE.
             string sDataFile = Path.Combine(xsNewPath, msDataBase + ".mdf");
             string sLogFile = Path.Combine(xsNewPath, msDataBase + "_log.ldf");
+            Exception loRestoreErr = null;
 
             using (SqlConnection con = new SqlConnection(msMasterConn))
             {
@@ -157,9 +158,8 @@ namespace WorkOrders
                     try
                     {
 
-                        // Each of the three steps is wrapped on its own and its errors are
-                        // swallowed, so a failed restore still runs SET MULTI_USER. The caller
-                        // never sees whether the restore worked.
+                        // Each of the three steps is wrapped on its own, so a failed restore still
+                        // runs SET MULTI_USER; the restore's own error is then thrown to the caller.
                         cmd.CommandText = "ALTER DATABASE [" + msDataBase + "] SET SINGLE_USER WITH ROLLBACK IMMEDIATE;";
                         cmd.ExecuteNonQuery();
                     }
@@ -169,7 +169,7 @@ namespace WorkOrders
 
                         // MOVE needs the logical file names from the backup; they are assumed to
                         // be the database name and name + "_log". A backup with other logical
-                        // names fails here and the failure is swallowed.
+                        // names fails here.
                         cmd.CommandText = "RESTORE DATABASE [" + msDataBase + "] FROM  DISK = @RestoDir WITH "
                        + "FILE = 1, MOVE @DB TO @NewDirDb, MOVE @Log TO @NewDirLog, NOUNLOAD,  REPLACE,  STATS = 5;";
                         cmd.Parameters.AddWithValue("RestoDir", xsCurrentPath);
@@ -179,7 +179,7 @@ namespace WorkOrders
                         cmd.Parameters.AddWithValue("DB", msDataBase);
                         cmd.ExecuteNonQuery();
                     }
-                    catch (Exception e) { }
+                    catch (Exception e) { loRestoreErr = e; }
                     try
                     {
                         cmd.CommandText = "ALTER DATABASE [" + msDataBase + "] SET MULTI_USER;";
@@ -188,6 +188,7 @@ namespace WorkOrders
                     catch (Exception e) { }
                 }
             }
+            if (loRestoreErr != null) throw loRestoreErr;
 
         }
 

@@ -198,15 +198,14 @@ namespace WorkOrders.Tests
         }
 
         [Fact]
-        public void RestoreOfAMissingBackupFailsOnlyWhereTheCodeReportsIt()
+        public void RestoreOfAMissingBackupFailsAndLeavesTheDatabaseUsable()
         {
             clsDBcreate loDb = Db();
             string lsMissing = Path.Combine(Work("missing"), "none.bak");
             Assert.Throws<SqlException>(() => loDb.RestoreHistoryDB(lsMissing));
-            // RestoreWithMove swallows the failure (SignalrClient reports success) and leaves the database usable.
             clsDBcreate loRemote = (clsDBcreate)Interaction.CreateObject("WorkOrders.clsDBcreate");
             loRemote.RemoteConn_Initialize(DatabaseJobFixture.Computer + "\\" + DatabaseJobFixture.Instance, His, loDb.msDBuser, loDb.msDBpass);
-            loRemote.RestoreWithMove(lsMissing, Work("missing2"));
+            Assert.Throws<SqlException>(() => loRemote.RestoreWithMove(lsMissing, Work("missing2")));
             Assert.True(loDb.DbExists(His));
             Assert.True(loDb.TableExists("TKT_HDR"));
         }
