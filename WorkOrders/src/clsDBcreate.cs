@@ -246,6 +246,9 @@ namespace WorkOrders
                             }
                             catch (Exception)
                             {
+                                // The failed batch is dropped, so the batches after it are sent on
+                                // their own.
+                                cmdText = "";
                                 continue;
                             }
                         }
