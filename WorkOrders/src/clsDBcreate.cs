@@ -710,8 +710,9 @@ namespace WorkOrders
                             if (!System.IO.Directory.Exists(System.IO.Path.Combine(xsdataPath, "HIS", "FORMS"))) System.IO.Directory.CreateDirectory(System.IO.Path.Combine(xsdataPath, "HIS", "FORMS"));
                             // jpg
                             System.IO.File.Move(System.IO.Path.Combine(xsdataPath, fileName), System.IO.Path.Combine(xsdataPath, "HIS", "FORMS", fileName));
-                            // cfrm
-                            System.IO.File.Move(System.IO.Path.Combine(xsdataPath, fileNameCFRM), System.IO.Path.Combine(xsdataPath, "HIS", "FORMS", fileNameCFRM));
+                            // cfrm, when the form has one
+                            if (System.IO.File.Exists(System.IO.Path.Combine(xsdataPath, fileNameCFRM)))
+                                System.IO.File.Move(System.IO.Path.Combine(xsdataPath, fileNameCFRM), System.IO.Path.Combine(xsdataPath, "HIS", "FORMS", fileNameCFRM));
                         } //fileexists
                     } //not empty and "*FORM"
 

@@ -19,7 +19,7 @@ namespace WorkOrders.Tests
         public const string Live = "WoJobLive", His = "WoJobHis";
 
         // A live database made by the create job, upgraded and indexed, and a history database made by the create
-        // job: what every other job works on.
+        // job and upgraded, as the upgrade job does: what every other job works on.
         public DatabaseJobFixture()
         {
             DropIfThere(Live);
@@ -29,6 +29,7 @@ namespace WorkOrders.Tests
             loDb.UpdateDBSchema();
             loDb.createIndexes();
             Open(His, His).dbCreateIfNotExist();
+            Open(His, His).UpdateDBSchema();
         }
 
         public static clsDBcreate Open(string xsDb, string xsHis)
@@ -280,6 +281,26 @@ namespace WorkOrders.Tests
             Assert.Equal(1, DatabaseJobFixture.Count(Live, "SELECT COUNT(*) FROM TKT_HDR WHERE WONUM = '0000000601'"));
             Assert.Equal("history", DatabaseJobFixture.Scalar(Live, "SELECT NOTE FROM TKT_NOTES WHERE WONUM = '9200000602'"));
             DatabaseJobFixture.Exec(Live, "DELETE FROM TKT_HDR WHERE WONUM IN ('0000000601', '9200000602')");
+        }
+
+        [Fact]
+        public void CustomFormsMoveToTheHistoryFolderWithOrWithoutTheirControls()
+        {
+            clsDBcreate loDb = Db();
+            string lsDir = Work("forms");
+            DatabaseJobFixture.AddTicket(Live, "0000000701", "PAIDCASH");
+            DatabaseJobFixture.Exec(Live, "INSERT INTO TKT_WRKGRP (WONUM, MST_NAM, MST_DSC, TICKET_WRKGRP_ID, WRKGRP_SUB_ID) VALUES ('0000000701', '*FORM', 'Inspection.frm', 1, 0)");
+            DatabaseJobFixture.Exec(Live, "INSERT INTO TKT_WRKGRP (WONUM, MST_NAM, MST_DSC, TICKET_WRKGRP_ID, WRKGRP_SUB_ID) VALUES ('0000000701', '*FORM', 'Damage.frm', 2, 0)");
+            using (System.Drawing.Bitmap loImg = new System.Drawing.Bitmap(2, 2))
+                foreach (string lsForm in new[] { "Inspection", "Damage" })
+                    loImg.Save(Path.Combine(lsDir, "00000701." + lsForm + ".jpg"), System.Drawing.Imaging.ImageFormat.Jpeg);
+            File.WriteAllText(Path.Combine(lsDir, "00000701.Damage.cfrm"), "controls");
+
+            loDb.MoveCustomFormToHis(lsDir, "0000000701");
+
+            Assert.Equal(new[] { "00000701.Damage.cfrm", "00000701.Damage.jpg", "00000701.Inspection.jpg" },
+                Directory.GetFiles(Path.Combine(lsDir, "HIS", "FORMS")).Select(Path.GetFileName).OrderBy(n => n).ToArray());
+            DatabaseJobFixture.Exec(Live, "DELETE FROM TKT_HDR WHERE WONUM = '0000000701'");
         }
 
         [Fact]
