@@ -296,9 +296,10 @@ namespace WorkOrders
                 sqlCmd.Connection = sqlConn;
                 sqlCmd.CommandText = TableExistsSQL("CUS_PHN"); ;
                 bool blnTblExists = (int)sqlCmd.ExecuteScalar() == 1;
-                if (!blnTblExists) //---set the phone ID as identity
+                if (!blnTblExists) //---create the table, the phone ID as identity
                 {
-                    sqlCmd.CommandText = @"ALTER TABLE [dbo].[CUS_PHN] ALTER PHONE_ID INT IDENTITY(1,1);";
+                    sqlCmd.CommandText = @"CREATE TABLE [dbo].[CUS_PHN] ([PHONE_ID] int IDENTITY(1,1) NOT NULL,[CUS_ID] int NULL,[LAST_4DIGIT] nvarchar(50) NULL,CONSTRAINT [PK_CUS_PHN] PRIMARY KEY ([PHONE_ID]));" +
+                        @"ALTER TABLE [dbo].[CUS_PHN] ADD CONSTRAINT [FK_CusPhn_Cus_CusId] FOREIGN KEY ([CUS_ID]) REFERENCES [dbo].[CUS] ([CUS_ID]) ON DELETE CASCADE;";
                     sqlCmd.ExecuteNonQuery();
                 }
             }

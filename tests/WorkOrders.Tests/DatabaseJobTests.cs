@@ -147,6 +147,8 @@ namespace WorkOrders.Tests
             // Keys under the names older databases carry.
             DatabaseJobFixture.Exec(Live, "ALTER TABLE [RECOMMENDATIONS] DROP CONSTRAINT [RecommendationByCompany]; ALTER TABLE [RECOMMENDATIONS] ADD CONSTRAINT [PK_RECOMMENDATIONS] PRIMARY KEY ([CO_NUM], [RECOMMENDATION])");
             DatabaseJobFixture.Exec(Live, "ALTER TABLE [TAX_TBL] DROP CONSTRAINT [PK_TaxTblID]; ALTER TABLE [TAX_TBL] ADD CONSTRAINT [PK_TaxTable] PRIMARY KEY ([TAX_TABLE_ID])");
+            // A database from before the customer phone table.
+            DatabaseJobFixture.Exec(Live, "DROP TABLE [CUS_PHN]");
             loDb.UpdateDBSchema();
             loDb.createIndexes();
             Assert.Equal(lsBefore, DatabaseJobFixture.Schema(Live));
