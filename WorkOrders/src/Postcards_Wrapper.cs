@@ -175,10 +175,9 @@ namespace WorkOrders
                             for (int li_i = 0; li_i < ldt.Rows.Count; li_i++)
                             {
                                 loVsh = new TKT_HDR();
-                                // Field<int> throws if VEH_ID or VEH_MI_OUT is DBNull. The catch
-                                // below then returns whatever loVsh held at that point.
+                                // A mileage not yet entered stays null.
                                 loVsh.VEH_ID = ldt.Rows[li_i].Field<int>("VEH_ID");
-                                loVsh.VEH_MI_OUT = ldt.Rows[li_i].Field<int>("VEH_MI_OUT");
+                                loVsh.VEH_MI_OUT = ldt.Rows[li_i].Field<int?>("VEH_MI_OUT");
                                 loVsh.STATUS_DATE = ldt.Rows[li_i].Field<string>("STATUS_DATE");
                                 break;
                             }
@@ -189,6 +188,8 @@ namespace WorkOrders
             }
             catch (Exception)
             {
+                // A failed query reaches the caller rather than passing for "no service".
+                throw;
             }
             {
                 return loVsh;

@@ -329,6 +329,12 @@ namespace WorkOrders.Tests
             insp.Delete(inspID);
             Assert.False(insp.Exists(inspID));
             Assert.Equal(7201, post.getCusIDfromWONUM(wo));
+            // The ticket serviced the vehicle; its mileage out is not entered yet.
+            int svc = 900000 + DateTime.Now.Millisecond;
+            post.ExecuteSQL("INSERT INTO TKT_WRKGRP (WONUM, SVC_NUM, STATUS) VALUES ('" + wo + "', " + svc + ", 'DONE')");
+            TKT_HDR service = post.VehServiceExists(7101, svc, DateTime.Today.ToString("yyyyMMdd"), DateTime.Today.AddDays(1).ToString("yyyyMMdd"));
+            Assert.Equal(DateTime.Today.ToString("yyyyMMdd"), service.STATUS_DATE);
+            Assert.Null(service.VEH_MI_OUT);
             Assert.Single((VEH[])veh.LoadByYr("2010", "2014", veh.MAKE, null, null));
             Assert.Empty((VEH[])veh.LoadByYr("2013", "2014", veh.MAKE, null, null));
             veh.Delete(VehKeyIndex.VehFindKeyPlate);
