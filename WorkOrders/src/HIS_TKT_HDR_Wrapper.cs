@@ -179,11 +179,10 @@ namespace WorkOrders
         }
         else
         {
-            // The lookup above matches on xsWONUM, but this lookup uses the WONUM already held in
-            // the current ticket. The two agree only when the caller loaded or set that same
-            // ticket first. Find checks entities the context already tracks before it queries the
-            // database.
-            dbTKTHDR_Obj = dbContext.HIS_TKT_HDR.Find(Base_TKTHDR_Obj.WONUM);
+            // The row found for xsWONUM is the one changed; a current ticket with another WONUM
+            // can't be written onto it, and SetValues throws. Find returns the entity the context
+            // already tracks.
+            dbTKTHDR_Obj = dbContext.HIS_TKT_HDR.Find(xsWONUM);
 
 
             if (dbTKTHDR_Obj != null)

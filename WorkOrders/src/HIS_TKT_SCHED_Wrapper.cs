@@ -87,8 +87,8 @@ namespace WorkOrders
         }
 
 		/// <summary>
-		/// xsWONUM decides between insert and update, but the row that gets changed is the one
-		/// keyed by Base_TKTSCHED_Obj.WONUM.
+		/// xsWONUM decides between insert and update and is the row that gets changed; a held
+		/// object with another WONUM can't be written onto it, and SetValues throws.
 		/// </summary>
 		public void Update( string xsWONUM ) 
 		{
@@ -107,7 +107,7 @@ namespace WorkOrders
                     // Find looks up by primary key. SetValues copies every scalar value of
                     // Base_TKTSCHED_Obj onto the tracked row, so values left null are written as
                     // null.
-                    HIS_TKT_SCHED xoExisting = db.HIS_TKT_SCHED.Find(Base_TKTSCHED_Obj.WONUM);
+                    HIS_TKT_SCHED xoExisting = db.HIS_TKT_SCHED.Find(xsWONUM);
                     if (xoExisting != null)
                     {
                         db.Entry(xoExisting).CurrentValues.SetValues(Base_TKTSCHED_Obj);

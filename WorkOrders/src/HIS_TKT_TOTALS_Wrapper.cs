@@ -118,10 +118,9 @@ namespace WorkOrders
                 }
                 else
                 {
-                    // Find looks up by key using the held entity's WONUM, not xsWONUM. The row
-                    // that gets overwritten is the one for the held WONUM, so callers keep the two
-                    // equal.
-                    var existingHIS_TKT_TOTALS = db.HIS_TKT_TOTALS.Find(Base_HIS_TKT_TOTALS_Obj.WONUM);
+                    // The row for xsWONUM is the one overwritten; a held entity with another WONUM
+                    // can't be written onto it, and SetValues throws.
+                    var existingHIS_TKT_TOTALS = db.HIS_TKT_TOTALS.Find(xsWONUM);
 
                     if (existingHIS_TKT_TOTALS != null)
                     {

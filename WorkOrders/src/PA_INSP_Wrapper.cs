@@ -182,10 +182,9 @@ namespace WorkOrders
                 }
                 else  //it exists, and is updateable
                 {
-                    // This lookup uses the in-memory object's INSP_ID, which can differ from
-                    // xiINSP_ID. If no row has that ID, nothing is copied and SaveChanges has
-                    // nothing to write.
-                    var existing = context.PA_INSP.Find(Base_PA_INSP_Obj.INSP_ID);
+                    // The row for xiINSP_ID is the one updated; an in-memory object with another
+                    // INSP_ID can't be written onto it, and SetValues throws.
+                    var existing = context.PA_INSP.Find(xiINSP_ID);
 
                     if (existing != null)
                     {

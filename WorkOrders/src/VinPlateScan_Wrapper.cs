@@ -163,8 +163,8 @@ namespace WorkOrders
         {
             using (AlveVexEntities entities = new AlveVexEntities(msConnectionStr))
             {
-                // The existence check uses xiID, but the row that gets updated is found by
-                // Base_VinPlateScan_Obj.ID, so the two ids are expected to match.
+                // The row for xiID is the one updated; a held object with another ID can't be
+                // written onto it, and SetValues throws.
                 var checkExist = entities.VinPlateScan.Where(data => data.ID == xiID).FirstOrDefault();
                 if (checkExist == null)
                 {
@@ -174,7 +174,7 @@ namespace WorkOrders
                 }
                 else
                 {
-                    var updatedData = entities.VinPlateScan.Find(Base_VinPlateScan_Obj.ID);
+                    var updatedData = entities.VinPlateScan.Find(xiID);
                     if (updatedData != null)
                     {
                         // SetValues copies the held object's property values onto the tracked

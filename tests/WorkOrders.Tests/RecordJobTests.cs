@@ -237,6 +237,14 @@ namespace WorkOrders.Tests
             HIS_TKT_HDR_Wrapper his = Open(new HIS_TKT_HDR_Wrapper(), w => w.HIS_TKT_HDR_Wrapper_Initialize(db.Instance, db.Database, db.Computer));
             his.New(); his.WONUM = wo; his.CUS_NAME = "HISTORY JOB"; his.VEH_PLATE = "HJ" + wo.Substring(4); his.Save();
             his.Load(wo); his.CUS_NAME = "HISTORY JOB 2"; his.Update(wo);
+            // Another ticket's number can't take this ticket's schedule.
+            HIS_TKT_SCHED_Wrapper sched = Open(new HIS_TKT_SCHED_Wrapper(), w => w.HIS_TKT_SCHED_Wrapper_Initialize(db.Instance, db.Database, db.Computer));
+            string other = StandInDatabase.NewWo();
+            foreach (string w in new[] { wo, other }) { sched.New(); sched.WONUM = w; sched.SCHED_PICKUP_TIME = DateTime.Today.AddHours(17); sched.Save(); }
+            sched.Load(wo); sched.SCHED_PICKUP_TIME = DateTime.Today.AddHours(9);
+            Assert.ThrowsAny<InvalidOperationException>(() => sched.Update(other));
+            sched.Load(wo);
+            Assert.Equal(DateTime.Today.AddHours(17), sched.SCHED_PICKUP_TIME);
             HIS_TKT_NOTES_Wrapper notes = Open(new HIS_TKT_NOTES_Wrapper(), w => w.HIS_TKT_NOTES_Wrapper_Intialize(db.Instance, db.Database, db.Computer));
             notes.New(); notes.WONUM = wo; notes.NOTE_NAME = "N1"; notes.POS = "1"; notes.NOTE = "kept"; notes.Save();
 
