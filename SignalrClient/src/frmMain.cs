@@ -19,6 +19,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Management;
 using System.Security.Cryptography;
+using System.Runtime.InteropServices;
 
 
 
@@ -588,8 +589,8 @@ namespace SignalrClient {
       mbUpdateCheck = false;
     }
 
-    // The update host: the UpdateUrl setting, else the vendor's.
-    private string UpdateRoot => string.IsNullOrWhiteSpace(moConfig.UpdateUrl) ? "http://live.vendor.example/live/Signalr/" : moConfig.UpdateUrl;
+    // The update host: the UpdateUrl setting, else the vendor's (over HTTPS).
+    private string UpdateRoot => string.IsNullOrWhiteSpace(moConfig.UpdateUrl) ? "https://live.vendor.example/live/Signalr/" : moConfig.UpdateUrl;
 
     private string GetUpdateGroup() {
       string lsRetVal = string.Empty;
@@ -682,6 +683,9 @@ namespace SignalrClient {
         string lsPendVer = File.ReadAllText(psPendingPath + "versioninfo.inf");
         string lsCurrentVer = Application.ProductVersion;
         if (UpdateIsNewer(lsCurrentVer, lsPendVer)) {
+          // The installer runs elevated, so only one whose Authenticode signature verifies.
+          if (!InstallerIsSigned(psPendingPath + InstallerFile))
+            throw new System.Security.SecurityException("The update installer's signature could not be verified.");
 
           ProcessStartInfo lpsi = new ProcessStartInfo(psPendingPath + InstallerFile);
           lpsi.UseShellExecute = true;
@@ -702,6 +706,56 @@ namespace SignalrClient {
       }
 
       return lbRetVal;
+    }
+
+    // WinVerifyTrust with the generic Authenticode action, no UI and the whole chain checked for
+    // revocation: true only for a file whose signature verifies and chains to a trusted root.
+    private static bool InstallerIsSigned(string psFile) {
+      WINTRUST_FILE_INFO loFile = new WINTRUST_FILE_INFO();
+      loFile.cbStruct = (uint)Marshal.SizeOf(typeof(WINTRUST_FILE_INFO));
+      loFile.pcwszFilePath = psFile;
+      IntPtr lpFile = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(WINTRUST_FILE_INFO)));
+      try {
+        Marshal.StructureToPtr(loFile, lpFile, false);
+        WINTRUST_DATA loData = new WINTRUST_DATA();
+        loData.cbStruct = (uint)Marshal.SizeOf(typeof(WINTRUST_DATA));
+        loData.dwUIChoice = 2;          // WTD_UI_NONE
+        loData.fdwRevocationChecks = 1; // WTD_REVOKE_WHOLECHAIN
+        loData.dwUnionChoice = 1;       // WTD_CHOICE_FILE
+        loData.pFile = lpFile;
+        return WinVerifyTrust(IntPtr.Zero, new Guid("00AAC56B-CD44-11d0-8CC2-00C04FC295EE"), ref loData) == 0;
+      } finally {
+        Marshal.DestroyStructure(lpFile, typeof(WINTRUST_FILE_INFO));
+        Marshal.FreeHGlobal(lpFile);
+      }
+    }
+
+    [DllImport("wintrust.dll", ExactSpelling = true, CharSet = CharSet.Unicode)]
+    private static extern int WinVerifyTrust(IntPtr hwnd, [MarshalAs(UnmanagedType.LPStruct)] Guid pgActionID, ref WINTRUST_DATA pWVTData);
+
+    [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode)]
+    private struct WINTRUST_FILE_INFO {
+      public uint cbStruct;
+      public string pcwszFilePath;
+      public IntPtr hFile;
+      public IntPtr pgKnownSubject;
+    }
+
+    [StructLayout(LayoutKind.Sequential)]
+    private struct WINTRUST_DATA {
+      public uint cbStruct;
+      public IntPtr pPolicyCallbackData;
+      public IntPtr pSIPClientData;
+      public uint dwUIChoice;
+      public uint fdwRevocationChecks;
+      public uint dwUnionChoice;
+      public IntPtr pFile;
+      public uint dwStateAction;
+      public IntPtr hWVTStateData;
+      public IntPtr pwszURLReference;
+      public uint dwProvFlags;
+      public uint dwUIContext;
+      public IntPtr pSignatureSettings;
     }
 
     private void CloseApplication() {

@@ -270,7 +270,8 @@ namespace SignalrClient.Tests
             string folder = Path.Combine(Server.Root, "live", "Signalr", "Client", "8");
             Directory.CreateDirectory(folder);
             File.WriteAllText(Path.Combine(folder, "versioninfo.inf"), "1.0.0.1");
-            File.WriteAllText(Path.Combine(folder, "SignalrClientInstall.exe"), "installer");
+            string ran = Path.Combine(Path.GetTempPath(), "installer-ran" + user);
+            File.WriteAllText(Path.Combine(folder, "SignalrClientInstall.exe"), "#!/bin/sh\ntouch " + ran + "\n");
             Run(f =>
             {
                 App.Click(f, "btnTestConn");
@@ -278,6 +279,17 @@ namespace SignalrClient.Tests
                 Until(() => App.Dialogs.Count > 0, 5);
             });
             Assert.Equal("1.0.0.1", File.ReadAllText(pending + "versioninfo.inf"));
+            Assert.Contains(App.Dialogs, d => d.Contains("Update Error"));
+
+            // A pending installer that could run, but carries no verified signature, is not started.
+            System.Diagnostics.Process.Start("chmod", "+x \"" + App.Dir + "ClientUpdate/Pending/SignalrClientInstall.exe\"").WaitForExit();
+            Run(f =>
+            {
+                App.Click(f, "btnTestConn");
+                Until(() => App.Dialogs.Count > 0 || File.Exists(ran), 10);
+            });
+            System.Threading.Thread.Sleep(500);
+            Assert.False(File.Exists(ran), "the unsigned installer ran");
             Assert.Contains(App.Dialogs, d => d.Contains("Update Error"));
         }
 
