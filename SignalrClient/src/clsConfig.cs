@@ -66,5 +66,7 @@ namespace SignalrClient {
     public bool EODPrintQue { get; set; }
     public string UpdateUrl { get; set; }
     public string FtpHost { get; set; }
+    public string FtpUser { get; set; }
+    public string FtpPass { get; set; }
   }
 }

@@ -259,8 +259,9 @@ namespace SignalrClient
                 // create an FTP client
                 FtpClient ftp = new FtpClient(string.IsNullOrWhiteSpace(moConfig.FtpHost) ? "ftp://backups.example" : moConfig.FtpHost);
 
-                // if you don't specify login credentials, we use the "anonymous" user account
-                ftp.Credentials = new NetworkCredential("admin", "<ftp-password>");
+                // The FtpUser and FtpPass settings, else the built-in backup login.
+                ftp.Credentials = new NetworkCredential(string.IsNullOrWhiteSpace(moConfig.FtpUser) ? "admin" : moConfig.FtpUser,
+                    string.IsNullOrWhiteSpace(moConfig.FtpPass) ? "<ftp-password>" : moConfig.FtpPass);
                 ftp.Port = 8975;
                 // begin connecting to the server
                 ftp.Connect();
