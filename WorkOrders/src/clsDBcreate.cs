@@ -280,7 +280,10 @@ namespace WorkOrders
         /// <summary>
         /// Copies one work order and its child rows from the live database to the history database,
         /// then deletes the live header. Each child section runs in its own try block and any
-        /// exception is only stored in loE, so the move carries on when a section fails. Notes,
+        /// exception is stored in loE, so the move carries on when a section fails. A failed
+        /// section whose live rows go with the header (notes, tires, payments, surcharges and
+        /// discounts, work groups with their parts and labor) is also kept in loLost: the live
+        /// header then stays and that error is thrown once every section has been tried. Notes,
         /// schedule, tires, totals, payments and surcharges/discounts are copied, not deleted here.
         /// </summary>
         public void MoveTktToHis(string xsWoNum)
@@ -291,6 +294,7 @@ namespace WorkOrders
             TKT_NOTES[] tktNotes;
             TKT_NOTES tktNote;
             Exception loE;
+            Exception loLost = null;
             TKT_SCHED_Wrapper wrpSched;
             TKT_SCHEDULER_Wrapper wrpSchedu;
             TEXT_MSG_Wrapper wrpTxt, wrpTxtHis;
@@ -357,7 +361,7 @@ namespace WorkOrders
                         wrpNotesHIS.Save();
                     }
                 }
-                catch (Exception ex) { loE = ex; }
+                catch (Exception ex) { loE = loLost = ex; }
 
                 try
                 {
@@ -427,7 +431,7 @@ namespace WorkOrders
                         wrpTire.Save();
                     }
                 }
-                catch (Exception ex) { loE = ex; }
+                catch (Exception ex) { loE = loLost = ex; }
 
                 try
                 {
@@ -453,7 +457,7 @@ namespace WorkOrders
                         wrpPmtHIS.Save();
                     }
                 }
-                catch (Exception ex) { loE = ex; }
+                catch (Exception ex) { loE = loLost = ex; }
 
                 try
                 {
@@ -469,7 +473,7 @@ namespace WorkOrders
                         wrpSurDisHis.Save();
                     }
                 }
-                catch (Exception ex) { loE = ex; }
+                catch (Exception ex) { loE = loLost = ex; }
 
                 try
                 {
@@ -552,7 +556,7 @@ namespace WorkOrders
                                 wrpWGPartsHis.GRP_ID = wrpWrkGrpHis.GRP_ID;
                                 wrpWGPartsHis.Save();
                             }
-                            catch (Exception ex) { loE = ex; }
+                            catch (Exception ex) { loE = loLost = ex; }
                         }
                         tktLbrGrp = (TKT_WRKGRP_LBR[])wrpWGLbr.Load(liGrpId);
                         foreach (TKT_WRKGRP_LBR tktLbrGrpTemp in tktLbrGrp)
@@ -566,7 +570,7 @@ namespace WorkOrders
                                 wrpWGLbrHis.GRP_ID = wrpWrkGrpHis.GRP_ID;
                                 wrpWGLbrHis.Save();
                             }
-                            catch (Exception ex) { loE = ex; }
+                            catch (Exception ex) { loE = loLost = ex; }
                         }
                         try
                         {
@@ -590,16 +594,17 @@ namespace WorkOrders
                     } // foreach tktWrkGrp
 
                 }
-                catch (Exception ex) { loE = ex; }
+                catch (Exception ex) { loE = loLost = ex; }
 
-                // The live header is deleted last, only after every child section has been tried.
-                // Each section catches its own exceptions, so a failed section does not stop the
-                // header delete.
+                // The live header is deleted last, only after every child section has been tried,
+                // and only when no rows that go with it failed to move.
+                if (loLost != null) throw loLost;
                 wrpHdr.TKT_HDR_Wrapper_Initialize(msServerInstance, msDataBase, msComputerName);
                 wrpHdr.Delete(xsWoNum);
 
             }
             catch (Exception ex) { loE = ex; }
+            if (loLost != null) throw loLost;
 
         }
 

@@ -265,6 +265,21 @@ namespace WorkOrders.Tests
             Assert.Equal(125.40m, Convert.ToDecimal(DatabaseJobFixture.Scalar(His, "SELECT TOT_AMT_DUE FROM TKT_TOTALS WHERE WONUM = '0000000301'")));
             Assert.Equal("PAD-1", DatabaseJobFixture.Scalar(His, "SELECT p.ITM_NO FROM TKT_WRKGRP_PARTS p JOIN TKT_WRKGRP g ON g.GRP_ID = p.GRP_ID WHERE g.WONUM = '0000000301'"));
             DatabaseJobFixture.Exec(Live, "DELETE FROM TKT_HDR WHERE WONUM = '0000000302'");
+
+            // A note that history refuses keeps the live ticket, and the caller is told.
+            DatabaseJobFixture.AddTicket(Live, "0000000303", "PAIDCASH");
+            DatabaseJobFixture.Exec(Live, "INSERT INTO TKT_NOTES (WONUM, NOTE) VALUES ('0000000303', 'refused')");
+            DatabaseJobFixture.Exec(His, "ALTER TABLE [TKT_NOTES] ADD CONSTRAINT [CK_TEST_NOTE] CHECK ([NOTE] <> 'refused')");
+            try
+            {
+                Assert.ThrowsAny<SqlException>(() => loDb.MoveTktToHis("0000000303"));
+            }
+            finally
+            {
+                DatabaseJobFixture.Exec(His, "ALTER TABLE [TKT_NOTES] DROP CONSTRAINT [CK_TEST_NOTE]");
+            }
+            Assert.Equal("refused", DatabaseJobFixture.Scalar(Live, "SELECT NOTE FROM TKT_NOTES WHERE WONUM = '0000000303'"));
+            DatabaseJobFixture.Exec(Live, "DELETE FROM TKT_HDR WHERE WONUM = '0000000303'");
         }
 
         [Fact]
