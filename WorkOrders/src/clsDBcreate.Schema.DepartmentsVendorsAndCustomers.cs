@@ -52,8 +52,8 @@ namespace WorkOrders
                     // The narrowing to decimal(13,4) fails if a stored amount needs more than 9
                     // integer digits; for example, 1234567890.5 does not fit. Dept is in the
                     // primary key, which is dropped for the change and then added back.
-                    cmd.CommandText = "ALTER TABLE [dbo].[DEPT_PRICING] DROP CONSTRAINT [PK_DEPT_PRICING];" +
-                                      "Alter TABLE Dept_Pricing Alter COLUMN Dept nvarchar(20) NOT NULL;" +
+                    DropPK("Dept_Pricing", sqlConn);
+                    cmd.CommandText = "Alter TABLE Dept_Pricing Alter COLUMN Dept nvarchar(20) NOT NULL;" +
                                       "Alter TABLE Dept_Pricing Alter COLUMN Amount1 decimal(13,4) NULL; " +
                                       "Alter TABLE Dept_Pricing Alter COLUMN Amount2 decimal(13,4) NULL; " +
                                       "Alter TABLE Dept_Pricing Alter COLUMN Amount3 decimal(13,4) NULL;" +
@@ -103,8 +103,8 @@ namespace WorkOrders
                 {
                     // Only the Dept column is widened. It is part of the primary key, which is
                     // dropped for the change and then added back; the ALTER keeps it NOT NULL.
-                    cmd.CommandText = cmd.CommandText = "ALTER TABLE [dbo].[DEPT_ITM_LINK] DROP CONSTRAINT [PK_DEPT_ITM_LINK];" +
-                        "Alter TABLE Dept_Itm_Link Alter COLUMN DEPT nvarchar(20) NOT NULL; " +
+                    DropPK("Dept_Itm_Link", sqlConn);
+                    cmd.CommandText = cmd.CommandText = "Alter TABLE Dept_Itm_Link Alter COLUMN DEPT nvarchar(20) NOT NULL; " +
                         "ALTER TABLE [dbo].[DEPT_ITM_LINK] ADD CONSTRAINT [PK_DEPT_ITM_LINK] PRIMARY KEY CLUSTERED ([CoNum], [Dept], [Line], [ItmNumSys] ASC);";
                     cmd.ExecuteNonQuery();
                 }
