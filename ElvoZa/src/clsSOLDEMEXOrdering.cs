@@ -52,117 +52,105 @@ namespace ElvoZa
 						}
 					}
 				}
+				List<string>.Enumerator enumerator = mclDirs.GetEnumerator();
 				try
 				{
-					List<string>.Enumerator enumerator = mclDirs.GetEnumerator();
-					try
+					while (enumerator.MoveNext())
 					{
-						while (enumerator.MoveNext())
+						// A directory that fails is reported and the orders of the other directories still go out.
+						try
 						{
-							// A directory that fails is reported and the orders of the other directories still go out.
-							try
+							string mclDir = enumerator.Current;
+							basMain.TraceForm.TraceMessage(csFunction, "MESSAGE", "Each dir in arr: " + mclDir);
+							bool send = false;
+							// Upper-cased and trimmed before the store lookup and the part match.
+							mclDir = Strings.UCase(Strings.Trim(mclDir));
+							clsMclStoreXref xrefInfoByMclDir = wrapper.GetXrefInfoByMclDir(mclDir);
+							clsPartOrderRequest request = new clsPartOrderRequest();
+							request.TAMSAccountID = xrefInfoByMclDir.TAMSAccountID;
+							request.TAMSStoreID = xrefInfoByMclDir.TAMSStoreID;
+							request.PONumber = xoSMSticket.OrderPoNum;
+							foreach (SMSgroup group in xoSMSticket.Groups)
 							{
-								string mclDir = enumerator.Current;
-								basMain.TraceForm.TraceMessage(csFunction, "MESSAGE", "Each dir in arr: " + mclDir);
-								bool send = false;
-								// Upper-cased and trimmed before the store lookup and the part match.
-								mclDir = Strings.UCase(Strings.Trim(mclDir));
-								clsMclStoreXref xrefInfoByMclDir = wrapper.GetXrefInfoByMclDir(mclDir);
-								clsPartOrderRequest request = new clsPartOrderRequest();
-								request.TAMSAccountID = xrefInfoByMclDir.TAMSAccountID;
-								request.TAMSStoreID = xrefInfoByMclDir.TAMSStoreID;
-								request.PONumber = xoSMSticket.OrderPoNum;
+								basMain.TraceForm.TraceMessage(csFunction, "MESSAGE", "each group");
+								foreach (SMSpart part in group.Parts)
+								{
+									basMain.TraceForm.TraceMessage(csFunction, "MESSAGE", "each part");
+									if (part.Status == "ORDER")
+									{
+										basMain.TraceForm.TraceMessage(csFunction, "MESSAGE", "status is order ");
+										// This match ignores case and surrounding spaces.
+										if (Strings.UCase(Strings.Trim(part.JobberMCLdir)) == Strings.UCase(Strings.Trim(mclDir)))
+										{
+											basMain.TraceForm.TraceMessage(csFunction, "MESSAGE", "mcl dir match");
+											send = true;
+											clsPartOrderIn order = new clsPartOrderIn();
+											order.LineCode = part.LineCode;
+											order.OrderQuantity = Convert.ToInt32(part.OrderQty);
+											order.PartNumber = part.ItmNumMfr;
+											// A part that fails to add is reported and left out.
+											// The rest of the order still goes out.
+											try
+											{
+												request.PartsToOrder.Add(order);
+											}
+											catch (Exception exception)
+											{
+												ProjectData.SetProjectError(exception);
+												Exception ex = exception;
+												basMain.DebugErrorTrace(csFunction, ex);
+												acrSTDlib.ErrorTraceToFile(csFunction, ref ex);
+												basMain.DisplayErrorMessage(csFunction, ref ex);
+												ProjectData.ClearProjectError();
+											}
+										}
+									}
+								}
+							}
+							basMain.TraceForm.TraceMessage(csFunction, "MESSAGE", "send order = " + Conversions.ToString(send));
+							if (send)
+							{
+								basMain.TraceForm.TraceMessage(csFunction, "MESSAGE", "");
+								basMain.TraceForm.TraceMessage(csFunction, "XML OUT", basMain.SerializeObjectToXML(request));
+								// Taken before sending: "OrdOn" plus month/day and 24-hour time.
+								// It carries no year.
+								string confirmation = "OrdOn" + Strings.Format(DateTime.Now, "MM/dd HH:mm");
+								string responseXml = this.SendRequest(basMain.SerializeObjectToXML(request));
+								basMain.TraceForm.TraceMessage(csFunction, "XML In", responseXml);
+								clsPartOrderResponse response = new clsPartOrderResponse();
+								response = (clsPartOrderResponse)basMain.DeSerializeXMLtoObject(responseXml, response.GetType());
 								foreach (SMSgroup group in xoSMSticket.Groups)
 								{
-									basMain.TraceForm.TraceMessage(csFunction, "MESSAGE", "each group");
 									foreach (SMSpart part in group.Parts)
 									{
-										basMain.TraceForm.TraceMessage(csFunction, "MESSAGE", "each part");
 										if (part.Status == "ORDER")
 										{
-											basMain.TraceForm.TraceMessage(csFunction, "MESSAGE", "status is order ");
-											// This match ignores case and surrounding spaces.
-											if (Strings.UCase(Strings.Trim(part.JobberMCLdir)) == Strings.UCase(Strings.Trim(mclDir)))
+											if (Strings.UCase(Strings.Trim(part.JobberMCLdir)) == mclDir)
 											{
-												basMain.TraceForm.TraceMessage(csFunction, "MESSAGE", "mcl dir match");
-												send = true;
-												clsPartOrderIn order = new clsPartOrderIn();
-												order.LineCode = part.LineCode;
-												order.OrderQuantity = Convert.ToInt32(part.OrderQty);
-												order.PartNumber = part.ItmNumMfr;
-												// A part that fails to add is reported and left out.
-												// The rest of the order still goes out.
-												try
-												{
-													request.PartsToOrder.Add(order);
-												}
-												catch (Exception exception)
-												{
-													ProjectData.SetProjectError(exception);
-													Exception ex = exception;
-													basMain.DebugErrorTrace(csFunction, ex);
-													acrSTDlib.ErrorTraceToFile(csFunction, ref ex);
-													basMain.DisplayErrorMessage(csFunction, ref ex);
-													ProjectData.ClearProjectError();
-												}
+												part.Confirmation = confirmation;
 											}
 										}
 									}
 								}
-								basMain.TraceForm.TraceMessage(csFunction, "MESSAGE", "send order = " + Conversions.ToString(send));
-								if (send)
-								{
-									basMain.TraceForm.TraceMessage(csFunction, "MESSAGE", "");
-									basMain.TraceForm.TraceMessage(csFunction, "XML OUT", basMain.SerializeObjectToXML(request));
-									// Taken before sending: "OrdOn" plus month/day and 24-hour time.
-									// It carries no year.
-									string confirmation = "OrdOn" + Strings.Format(DateTime.Now, "MM/dd HH:mm");
-									string responseXml = this.SendRequest(basMain.SerializeObjectToXML(request));
-									basMain.TraceForm.TraceMessage(csFunction, "XML In", responseXml);
-									clsPartOrderResponse response = new clsPartOrderResponse();
-									response = (clsPartOrderResponse)basMain.DeSerializeXMLtoObject(responseXml, response.GetType());
-									foreach (SMSgroup group in xoSMSticket.Groups)
-									{
-										foreach (SMSpart part in group.Parts)
-										{
-											if (part.Status == "ORDER")
-											{
-												if (Strings.UCase(Strings.Trim(part.JobberMCLdir)) == mclDir)
-												{
-													part.Confirmation = confirmation;
-												}
-											}
-										}
-									}
-									// The message text is the directory, then ", :", then the
-									// confirmation.
-									xoSMSticket.SendMessage("UPDT", mclDir + ", :" + confirmation);
-								}
-							}
-							catch (Exception exception)
-							{
-								ProjectData.SetProjectError(exception);
-								Exception ex = exception;
-								basMain.DebugErrorTrace(csFunction, ex);
-								acrSTDlib.ErrorTraceToFile(csFunction, ref ex);
-								basMain.DisplayErrorMessage(csFunction, ref ex);
-								ProjectData.ClearProjectError();
+								// The message text is the directory, then ", :", then the
+								// confirmation.
+								xoSMSticket.SendMessage("UPDT", mclDir + ", :" + confirmation);
 							}
 						}
-					}
-					finally
-					{
-						enumerator.Dispose();
+						catch (Exception exception)
+						{
+							ProjectData.SetProjectError(exception);
+							Exception ex = exception;
+							basMain.DebugErrorTrace(csFunction, ex);
+							acrSTDlib.ErrorTraceToFile(csFunction, ref ex);
+							basMain.DisplayErrorMessage(csFunction, ref ex);
+							ProjectData.ClearProjectError();
+						}
 					}
 				}
-				catch (Exception exception)
+				finally
 				{
-					ProjectData.SetProjectError(exception);
-					Exception ex = exception;
-					basMain.DebugErrorTrace(csFunction, ex);
-					acrSTDlib.ErrorTraceToFile(csFunction, ref ex);
-					basMain.DisplayErrorMessage(csFunction, ref ex);
-					ProjectData.ClearProjectError();
+					enumerator.Dispose();
 				}
 			}
 			catch (Exception exception)
