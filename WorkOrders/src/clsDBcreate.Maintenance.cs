@@ -633,6 +633,9 @@ namespace WorkOrders
             // years share one run of offsets. The order of LoadAll decides which jobs share a day.
             foreach (TKT_SCHED Job in Jobs)
             {
+                // A job with no drop-off time has no start for the scheduler's NOT NULL SchedStart,
+                // so it stays in TKT_SCHED only.
+                if (!Job.SCHED_DROPOFF_TIME.HasValue) continue;
                 workWeek.SetBaseObj(new TKT_SCHEDULER());
                 otTicket.Load(Job.WONUM);
                 workWeek.CoNum = otTicket.CO_NUM;
@@ -649,7 +652,7 @@ namespace WorkOrders
                 // current offset, then the offset grows by 30 minutes and is applied to the pickup
                 // date. Example: the first job on a day starts at 08:00 with pickup at 08:30 on
                 // its pickup date, and the next job starts at 08:30. Only the hour is checked, so
-                // 00:45 also counts. A null drop-off throws here, because .Value is used.
+                // 00:45 also counts.
                 if (Job.SCHED_DROPOFF_TIME.Value.TimeOfDay.Hours == 0)
                 {
                     //set 8 hour offset

@@ -363,20 +363,23 @@ namespace WorkOrders.Tests
         public void ScheduledJobsConvertToTheSchedulerAndBack()
         {
             clsDBcreate loDb = Db();
-            DatabaseJobFixture.Exec(Live, "DELETE FROM TKT_SCHEDULER; DELETE FROM TKT_HDR WHERE WONUM = '0000000601'");
+            DatabaseJobFixture.Exec(Live, "DELETE FROM TKT_SCHEDULER; DELETE FROM TKT_HDR WHERE WONUM IN ('0000000601', '0000000602')");
             DatabaseJobFixture.AddTicket(Live, "0000000601", "OPEN");
             DatabaseJobFixture.Exec(Live, "INSERT INTO TKT_SCHED (WONUM, SCHED_DROPOFF_TIME, SCHED_PICKUP_TIME, SCHED_HRS_WRKD, DROPOFF_NOTE) VALUES ('0000000601', '2024-03-04', '2024-03-04', 1.5, 'morning')");
+            DatabaseJobFixture.AddTicket(Live, "0000000602", "OPEN");
+            DatabaseJobFixture.Exec(Live, "INSERT INTO TKT_SCHED (WONUM, DROPOFF_NOTE) VALUES ('0000000602', 'no time yet')");
 
             loDb.ConvertSchedJobs();
 
             Assert.Equal(1, DatabaseJobFixture.Count(Live, "SELECT COUNT(*) FROM TKT_SCHEDULER WHERE WO_NUM = '0000000601'"));
+            Assert.Equal(0, DatabaseJobFixture.Count(Live, "SELECT COUNT(*) FROM TKT_SCHEDULER WHERE WO_NUM = '0000000602'"));
             Assert.Equal(new DateTime(2024, 3, 4, 8, 0, 0), (DateTime)DatabaseJobFixture.Scalar(Live, "SELECT SchedStart FROM TKT_SCHEDULER WHERE WO_NUM = '0000000601'"));
             Assert.Equal("Bay 1", DatabaseJobFixture.Scalar(Live, "SELECT b.Descr FROM TKT_SCHEDULER s JOIN Setup_Bay b ON b.BayID = s.BayID WHERE s.WO_NUM = '0000000601'"));
 
             DatabaseJobFixture.Exec(Live, "UPDATE TKT_SCHEDULER SET Note = 'moved' WHERE WO_NUM = '0000000601'");
             loDb.ConvertSchedBack();
             Assert.Equal("moved", DatabaseJobFixture.Scalar(Live, "SELECT DROPOFF_NOTE FROM TKT_SCHED WHERE WONUM = '0000000601'"));
-            DatabaseJobFixture.Exec(Live, "DELETE FROM TKT_SCHEDULER; DELETE FROM TKT_HDR WHERE WONUM = '0000000601'");
+            DatabaseJobFixture.Exec(Live, "DELETE FROM TKT_SCHEDULER; DELETE FROM TKT_HDR WHERE WONUM IN ('0000000601', '0000000602')");
         }
     }
 }
