@@ -95,9 +95,10 @@ namespace WorkOrders
             }
             catch (Exception exc)
             {
-                // Errors are written to the console and swallowed. A COM caller gets no exception
-                // and cannot tell whether the insert succeeded.
+                // Errors are written to the console and passed on, so the caller knows the insert
+                // failed.
                 Console.WriteLine(exc.InnerException != null ? exc.InnerException + exc.InnerException.Message : exc.Message);
+                throw;
             }
         }
         #endregion

@@ -330,6 +330,8 @@ namespace WorkOrders.Tests
             PA_INSP_Wrapper insp = Open(new PA_INSP_Wrapper(), w => w.PA_INSP_Wrapper_Intialize(db.Instance, db.Database, db.Computer));
             insp.New(); insp.WONUM = wo; insp.STKR_NUM = "S1"; insp.Save();
             int inspID = ((PA_INSP[])insp.LoadAll()).Single(i => i.WONUM == wo).INSP_ID;
+            insp.New(); insp.WONUM = wo; insp.INSP_XML = new string('x', 60);
+            Assert.ThrowsAny<Exception>(() => insp.Save());
             insp.New();
             insp.Load(inspID);
 
