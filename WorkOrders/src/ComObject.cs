@@ -106,13 +106,13 @@ namespace WorkOrders
         void ParamsLoad(SqlCommand xoCmd, bool SkipImage = false)
         {
             xoCmd.Parameters.AddWithValue("GrpID", dbIsNull(Base_TKT_WRKGRP_FORMIMG_Obj.GrpID));
-            // An empty or whitespace ImgPath stores NULL in FormImg, so Update without a path
-            // clears any image already held for this row.
+            // With an empty or whitespace ImgPath the image the record already holds is written,
+            // so a record copied to another database keeps its image.
             if (!SkipImage && !string.IsNullOrWhiteSpace(msImgPath))
             { xoCmd.Parameters.AddWithValue("FormImg", ImageFileToByte(msImgPath)); }
             else
             {
-                xoCmd.Parameters.AddWithValue("FormImg", System.DBNull.Value);
+                xoCmd.Parameters.AddWithValue("FormImg", (object)Base_TKT_WRKGRP_FORMIMG_Obj.FormImg ?? System.DBNull.Value);
                 // A DBNull value gives AddWithValue no type to infer, so the type is set to Binary
                 // to match the varbinary column.
                 xoCmd.Parameters[xoCmd.Parameters.Count - 1].DbType = DbType.Binary;

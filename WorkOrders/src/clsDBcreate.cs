@@ -574,6 +574,18 @@ namespace WorkOrders
                         }
                         try
                         {
+                            // MovePaidToHIS ran MoveCustomFormToHis first, which wrote this group's
+                            // form images to history under the live GRP_ID; they follow the group
+                            // to the GRP_ID it got there.
+                            using (SqlConnection conn = new SqlConnection(wrpWGFormImgHis.msNewConn))
+                            using (SqlCommand cmd = new SqlCommand("UPDATE TKT_WRKGRP_FORMIMG SET GrpID = @HisGrpID WHERE GrpID = @GrpID AND WoNum = @WoNum", conn))
+                            {
+                                conn.Open();
+                                cmd.Parameters.AddWithValue("HisGrpID", wrpWrkGrpHis.GRP_ID);
+                                cmd.Parameters.AddWithValue("GrpID", liGrpId);
+                                cmd.Parameters.AddWithValue("WoNum", xsWoNum);
+                                cmd.ExecuteNonQuery();
+                            }
                             if (wrpWGFormImg.LoadByGrpID(liGrpId))
                             {
                                 // Keep the live image ID, because the history copy's ImgID is

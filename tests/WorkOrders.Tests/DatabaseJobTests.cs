@@ -317,7 +317,18 @@ namespace WorkOrders.Tests
 
             Assert.Equal(new[] { "00000701.Damage.cfrm", "00000701.Damage.jpg", "00000701.Inspection.jpg" },
                 Directory.GetFiles(Path.Combine(lsDir, "HIS", "FORMS")).Select(Path.GetFileName).OrderBy(n => n).ToArray());
-            DatabaseJobFixture.Exec(Live, "DELETE FROM TKT_HDR WHERE WONUM = '0000000701'");
+
+            // The ticket follows, as MovePaidToHIS moves it, with a form image saved in the live database;
+            // its groups get new ids in history, and the form images follow them with their pictures.
+            TKT_WRKGRP_FORMIMG_Wrapper loForm = new TKT_WRKGRP_FORMIMG_Wrapper();
+            loForm.TKT_WRKGRP_FORMIMG_Wrapper_Initialize(DatabaseJobFixture.Instance, Live, DatabaseJobFixture.Computer, lsDir);
+            loForm.New(); loForm.WoNum = "0000000701"; loForm.Name = "Inspection"; loForm.ImgPath = Path.Combine(lsDir, "HIS", "FORMS", "00000701.Inspection.jpg");
+            loForm.GrpID = DatabaseJobFixture.Count(Live, "SELECT MIN(GRP_ID) FROM TKT_WRKGRP WHERE WONUM = '0000000701'");
+            loForm.Save();
+            DatabaseJobFixture.Exec(His, "DBCC CHECKIDENT ('TKT_WRKGRP', RESEED, 5000)");
+            loDb.MoveTktToHis("0000000701");
+            Assert.Equal(3, DatabaseJobFixture.Count(His, "SELECT COUNT(*) FROM TKT_WRKGRP_FORMIMG f JOIN TKT_WRKGRP g ON g.GRP_ID = f.GrpID AND g.WONUM = f.WoNum WHERE f.WoNum = '0000000701' AND f.FormImg IS NOT NULL"));
+            DatabaseJobFixture.Exec(His, "DELETE FROM TKT_HDR WHERE WONUM = '0000000701'");
         }
 
         [Fact]
