@@ -111,9 +111,8 @@ namespace WorkOrders
       }
     } //dbIsNull
     /// <summary>
-    /// Returns "" when no condition remains, and the ORDER BY is then dropped as well. The join
-    /// words are mixed: string fields use OR in the OR modes, but other types always append AND, so
-    /// the trailing trim removes only whichever word came last.
+    /// Returns "" when no condition remains, and the ORDER BY is then dropped as well. The OR modes
+    /// join every condition with OR, whatever the field type; the others join with AND.
     /// </summary>
     public string BuildWhereClause(System.Data.SqlClient.SqlCommand poCMD, string xsComparison, SpecialSQLComparison xeSpecialChrHandling, bool xbIncludeOrderBy)
     {
@@ -125,6 +124,9 @@ namespace WorkOrders
       System.Data.SqlClient.SqlParameter loParam;
       string retValue = "WHERE ";
       string lsOrderBy = xbIncludeOrderBy == true ? " ORDER BY " : "";
+      string lsJoin = (xeSpecialChrHandling == SpecialSQLComparison.ORchrFieldsUseLikeIntIgnoreZero
+        || xeSpecialChrHandling == SpecialSQLComparison.ORchrFieldsUseLEandLikeFirstTwoIntIgnoreZero
+        || xeSpecialChrHandling == SpecialSQLComparison.ORfieldContains) ? " OR " : " AND ";
 
       // Walks the parameters from last to first so that removing one inside the loop does not
       // shift the indexes still to be visited. The clause therefore lists fields in reverse order
@@ -185,17 +187,17 @@ namespace WorkOrders
                   lbStripParameter = true;
                   break;
                 default:
-                  retValue = retValue + loParam.ParameterName + " " + xsComparison + " @" + loParam.ParameterName + " AND ";
+                  retValue = retValue + loParam.ParameterName + " " + xsComparison + " @" + loParam.ParameterName + lsJoin;
                   break;
               }
             }
             else
             {
-              retValue = retValue + loParam.ParameterName + " " + xsComparison + " @" + loParam.ParameterName + " AND ";
+              retValue = retValue + loParam.ParameterName + " " + xsComparison + " @" + loParam.ParameterName + lsJoin;
             }
             break;
           default:
-            retValue = retValue + loParam.ParameterName + " " + xsComparison + " @" + loParam.ParameterName + " AND ";
+            retValue = retValue + loParam.ParameterName + " " + xsComparison + " @" + loParam.ParameterName + lsJoin;
             break;
         }//switch loParam->dbtype
         // Every parameter goes into the ORDER BY, including stripped ones, because the ORDER BY

@@ -29,15 +29,15 @@ namespace WorkOrders.Tests
         [InlineData(SpecialSQLComparison.ChrFieldsUseLikeIntIgnoreZero,
             "WHERE VEH_ID = @VEH_ID AND CUS_NAME LIKE @CUS_NAME + '%'", "CUS_NAME,VEH_ID")]
         [InlineData(SpecialSQLComparison.ORchrFieldsUseLikeIntIgnoreZero,
-            "WHERE VEH_ID = @VEH_ID AND CUS_NAME LIKE @CUS_NAME + '%'", "CUS_NAME,VEH_ID")]
+            "WHERE VEH_ID = @VEH_ID OR CUS_NAME LIKE @CUS_NAME + '%'", "CUS_NAME,VEH_ID")]
         [InlineData(SpecialSQLComparison.ChrFieldsUseLEandLikeFirstTwoIntIgnoreZero,
             "WHERE VEH_ID = @VEH_ID AND CUS_NAME <= 'Smith' AND CUS_NAME LIKE 'Sm%'", "VEH_ID")]
         [InlineData(SpecialSQLComparison.ORchrFieldsUseLEandLikeFirstTwoIntIgnoreZero,
-            "WHERE VEH_ID = @VEH_ID AND CUS_NAME <= 'Smith' OR CUS_NAME LIKE 'Sm%'", "VEH_ID")]
+            "WHERE VEH_ID = @VEH_ID OR CUS_NAME <= 'Smith' OR CUS_NAME LIKE 'Sm%'", "VEH_ID")]
         [InlineData(SpecialSQLComparison.FieldContains,
             "WHERE VEH_ID = @VEH_ID AND CUS_NAME LIKE '%' + @CUS_NAME + '%'", "CUS_NAME,VEH_ID")]
         [InlineData(SpecialSQLComparison.ORfieldContains,
-            "WHERE VEH_ID = @VEH_ID AND CO_NUM = @CO_NUM AND CUS_NAME LIKE '%' + @CUS_NAME + '%'", "CUS_NAME,CO_NUM,VEH_ID")]
+            "WHERE VEH_ID = @VEH_ID OR CO_NUM = @CO_NUM OR CUS_NAME LIKE '%' + @CUS_NAME + '%'", "CUS_NAME,CO_NUM,VEH_ID")]
         [InlineData(SpecialSQLComparison.IntFieldsIgnoreZero,
             "WHERE VEH_ID = @VEH_ID AND CUS_NAME = @CUS_NAME", "CUS_NAME,VEH_ID")]
         public void EachModeRendersStringFieldsAndDropsZeroIntsAsDocumented(SpecialSQLComparison xeMode, string xsWhere, string xsParams)
