@@ -372,21 +372,18 @@ namespace SignalrClient
         private void btnRstLiveBws_Click(object sender, EventArgs e)
         {
             dlgFile.Filter = "SQL Backup|*.bak";
-            dlgFile.ShowDialog();
-            if (!String.IsNullOrWhiteSpace(dlgFile.FileName)) txtRstLiveBkp.Text = dlgFile.FileName;
+            if (dlgFile.ShowDialog() == DialogResult.OK && !String.IsNullOrWhiteSpace(dlgFile.FileName)) txtRstLiveBkp.Text = dlgFile.FileName;
         }
 
         private void btnRstHisBws_Click(object sender, EventArgs e)
         {
             dlgFile.Filter = "SQL Backup|*.bak";
-            dlgFile.ShowDialog();
-            if (!String.IsNullOrWhiteSpace(dlgFile.FileName)) txtRstHisBkp.Text = dlgFile.FileName;
+            if (dlgFile.ShowDialog() == DialogResult.OK && !String.IsNullOrWhiteSpace(dlgFile.FileName)) txtRstHisBkp.Text = dlgFile.FileName;
         }
 
         private void btnRstMoveBws_Click(object sender, EventArgs e)
         {
-            dlgBackupCopy.ShowDialog();
-            if (!String.IsNullOrWhiteSpace(dlgBackupCopy.SelectedPath)) txtRstMove.Text = dlgBackupCopy.SelectedPath;
+            if (dlgBackupCopy.ShowDialog() == DialogResult.OK && !String.IsNullOrWhiteSpace(dlgBackupCopy.SelectedPath)) txtRstMove.Text = dlgBackupCopy.SelectedPath;
         }
 
         private void tabRestore_Click(object sender, EventArgs e)
@@ -434,8 +431,7 @@ namespace SignalrClient
         private void btnRstLoginBws_Click(object sender, EventArgs e)
         {
             dlgFile.Filter = "SQL Backup|*.bak";
-            dlgFile.ShowDialog();
-            if (!String.IsNullOrWhiteSpace(dlgFile.FileName)) txtRstLoginBkp.Text = dlgFile.FileName;
+            if (dlgFile.ShowDialog() == DialogResult.OK && !String.IsNullOrWhiteSpace(dlgFile.FileName)) txtRstLoginBkp.Text = dlgFile.FileName;
         }
 
         private void btnReloadPrinter_Click(object sender, EventArgs e)

@@ -46,6 +46,14 @@ namespace SignalrClient.Tests
             Directory.CreateDirectory(dir);
             string live = BackedUp("SigRstLive", dir), his = BackedUp("SigRstHis", dir), login = BackedUp("BMLogin", dir);
             string info = null;
+            // A backup picked earlier does not fill a field whose file dialog is cancelled.
+            App.Run(f =>
+            {
+                App.Get<OpenFileDialog>(f, "dlgFile").FileName = live;
+                App.Click(f, "btnRstHisBws");
+                info = App.Get<TextBox>(f, "txtRstHisBkp").Text;
+            });
+            Assert.Equal("", info);
             App.Run(f =>
             {
                 foreach (var t in new[] { ("txtRstSvr", Server), ("txtRstUser", User), ("txtRstPass", Pass), ("txtRstLiveName", "SigRstLive"),
