@@ -29,7 +29,7 @@ namespace WorkOrders
 		/// </summary>
 		public int TECH_ID
 		{
-			get { return BaseObj.TECH_ID; }
+			get { return BaseObj.TECH_ID.GetValueOrDefault(); }
 			set { BaseObj.TECH_ID = value;}
 		}
 		public int CoNum

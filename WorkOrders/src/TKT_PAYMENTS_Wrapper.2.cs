@@ -57,8 +57,8 @@ namespace WorkOrders
 		}
 		public string PYMT_AMOUNT
 		{
-			get { return BaseObj.PYMT_AMOUNT; }
-			set { BaseObj.PYMT_AMOUNT = value;}
+			get { return Convert.ToString (BaseObj.PYMT_AMOUNT); }
+			set { BaseObj.PYMT_AMOUNT = string.IsNullOrEmpty (value) ? (decimal?) null : Convert.ToDecimal (value);}
 		}
 		public string PYMT_USER_INFO
 		{

@@ -31,13 +31,13 @@ namespace WorkOrders
 
         public int BRAKE_RR2I
         {
-			get { return BaseObj.BRAKE_RR2I; }
+			get { return BaseObj.BRAKE_RR2I.GetValueOrDefault(); }
 			set { BaseObj.BRAKE_RR2I = value;}
         }
 
 		public int PSI_RR2I
 		{
-			get { return BaseObj.PSI_RR2I; }
+			get { return BaseObj.PSI_RR2I.GetValueOrDefault(); }
 			set { BaseObj.PSI_RR2I = value;}
 		}
 
@@ -79,53 +79,53 @@ namespace WorkOrders
 		}
 		public int TREAD_LF
 		{
-			get { return BaseObj.TREAD_LF; }
+			get { return BaseObj.TREAD_LF.GetValueOrDefault(); }
 			set { BaseObj.TREAD_LF = value;}
 		}
 		public int TREAD_RF
 		{
-			get { return BaseObj.TREAD_RF; }
+			get { return BaseObj.TREAD_RF.GetValueOrDefault(); }
 			set { BaseObj.TREAD_RF = value;}
 		}
 		public int TREAD_LRO
 		{
-			get { return BaseObj.TREAD_LRO; }
+			get { return BaseObj.TREAD_LRO.GetValueOrDefault(); }
 			set { BaseObj.TREAD_LRO = value;}
 		}
 		public int TREAD_LRI
 		{
-			get { return BaseObj.TREAD_LRI; }
+			get { return BaseObj.TREAD_LRI.GetValueOrDefault(); }
 			set { BaseObj.TREAD_LRI = value;}
 		}
 		public int TREAD_RRI
 		{
-			get { return BaseObj.TREAD_RRI; }
+			get { return BaseObj.TREAD_RRI.GetValueOrDefault(); }
 			set { BaseObj.TREAD_RRI = value;}
 		}
 		public int TREAD_RRO
 		{
-			get { return BaseObj.TREAD_RRO; }
+			get { return BaseObj.TREAD_RRO.GetValueOrDefault(); }
 			set { BaseObj.TREAD_RRO = value;}
 		}
 		public int TREAD_LR2O
 		{
-			get { return BaseObj.TREAD_LR2O; }
+			get { return BaseObj.TREAD_LR2O.GetValueOrDefault(); }
 			set { BaseObj.TREAD_LR2O = value;}
 		}
 		public int TREAD_LR2I
 		{
-			get { return BaseObj.TREAD_LR2I; }
+			get { return BaseObj.TREAD_LR2I.GetValueOrDefault(); }
 			set { BaseObj.TREAD_LR2I = value;}
 		}
 		public int TREAD_RR2O
 		{
-			get { return BaseObj.TREAD_RR2O; }
+			get { return BaseObj.TREAD_RR2O.GetValueOrDefault(); }
 			set { BaseObj.TREAD_RR2O = value;}
 		}
 
         public int TREAD_RR2I
         {
-			get { return BaseObj.TREAD_RR2I; }
+			get { return BaseObj.TREAD_RR2I.GetValueOrDefault(); }
 			set { BaseObj.TREAD_RR2I = value;}
         }
 		public string BRAKE_UNIT
@@ -135,93 +135,93 @@ namespace WorkOrders
 		}
 		public int BRAKE_LF
 		{
-			get { return BaseObj.BRAKE_LF; }
+			get { return BaseObj.BRAKE_LF.GetValueOrDefault(); }
 			set { BaseObj.BRAKE_LF = value;}
 		}
 		public int BRAKE_RF
 		{
-			get { return BaseObj.BRAKE_RF; }
+			get { return BaseObj.BRAKE_RF.GetValueOrDefault(); }
 			set { BaseObj.BRAKE_RF = value;}
 		}
 		public int BRAKE_LRO
 		{
-			get { return BaseObj.BRAKE_LRO; }
+			get { return BaseObj.BRAKE_LRO.GetValueOrDefault(); }
 			set { BaseObj.BRAKE_LRO = value;}
 		}
 		public int BRAKE_LRI
 		{
-			get { return BaseObj.BRAKE_LRI; }
+			get { return BaseObj.BRAKE_LRI.GetValueOrDefault(); }
 			set { BaseObj.BRAKE_LRI = value; }
 		}
 		public int BRAKE_RRI
 		{
-			get { return BaseObj.BRAKE_RRI; }
+			get { return BaseObj.BRAKE_RRI.GetValueOrDefault(); }
 			set { BaseObj.BRAKE_RRI = value;}
 		}
 		public int BRAKE_RRO
 		{
-			get { return BaseObj.BRAKE_RRO; }
+			get { return BaseObj.BRAKE_RRO.GetValueOrDefault(); }
 			set { BaseObj.BRAKE_RRO = value;}
 		}
 		public int BRAKE_LR2O
 		{
-			get { return BaseObj.BRAKE_LR2O; }
+			get { return BaseObj.BRAKE_LR2O.GetValueOrDefault(); }
 			set { BaseObj.BRAKE_LR2O = value;}
 		}
 		public int BRAKE_LR2I
 		{
-			get { return BaseObj.BRAKE_LR2I; }
+			get { return BaseObj.BRAKE_LR2I.GetValueOrDefault(); }
 			set { BaseObj.BRAKE_LR2I = value;}
 		}
 		public int BRAKE_RR2O
 		{
-			get { return BaseObj.BRAKE_RR2O; }
+			get { return BaseObj.BRAKE_RR2O.GetValueOrDefault(); }
 			set { BaseObj.BRAKE_RR2O = value;}
 		}
 
 		public int PSI_LF
 		{
-			get { return BaseObj.PSI_LF; }
+			get { return BaseObj.PSI_LF.GetValueOrDefault(); }
 			set { BaseObj.PSI_LF = value;}
 		}
 		public int PSI_RF
 		{
-			get { return BaseObj.PSI_RF; }
+			get { return BaseObj.PSI_RF.GetValueOrDefault(); }
 			set { BaseObj.PSI_RF = value;}
 		}
 		public int PSI_LRO
 		{
-			get { return BaseObj.PSI_LRO; }
+			get { return BaseObj.PSI_LRO.GetValueOrDefault(); }
 			set { BaseObj.PSI_LRO = value;}
 		}
 		public int PSI_LRI
 		{
-			get { return BaseObj.PSI_LRI; }
+			get { return BaseObj.PSI_LRI.GetValueOrDefault(); }
 			set { BaseObj.PSI_LRI = value;}
 		}
 		public int PSI_RRI
 		{
-			get { return BaseObj.PSI_RRI; }
+			get { return BaseObj.PSI_RRI.GetValueOrDefault(); }
 			set { BaseObj.PSI_RRI = value;}
 		}
 		public int PSI_RRO
 		{
-			get { return BaseObj.PSI_RRO; }
+			get { return BaseObj.PSI_RRO.GetValueOrDefault(); }
 			set { BaseObj.PSI_RRO = value;}
 		}
 		public int PSI_LR2O
 		{
-			get { return BaseObj.PSI_LR2O; }
+			get { return BaseObj.PSI_LR2O.GetValueOrDefault(); }
 			set { BaseObj.PSI_LR2O = value;}
 		}
 		public int PSI_LR2I
 		{
-			get { return BaseObj.PSI_LR2I; }
+			get { return BaseObj.PSI_LR2I.GetValueOrDefault(); }
 			set { BaseObj.PSI_LR2I = value;}
 		}
 		public int PSI_RR2O
 		{
-			get { return BaseObj.PSI_RR2O; }
+			get { return BaseObj.PSI_RR2O.GetValueOrDefault(); }
 			set { BaseObj.PSI_RR2O = value;}
 		}
         /// <summary>

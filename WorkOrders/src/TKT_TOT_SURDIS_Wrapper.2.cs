@@ -37,7 +37,7 @@ namespace WorkOrders
 		}
 		public int REC_TYPE
 		{
-			get { return BaseObj.REC_TYPE; }
+			get { return BaseObj.REC_TYPE.GetValueOrDefault(); }
 			set { BaseObj.REC_TYPE = value;}
 		}
 		public string IS_TAXABLE
