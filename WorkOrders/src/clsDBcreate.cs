@@ -610,9 +610,11 @@ namespace WorkOrders
 
                 // The live header is deleted last, only after every child section has been tried,
                 // and only when no rows that go with it failed to move.
-                if (loLost != null) throw loLost;
-                wrpHdr.TKT_HDR_Wrapper_Initialize(msServerInstance, msDataBase, msComputerName);
-                wrpHdr.Delete(xsWoNum);
+                if (loLost == null)
+                {
+                    wrpHdr.TKT_HDR_Wrapper_Initialize(msServerInstance, msDataBase, msComputerName);
+                    wrpHdr.Delete(xsWoNum);
+                }
 
             }
             catch (Exception ex) { loE = ex; }
